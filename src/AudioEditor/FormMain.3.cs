@@ -122,9 +122,9 @@ namespace AudioEditor
             var ff = new FormEditDialogMixer();
             // The sample rate is the divisor for both lengths below; a rate of 0 would turn them
             // into infinity or NaN.
-            var size1 = (int)_drawer.get_sample_rate();
-            var size2 = (double)_drawer.get_current_length();
-            var size3 = (double)_drawer.get_current_point_length();
+            var size1 = (int)_drawer.GetSampleRate();
+            var size2 = (double)_drawer.GetLength();
+            var size3 = (double)_drawer.GetPlayPosition();
 
             // Converts sample counts to seconds, for example 441000 samples at 44100 Hz gives 10.0
             // seconds.
@@ -354,42 +354,6 @@ namespace AudioEditor
                 var file1 = _open_file_dialog.FileName;
 
                 int result1 = await _drawer.apply_func10(file1);
-
-                if (result1 != 0)
-                {
-                    show_error(result1);
-                }
-
-                return result1;
-            }
-
-            return 0;
-        }
-
-        private async Task<int> AdjustPitchAsync()
-        {
-            if (is_background_working())
-            {
-                return 0;
-            }
-
-            if (!check_opened())
-            {
-                open_clear();
-
-                return 0;
-            }
-
-            FormEffectDialogAdjustPitch ff =
-                new FormEffectDialogAdjustPitch();
-
-            if (ff.ShowDialog() == DialogResult.OK)
-            {
-                await set_status_default();
-
-                // The two dialog values are passed to apply_func15 in the order ght1, then ght2.
-                var result1 = await _drawer.apply_func15(ff.ght1(),
-                    ff.ght2());
 
                 if (result1 != 0)
                 {

@@ -253,7 +253,7 @@ namespace AudioEditor
             // 
             resources.ApplyResources(this.toolsMenu, StringTable.GetText168());
             this.toolsMenu.Name = StringTable.GetText168();
-            this.toolsMenu.Click += new System.EventHandler(this.toolsMenu_Click);
+            this.toolsMenu.Click += new System.EventHandler(this.CloseMenuItem_Click);
             // 
             // selectAllMenuItem
             // 
@@ -275,7 +275,7 @@ namespace AudioEditor
             this.helpMenuItem});
             this.selectAllMenuItem.Name = StringTable.GetText169();
             resources.ApplyResources(this.selectAllMenuItem, StringTable.GetText169());
-            this.selectAllMenuItem.Click += new System.EventHandler(this.selectAllMenuItem_Click);
+            this.selectAllMenuItem.Click += new System.EventHandler(this.OnSelectionStateChanged);
             // 
             // applyEffectMenuItem
             // 
@@ -293,7 +293,7 @@ namespace AudioEditor
             // 
             resources.ApplyResources(this.deleteMenuItem, StringTable.GetText172());
             this.deleteMenuItem.Name = StringTable.GetText172();
-            this.deleteMenuItem.Click += new System.EventHandler(this.deleteMenuItem_Click);
+            this.deleteMenuItem.Click += new System.EventHandler(this.DeleteMenuItem_Click);
             // 
             // cutMenuItem
             // 
@@ -362,7 +362,7 @@ namespace AudioEditor
             // 
             resources.ApplyResources(this.helpMenuItem, StringTable.GetText184());
             this.helpMenuItem.Name = StringTable.GetText184();
-            this.helpMenuItem.Click += new System.EventHandler(this.helpMenuItem_Click);
+            this.helpMenuItem.Click += new System.EventHandler(this.LoadMenuItem_Click);
             // 
             // pasteMenuItem
             // 
@@ -410,13 +410,13 @@ namespace AudioEditor
             // 
             this.aboutMenuItem.Name = StringTable.GetText191();
             resources.ApplyResources(this.aboutMenuItem, StringTable.GetText191());
-            this.aboutMenuItem.Click += new System.EventHandler(this.aboutMenuItem_Click);
+            this.aboutMenuItem.Click += new System.EventHandler(this.AboutMenuItem_Click);
             // 
             // checkUpdatesMenuItem
             // 
             this.checkUpdatesMenuItem.Name = StringTable.GetText192();
             resources.ApplyResources(this.checkUpdatesMenuItem, StringTable.GetText192());
-            this.checkUpdatesMenuItem.Click += new System.EventHandler(this.checkUpdatesMenuItem_Click);
+            this.checkUpdatesMenuItem.Click += new System.EventHandler(this.PurchaseMenuItem_Click);
             // 
             // soundEffectsMenuItem
             // 
@@ -462,7 +462,7 @@ namespace AudioEditor
             // 
             resources.ApplyResources(this.settingsMenuItem, StringTable.GetText197());
             this.settingsMenuItem.Name = StringTable.GetText197();
-            this.settingsMenuItem.Click += new System.EventHandler(this.settingsMenuItem_Click);
+            this.settingsMenuItem.Click += new System.EventHandler(this.OpenSettingsDialog);
             // 
             // languageMenuItem
             // 
@@ -486,13 +486,13 @@ namespace AudioEditor
             // 
             resources.ApplyResources(this.documentationMenuItem, StringTable.GetText201());
             this.documentationMenuItem.Name = StringTable.GetText201();
-            this.documentationMenuItem.Click += new System.EventHandler(this.documentationMenuItem_Click);
+            this.documentationMenuItem.Click += new System.EventHandler(this.SoundEffectsButton_Click);
             // 
             // supportMenuItem
             // 
             resources.ApplyResources(this.supportMenuItem, StringTable.GetText202());
             this.supportMenuItem.Name = StringTable.GetText202();
-            this.supportMenuItem.Click += new System.EventHandler(this.supportMenuItem_Click);
+            this.supportMenuItem.Click += new System.EventHandler(this.SoundTracksButton_Click);
             // 
             // viewLogMenuItem
             // 
@@ -504,7 +504,7 @@ namespace AudioEditor
             // 
             resources.ApplyResources(this.licenseMenuItem, StringTable.GetText204());
             this.licenseMenuItem.Name = StringTable.GetText204();
-            this.licenseMenuItem.Click += new System.EventHandler(this.licenseMenuItem_Click);
+            this.licenseMenuItem.Click += new System.EventHandler(this.RegisterMenuItem_Click);
             // 
             // languageSeparator
             // 
@@ -644,7 +644,7 @@ namespace AudioEditor
             // 
             this.tileMenuItem.Name = StringTable.GetText225();
             resources.ApplyResources(this.tileMenuItem, StringTable.GetText225());
-            this.tileMenuItem.Click += new System.EventHandler(this.OnClearHistoryClicked);
+            this.tileMenuItem.Click += new System.EventHandler(this.ClearSessionButton_Click);
             // 
             // fileInfoSeparator
             // 
@@ -791,7 +791,7 @@ namespace AudioEditor
             this.exportCommand.TextColor = System.Drawing.Color.Black;
             resources.ApplyResources(this.exportCommand, StringTable.GetText247());
             this.exportCommand.Name = StringTable.GetText247();
-            this.exportCommand.TextChanged += new System.EventHandler(this.exportCommand_TextChanged);
+            this.exportCommand.TextChanged += new System.EventHandler(this.end_time_label_text_changed);
             // 
             // volumeCommand
             // 
@@ -800,7 +800,7 @@ namespace AudioEditor
             this.volumeCommand.TextColor = System.Drawing.Color.Black;
             resources.ApplyResources(this.volumeCommand, StringTable.GetText248());
             this.volumeCommand.Name = StringTable.GetText248();
-            this.volumeCommand.TextChanged += new System.EventHandler(this.volumeCommand_TextChanged);
+            this.volumeCommand.TextChanged += new System.EventHandler(this.auto_save_begining_time_label_text_change);
             this.volumeCommand.KeyUp += new System.Windows.Forms.KeyEventHandler(this.OnFormKeyDown);
             // 
             // previewCommand
@@ -809,7 +809,7 @@ namespace AudioEditor
             this.previewCommand.TextColor = System.Drawing.Color.Black;
             resources.ApplyResources(this.previewCommand, StringTable.GetText249());
             this.previewCommand.Name = StringTable.GetText249();
-            this.previewCommand.TextChanged += new System.EventHandler(this.previewCommand_TextChanged);
+            this.previewCommand.TextChanged += new System.EventHandler(this.beginning_time_label_text_changed);
             // 
             // dataLabel
             // 
@@ -863,7 +863,7 @@ namespace AudioEditor
             this.playlistMenuItem});
             this.contextMenu.Name = StringTable.GetText257();
             resources.ApplyResources(this.contextMenu, StringTable.GetText258());
-            this.contextMenu.Opened += new System.EventHandler(this.contextMenu_Opened);
+            this.contextMenu.Opened += new System.EventHandler(this.OnStateChanged);
             // 
             // contextRedoItem
             // 
@@ -875,13 +875,13 @@ namespace AudioEditor
             // 
             resources.ApplyResources(this.contextUndoItem, StringTable.GetText260());
             this.contextUndoItem.Name = StringTable.GetText260();
-            this.contextUndoItem.Click += new System.EventHandler(this.contextUndoItem_Click);
+            this.contextUndoItem.Click += new System.EventHandler(this.RecoverMenuItem_Click);
             // 
             // contextDeleteItem
             // 
             resources.ApplyResources(this.contextDeleteItem, StringTable.GetText261());
             this.contextDeleteItem.Name = StringTable.GetText261();
-            this.contextDeleteItem.Click += new System.EventHandler(this.contextDeleteItem_Click);
+            this.contextDeleteItem.Click += new System.EventHandler(this.DeleteButton_Click);
             // 
             // contextCopyItem
             // 
@@ -1047,14 +1047,14 @@ namespace AudioEditor
             this.skipBackButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
             resources.ApplyResources(this.skipBackButton, StringTable.GetText283());
             this.skipBackButton.Name = StringTable.GetText283();
-            this.skipBackButton.Click += new System.EventHandler(this.OnUndoToolClicked);
+            this.skipBackButton.Click += new System.EventHandler(this.ResetPositionMenuItem_Click);
             // 
             // skipForwardButton
             // 
             this.skipForwardButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
             resources.ApplyResources(this.skipForwardButton, StringTable.GetText284());
             this.skipForwardButton.Name = StringTable.GetText284();
-            this.skipForwardButton.Click += new System.EventHandler(this.OnCutToolClicked);
+            this.skipForwardButton.Click += new System.EventHandler(this.ResetDefaultMenuItem_Click);
             // 
             // loopButton
             // 
@@ -1106,7 +1106,7 @@ namespace AudioEditor
             this.undoButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
             resources.ApplyResources(this.undoButton, StringTable.GetText292());
             this.undoButton.Name = StringTable.GetText292();
-            this.undoButton.Click += new System.EventHandler(this.undoButton_Click);
+            this.undoButton.Click += new System.EventHandler(this.RecoverButton_Click);
             // 
             // redoButton
             // 
@@ -1254,10 +1254,10 @@ namespace AudioEditor
             this.audioEditor.eventMouseMove += new GTAudioEditor2.UserControlGTAudioEditor.EventMouseMove(this.UpdateAverageLabel);
             this.audioEditor.eventRecordStateChanged += new GTAudioEditor2.UserControlGTAudioEditor.EventRecordStateChanged(this.OnRecordingEvent);
             this.audioEditor.eventPlayStateChanged += new GTAudioEditor2.UserControlGTAudioEditor.EventPlayStateChanged(this.OnPlaybackEvent);
-            this.audioEditor.eventSelectionChanged += new GTAudioEditor2.UserControlGTAudioEditor.EventSelectionChanged(this.audioEditor_eventSelectionChanged);
-            this.audioEditor.eventZoomChanged += new GTAudioEditor2.UserControlGTAudioEditor.EventZoomChanged(this.audioEditor_eventZoomChanged);
-            this.audioEditor.eventScrollChanged += new GTAudioEditor2.UserControlGTAudioEditor.EventScrollChanged(this.audioEditor_eventScrollChanged);
-            this.audioEditor.Load += new System.EventHandler(this.audioEditor_Load);
+            this.audioEditor.eventSelectionChanged += new GTAudioEditor2.UserControlGTAudioEditor.EventSelectionChanged(this.OnSelectionStateChanged);
+            this.audioEditor.eventZoomChanged += new GTAudioEditor2.UserControlGTAudioEditor.EventZoomChanged(this.PlayButton_Click);
+            this.audioEditor.eventScrollChanged += new GTAudioEditor2.UserControlGTAudioEditor.EventScrollChanged(this.PauseButton_Click);
+            this.audioEditor.Load += new System.EventHandler(this.OnPositionChanged);
             // 
             // smallIconsImages
             // 
@@ -1617,7 +1617,7 @@ namespace AudioEditor
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.HandleFormClosed);
             this.Load += new System.EventHandler(this.FormMain_Load);
             this.DpiChanged += new System.Windows.Forms.DpiChangedEventHandler(this.OnDpiChanged);
-            this.SizeChanged += new System.EventHandler(this.OnEditorActionClicked);
+            this.SizeChanged += new System.EventHandler(this.OnStateChanged);
             this.Paint += new System.Windows.Forms.PaintEventHandler(this.HandlePaint);
             this.mainMenu.ResumeLayout(false);
             this.mainMenu.PerformLayout();

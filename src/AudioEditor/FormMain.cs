@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using Licensing;
@@ -175,7 +174,7 @@ namespace AudioEditor
         private ImageList editIconsImages;
         private ImageList effectIconsImages;
         private ImageList viewIconsImages;
-        private ImageList toolIconsImages;
+        private ImageList extraIconsImages;
         private ImageList helpIconsImages;
         private ToolStripMenuItem toolTipMenuItem;
         private ImageList statusIconsImages;
@@ -193,19 +192,11 @@ namespace AudioEditor
         /// that does not complete at once, and reads e.Cancel right then. Only changes to e.Cancel
         /// made before that point can stop the form from closing.
         /// </summary>
-        [AsyncStateMachine(typeof(OnFormClosingAsync))]
-        private void HandleFormClosing(object? sender, FormClosingEventArgs e)
+        private async void HandleFormClosing(object? sender, FormClosingEventArgs e)
         {
-            OnFormClosingAsync stateMachine = default(OnFormClosingAsync);
-            stateMachine.Builder = AsyncVoidMethodBuilder.Create();
-            stateMachine.Owner = this;
             // The closing arguments are handed to OnFormClosingAsync so it can read or set them.
             // See the note above about when e.Cancel still counts.
-            stateMachine.Args = e;
-            // State -1 marks the machine as not yet started. Start runs its first part
-            // synchronously on the calling UI thread, up to the first pending await.
-            stateMachine.State = -1;
-            stateMachine.Builder.Start(ref stateMachine);
+            await OnFormClosingAsync(e);
         }
 
         private void HandleFormClosed(object? sender, FormClosedEventArgs e)
@@ -220,14 +211,9 @@ namespace AudioEditor
         /// Earlier runs may still be pending. As async void, the handler gives the caller no Task
         /// to wait on or observe.
         /// </summary>
-        [AsyncStateMachine(typeof(HandleShutdownAsync))]
-        private void HandlePaint(object? sender, PaintEventArgs e)
+        private async void HandlePaint(object? sender, PaintEventArgs e)
         {
-            HandleShutdownAsync stateMachine = default(HandleShutdownAsync);
-            stateMachine.Builder = AsyncVoidMethodBuilder.Create();
-            stateMachine.Owner = this;
-            stateMachine.State = -1;
-            stateMachine.Builder.Start(ref stateMachine);
+            await HandleShutdownAsync();
         }
 
         private void RefreshMenuTexts()
@@ -309,22 +295,6 @@ namespace AudioEditor
             }
         }
 
-        /// <summary>
-        /// Starts CountWaitStep with this form as Owner and returns its Task&lt;int&gt;. The
-        /// methods below follow the same pattern, each with its own machine type.
-        /// </summary>
-        [AsyncStateMachine(typeof(CountWaitStep))]
-        private Task<int> InitializeAsync()
-        {
-            CountWaitStep stateMachine = default(CountWaitStep);
-            stateMachine.Builder = AsyncTaskMethodBuilder<int>.Create();
-            stateMachine.Owner = this;
-            stateMachine.State = -1;
-            stateMachine.Builder.Start(ref stateMachine);
-            // The Task is returned after the machine's synchronous first part has run. If the
-            // machine never had to wait, the Task is already complete.
-            return stateMachine.Builder.Task;
-        }
 
         /// <summary>
         /// Despite its name, this method only gates the sound libraries on the license. It returns
@@ -358,37 +328,11 @@ namespace AudioEditor
             return false;
         }
 
-        [AsyncStateMachine(typeof(OpenFileMachine))]
-        private Task<int> OpenFileAsync()
-        {
-            OpenFileMachine stateMachine = default(OpenFileMachine);
-            stateMachine.Builder = AsyncTaskMethodBuilder<int>.Create();
-            stateMachine.Owner = this;
-            stateMachine.State = -1;
-            stateMachine.Builder.Start(ref stateMachine);
-            return stateMachine.Builder.Task;
-        }
 
-        [AsyncStateMachine(typeof(LoadSelectedFileMachine))]
-        private Task<int> SaveFileAsync()
-        {
-            LoadSelectedFileMachine stateMachine = default(LoadSelectedFileMachine);
-            stateMachine.Builder = AsyncTaskMethodBuilder<int>.Create();
-            stateMachine.Owner = this;
-            stateMachine.State = -1;
-            stateMachine.Builder.Start(ref stateMachine);
-            return stateMachine.Builder.Task;
-        }
 
-        [AsyncStateMachine(typeof(LoadSelectedRangeMachine))]
         private Task<int> SaveAsAsync()
         {
-            LoadSelectedRangeMachine stateMachine = default(LoadSelectedRangeMachine);
-            stateMachine.Builder = AsyncTaskMethodBuilder<int>.Create();
-            stateMachine.Owner = this;
-            stateMachine.State = -1;
-            stateMachine.Builder.Start(ref stateMachine);
-            return stateMachine.Builder.Task;
+            return SaveSelectionAsync();
         }
 
         private int CloseForm()
@@ -399,202 +343,90 @@ namespace AudioEditor
             return 0;
         }
 
-        [AsyncStateMachine(typeof(RunTwoStepOperation))]
         private Task<int> ExportAsync2()
         {
-            RunTwoStepOperation stateMachine = default(RunTwoStepOperation);
-            stateMachine.Builder = AsyncTaskMethodBuilder<int>.Create();
-            stateMachine.Owner = this;
-            stateMachine.State = -1;
-            stateMachine.Builder.Start(ref stateMachine);
-            return stateMachine.Builder.Task;
+            return RunTwoStepOperation();
         }
 
-        [AsyncStateMachine(typeof(RunCheckedOperation))]
         private Task<int> ImportAsync2()
         {
-            RunCheckedOperation stateMachine = default(RunCheckedOperation);
-            stateMachine.Builder = AsyncTaskMethodBuilder<int>.Create();
-            stateMachine.Owner = this;
-            stateMachine.State = -1;
-            stateMachine.Builder.Start(ref stateMachine);
-            return stateMachine.Builder.Task;
+            return RunCheckedOperation();
         }
 
-        [AsyncStateMachine(typeof(RunSecondaryOperationAsync))]
         private Task<int> PlayAudioAsync()
         {
-            RunSecondaryOperationAsync stateMachine = default(RunSecondaryOperationAsync);
-            stateMachine.Builder = AsyncTaskMethodBuilder<int>.Create();
-            stateMachine.Owner = this;
-            stateMachine.State = -1;
-            stateMachine.Builder.Start(ref stateMachine);
-            return stateMachine.Builder.Task;
+            return RunSecondaryOperationAsync();
         }
 
-        [AsyncStateMachine(typeof(OpenSoundEffectFileAsync))]
         private Task<int> StopAudioAsync()
         {
-            OpenSoundEffectFileAsync stateMachine = default(OpenSoundEffectFileAsync);
-            stateMachine.Builder = AsyncTaskMethodBuilder<int>.Create();
-            stateMachine.Owner = this;
-            stateMachine.State = -1;
-            stateMachine.Builder.Start(ref stateMachine);
-            return stateMachine.Builder.Task;
+            return OpenSoundEffectFileAsync();
         }
 
-        [AsyncStateMachine(typeof(ImportSoundEffectAsync))]
         private Task<int> PauseAudioAsync()
         {
-            ImportSoundEffectAsync stateMachine = default(ImportSoundEffectAsync);
-            stateMachine.Builder = AsyncTaskMethodBuilder<int>.Create();
-            stateMachine.Owner = this;
-            stateMachine.State = -1;
-            stateMachine.Builder.Start(ref stateMachine);
-            return stateMachine.Builder.Task;
+            return ImportSoundEffectAsync();
         }
 
-        [AsyncStateMachine(typeof(CountAfterResolveAsync))]
-        private Task<int> RewindAsync()
-        {
-            CountAfterResolveAsync stateMachine = default(CountAfterResolveAsync);
-            stateMachine.Builder = AsyncTaskMethodBuilder<int>.Create();
-            stateMachine.Owner = this;
-            stateMachine.State = -1;
-            stateMachine.Builder.Start(ref stateMachine);
-            return stateMachine.Builder.Task;
-        }
 
-        [AsyncStateMachine(typeof(FinishAndNotifyMachine))]
         private Task<int> ForwardAsync()
         {
-            FinishAndNotifyMachine stateMachine = default(FinishAndNotifyMachine);
-            stateMachine.Builder = AsyncTaskMethodBuilder<int>.Create();
-            stateMachine.Owner = this;
-            stateMachine.State = -1;
-            stateMachine.Builder.Start(ref stateMachine);
-            return stateMachine.Builder.Task;
+            return FinishEditAsync();
         }
 
-        [AsyncStateMachine(typeof(NextTrackAsync))]
         private Task<int> LoopAsync()
         {
-            NextTrackAsync stateMachine = default(NextTrackAsync);
-            stateMachine.Builder = AsyncTaskMethodBuilder<int>.Create();
-            stateMachine.Owner = this;
-            stateMachine.State = -1;
-            stateMachine.Builder.Start(ref stateMachine);
-            return stateMachine.Builder.Task;
+            return NextTrackAsync();
         }
 
-        [AsyncStateMachine(typeof(PreviousTrackAsync))]
         private Task<int> TrimAsync()
         {
-            PreviousTrackAsync stateMachine = default(PreviousTrackAsync);
-            stateMachine.Builder = AsyncTaskMethodBuilder<int>.Create();
-            stateMachine.Owner = this;
-            stateMachine.State = -1;
-            stateMachine.Builder.Start(ref stateMachine);
-            return stateMachine.Builder.Task;
+            return PreviousTrackAsync();
         }
 
-        [AsyncStateMachine(typeof(OpenAudioFileAsync))]
         private Task<int> NormalizeAsync()
         {
-            OpenAudioFileAsync stateMachine = default(OpenAudioFileAsync);
-            stateMachine.Builder = AsyncTaskMethodBuilder<int>.Create();
-            stateMachine.Owner = this;
-            stateMachine.State = -1;
-            stateMachine.Builder.Start(ref stateMachine);
-            return stateMachine.Builder.Task;
+            return OpenAudioFileAsync();
         }
 
-        [AsyncStateMachine(typeof(ApplyMixdownAsync))]
         private Task<int> FadeAsync()
         {
-            ApplyMixdownAsync stateMachine = default(ApplyMixdownAsync);
-            stateMachine.Builder = AsyncTaskMethodBuilder<int>.Create();
-            stateMachine.Owner = this;
-            stateMachine.State = -1;
-            stateMachine.Builder.Start(ref stateMachine);
-            return stateMachine.Builder.Task;
+            return ApplyMixdownAsync();
         }
 
-        [AsyncStateMachine(typeof(ImportSoundTrackAsync))]
         private Task<int> ReverseAsync()
         {
-            ImportSoundTrackAsync stateMachine = default(ImportSoundTrackAsync);
-            stateMachine.Builder = AsyncTaskMethodBuilder<int>.Create();
-            stateMachine.Owner = this;
-            stateMachine.State = -1;
-            stateMachine.Builder.Start(ref stateMachine);
-            return stateMachine.Builder.Task;
+            return ImportSoundTrackAsync();
         }
 
-        [AsyncStateMachine(typeof(RunPairedOperation))]
         private Task<int> CopyAsync()
         {
-            RunPairedOperation stateMachine = default(RunPairedOperation);
-            stateMachine.Builder = AsyncTaskMethodBuilder<int>.Create();
-            stateMachine.Owner = this;
-            stateMachine.State = -1;
-            stateMachine.Builder.Start(ref stateMachine);
-            return stateMachine.Builder.Task;
+            return RunPairedOperation();
         }
 
-        [AsyncStateMachine(typeof(InsertSilenceAsync))]
         private Task<int> PasteAsync()
         {
-            InsertSilenceAsync stateMachine = default(InsertSilenceAsync);
-            stateMachine.Builder = AsyncTaskMethodBuilder<int>.Create();
-            stateMachine.Owner = this;
-            stateMachine.State = -1;
-            stateMachine.Builder.Start(ref stateMachine);
-            return stateMachine.Builder.Task;
+            return InsertSilenceAsync();
         }
 
-        [AsyncStateMachine(typeof(ApplyRangeMachine))]
         private Task<int> CutAsync()
         {
-            ApplyRangeMachine stateMachine = default(ApplyRangeMachine);
-            stateMachine.Builder = AsyncTaskMethodBuilder<int>.Create();
-            stateMachine.Owner = this;
-            stateMachine.State = -1;
-            stateMachine.Builder.Start(ref stateMachine);
-            return stateMachine.Builder.Task;
+            return PlayFromPositionAsync();
         }
 
-        [AsyncStateMachine(typeof(SelectionRangeMachine))]
         private Task<int> DeleteAsync()
         {
-            SelectionRangeMachine stateMachine = default(SelectionRangeMachine);
-            stateMachine.Builder = AsyncTaskMethodBuilder<int>.Create();
-            stateMachine.Owner = this;
-            stateMachine.State = -1;
-            stateMachine.Builder.Start(ref stateMachine);
-            return stateMachine.Builder.Task;
+            return PlaySelectionAsync();
         }
 
-        [AsyncStateMachine(typeof(RefreshMachine))]
         private Task<int> UndoAsync()
         {
-            RefreshMachine stateMachine = default(RefreshMachine);
-            stateMachine.Builder = AsyncTaskMethodBuilder<int>.Create();
-            stateMachine.Owner = this;
-            stateMachine.State = -1;
-            stateMachine.Builder.Start(ref stateMachine);
-            return stateMachine.Builder.Task;
+            return StopPlaybackAsync();
         }
 
-        [AsyncStateMachine(typeof(SyncMachine))]
         private Task<int> RedoAsync()
         {
-            SyncMachine stateMachine = default(SyncMachine);
-            stateMachine.Builder = AsyncTaskMethodBuilder<int>.Create();
-            stateMachine.Owner = this;
-            stateMachine.State = -1;
-            stateMachine.Builder.Start(ref stateMachine);
-            return stateMachine.Builder.Task;
+            return StopPlaybackOnCommandAsync();
         }
 
         private int ResetPositionAndClose()
@@ -602,7 +434,7 @@ namespace AudioEditor
             // Passes 0 to __n21c067dc6baf8054608a6d16 and then calls UpdateAverageLabel by hand,
             // with the editor as sender in the same way as an event. The labels update in the same
             // call, and the form stays open.
-            audioEditor!.__n21c067dc6baf8054608a6d16(0uL);
+            audioEditor!.SetPosition(0uL);
             // A fresh EventArgs is passed, so the handler receives no event data here.
             UpdateAverageLabel(audioEditor, new EventArgs());
             return 0;
@@ -612,152 +444,74 @@ namespace AudioEditor
         {
             // The value from __n0a846272232b2dd88c85db19 is read before the call that uses it. The
             // labels are then refreshed just as in ResetPositionAndClose.
-            audioEditor!.__n21c067dc6baf8054608a6d16(audioEditor.__n0a846272232b2dd88c85db19());
+            audioEditor!.SetPosition(audioEditor.__n0a846272232b2dd88c85db19());
             UpdateAverageLabel(audioEditor, new EventArgs());
             return 0;
         }
 
-        [AsyncStateMachine(typeof(EmbellishEffectFlow))]
         private Task<int> PreviousTrackAsync2()
         {
-            EmbellishEffectFlow stateMachine = default(EmbellishEffectFlow);
-            stateMachine.Builder = AsyncTaskMethodBuilder<int>.Create();
-            stateMachine.Owner = this;
-            stateMachine.State = -1;
-            stateMachine.Builder.Start(ref stateMachine);
-            return stateMachine.Builder.Task;
+            return ApplyEmbellishAsync();
         }
 
-        [AsyncStateMachine(typeof(RateEffectFlow))]
         private Task<int> NextTrackAsync2()
         {
-            RateEffectFlow stateMachine = default(RateEffectFlow);
-            stateMachine.Builder = AsyncTaskMethodBuilder<int>.Create();
-            stateMachine.Owner = this;
-            stateMachine.State = -1;
-            stateMachine.Builder.Start(ref stateMachine);
-            return stateMachine.Builder.Task;
+            return AdjustRateAsync();
         }
 
-        [AsyncStateMachine(typeof(TempoEffectFlow))]
         private Task<int> ZoomInAsync()
         {
-            TempoEffectFlow stateMachine = default(TempoEffectFlow);
-            stateMachine.Builder = AsyncTaskMethodBuilder<int>.Create();
-            stateMachine.Owner = this;
-            stateMachine.State = -1;
-            stateMachine.Builder.Start(ref stateMachine);
-            return stateMachine.Builder.Task;
+            return AdjustTempoAsync();
         }
 
-        [AsyncStateMachine(typeof(AdjustPitchAsync))]
         private Task<int> ZoomOutAsync()
         {
-            AdjustPitchAsync stateMachine = default(AdjustPitchAsync);
-            stateMachine.Builder = AsyncTaskMethodBuilder<int>.Create();
-            stateMachine.Owner = this;
-            stateMachine.State = -1;
-            stateMachine.Builder.Start(ref stateMachine);
-            return stateMachine.Builder.Task;
+            return AdjustPitchAsync();
         }
 
-        [AsyncStateMachine(typeof(VolumeEffectFlow))]
         private Task<int> ZoomToFitAsync()
         {
-            VolumeEffectFlow stateMachine = default(VolumeEffectFlow);
-            stateMachine.Builder = AsyncTaskMethodBuilder<int>.Create();
-            stateMachine.Owner = this;
-            stateMachine.State = -1;
-            stateMachine.Builder.Start(ref stateMachine);
-            return stateMachine.Builder.Task;
+            return AdjustVolumeAsync();
         }
 
-        [AsyncStateMachine(typeof(ApplyWithoutDialogFlow))]
         private Task<int> SelectAllAsync()
         {
-            ApplyWithoutDialogFlow stateMachine = default(ApplyWithoutDialogFlow);
-            stateMachine.Builder = AsyncTaskMethodBuilder<int>.Create();
-            stateMachine.Owner = this;
-            stateMachine.State = -1;
-            stateMachine.Builder.Start(ref stateMachine);
-            return stateMachine.Builder.Task;
+            return ApplyReverseAsync();
         }
 
-        [AsyncStateMachine(typeof(EmptyOperationFlow))]
         private Task<int> ClearSelectionAsync()
         {
-            EmptyOperationFlow stateMachine = default(EmptyOperationFlow);
-            stateMachine.Builder = AsyncTaskMethodBuilder<int>.Create();
-            stateMachine.Owner = this;
-            stateMachine.State = -1;
-            stateMachine.Builder.Start(ref stateMachine);
-            return stateMachine.Builder.Task;
+            return ApplyOtherEffectAsync();
         }
 
-        [AsyncStateMachine(typeof(PrepareAndRunMachine))]
         private Task<int> ApplyEffectAsync()
         {
-            PrepareAndRunMachine stateMachine = default(PrepareAndRunMachine);
-            stateMachine.Builder = AsyncTaskMethodBuilder<int>.Create();
-            stateMachine.Owner = this;
-            stateMachine.State = -1;
-            stateMachine.Builder.Start(ref stateMachine);
-            return stateMachine.Builder.Task;
+            return ApplySimpleEffectAsync();
         }
 
-        [AsyncStateMachine(typeof(LowPassEffectMachine))]
         private Task<int> ConvertAsync()
         {
-            LowPassEffectMachine stateMachine = default(LowPassEffectMachine);
-            stateMachine.Builder = AsyncTaskMethodBuilder<int>.Create();
-            stateMachine.Owner = this;
-            stateMachine.State = -1;
-            stateMachine.Builder.Start(ref stateMachine);
-            return stateMachine.Builder.Task;
+            return ApplyLowPassAsync();
         }
 
-        [AsyncStateMachine(typeof(HighPassEffectMachine))]
         private Task<int> ResampleAsync()
         {
-            HighPassEffectMachine stateMachine = default(HighPassEffectMachine);
-            stateMachine.Builder = AsyncTaskMethodBuilder<int>.Create();
-            stateMachine.Owner = this;
-            stateMachine.State = -1;
-            stateMachine.Builder.Start(ref stateMachine);
-            return stateMachine.Builder.Task;
+            return ApplyHighPassAsync();
         }
 
-        [AsyncStateMachine(typeof(BandPassEffectFlow))]
         private Task<int> ChangeVolumeAsync()
         {
-            BandPassEffectFlow stateMachine = default(BandPassEffectFlow);
-            stateMachine.Builder = AsyncTaskMethodBuilder<int>.Create();
-            stateMachine.Owner = this;
-            stateMachine.State = -1;
-            stateMachine.Builder.Start(ref stateMachine);
-            return stateMachine.Builder.Task;
+            return ApplyBandPassAsync();
         }
 
-        [AsyncStateMachine(typeof(BandRejectEffectFlow))]
         private Task<int> ChangePitchAsync()
         {
-            BandRejectEffectFlow stateMachine = default(BandRejectEffectFlow);
-            stateMachine.Builder = AsyncTaskMethodBuilder<int>.Create();
-            stateMachine.Owner = this;
-            stateMachine.State = -1;
-            stateMachine.Builder.Start(ref stateMachine);
-            return stateMachine.Builder.Task;
+            return ApplyBandRejectAsync();
         }
 
-        [AsyncStateMachine(typeof(EqEffectFlow))]
         private Task<int> MixAsync()
         {
-            EqEffectFlow stateMachine = default(EqEffectFlow);
-            stateMachine.Builder = AsyncTaskMethodBuilder<int>.Create();
-            stateMachine.Owner = this;
-            stateMachine.State = -1;
-            stateMachine.Builder.Start(ref stateMachine);
-            return stateMachine.Builder.Task;
+            return ApplyEqAsync();
         }
 
         private int ShowSoundEffectsLibrary()

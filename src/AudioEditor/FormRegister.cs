@@ -31,9 +31,9 @@ public partial class FormRegister : Form
 		if (LicenseManager.GetInstance().HasValidLicense())
 		{
 			LicenseManager.GetInstance().StoreLicenseValue(StringTable.GetText7());
-			LicenseManager.GetInstance().GetMajorVersion(StringTable.GetText7());
-			LicenseManager.GetInstance().GetMinorVersion(StringTable.GetText7());
-			LicenseManager.GetInstance().GetRegisteredUser(StringTable.GetText7());
+			LicenseManager.GetInstance().StoreUserKey(StringTable.GetText7());
+			LicenseManager.GetInstance().StoreLicenseCode(StringTable.GetText7());
+			LicenseManager.GetInstance().StoreRegisteredUser(StringTable.GetText7());
 			string n = LicenseManager.GetInstance().GetCaption();
 			MessageBox.Show(LicenseManager.GetInstance().GetResourceString(StringTable.GetText521()), n, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 			UpdateView();
@@ -77,7 +77,7 @@ public partial class FormRegister : Form
 		LicenseManager.GetInstance().StoreLicenseValue(num);
 		LicenseManager.GetInstance().IsVersionLicensed(userName);
 		LicenseManager.GetInstance().StoreLicenseValue(userName);
-		LicenseManager.GetInstance().GetMajorVersion(plain);
+		LicenseManager.GetInstance().StoreUserKey(plain);
 		string n2 = LicenseManager.GetInstance().GetCaption();
 		MessageBox.Show(LicenseManager.GetInstance().GetResourceString(StringTable.GetText523()), n2, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 	}
