@@ -68,13 +68,21 @@ namespace AudioEditor
             }
         }
 
-        /// <summary>Downloads a sound to its path through the download dialog; true when it came whole.</summary>
+        /// <summary>
+        /// Downloads a sound to its path through the download dialog; true when it came whole. What
+        /// a download that failed or was cancelled left at the path is removed.
+        /// </summary>
         public static bool Download(string name, string path, string address)
         {
             using (var dialog = new FormSoundDownloadDialog { FileName = name, TargetPath = path, DownloadUrl = address })
             {
-                return dialog.ShowDialog() == DialogResult.OK && File.Exists(path);
+                if (dialog.ShowDialog() == DialogResult.OK)
+                {
+                    return true;
+                }
             }
+            File.Delete(path);
+            return false;
         }
 
         /// <summary>Asks for the library's root folder; null when the user cancels.</summary>
