@@ -100,14 +100,29 @@ namespace AudioEditor.Tests
         {
             All(dialog).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
             All(dialog).OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save").PerformClick();
+        }, dialog => dialog.GetType().Name == "DialogForm");
+
+        /// <summary>Answers the next value dialog: fills its boxes in order with the values, then OK (or Cancel).</summary>
+        public static void AnswerValues(params string[] values) => Answer<FormValueDialog>(dialog =>
+        {
+            var boxes = All(dialog).OfType<TextBox>().Where(b => !b.ReadOnly).ToList();
+            for (int i = 0; i < values.Length; i++)
+            {
+                boxes[i].Text = values[i];
+            }
+            (values.Length == 0 ? dialog.CancelButton : dialog.AcceptButton).PerformClick();
         });
+
+        /// <summary>Invokes a protected method of a control, as its window would on input.</summary>
+        public static void Raise(Control control, string method, EventArgs e) =>
+            control.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
 
         /// <summary>Answers the next message box with the button, and hands its text to seen.</summary>
         public static void AnswerMessage(string button, Action<string> seen = null) => Answer<Form>(box =>
         {
             seen?.Invoke(Get<string>(box, "msgbox_text"));
             All(box).OfType<Button>().First(b => b.Text == button).PerformClick();
-        });
+        }, box => box.GetType().Name == "MessageBoxForm");
 
         public static System.Collections.Generic.IEnumerable<Control> All(Control parent) =>
             parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
@@ -134,12 +149,12 @@ namespace AudioEditor.Tests
         public static void Click(Form form, string name) => Get<ToolStripItem>(form, name).PerformClick();
 
         /// <summary>Answers the next modal dialog of type TForm with answer, once it shows.</summary>
-        public static void Answer<TForm>(Action<TForm> answer) where TForm : Form
+        public static void Answer<TForm>(Action<TForm> answer, Func<TForm, bool> which = null) where TForm : Form
         {
             var timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += (sender, e) =>
             {
-                TForm dialog = Application.OpenForms.OfType<TForm>().LastOrDefault(f => f.Modal);
+                TForm dialog = Application.OpenForms.OfType<TForm>().LastOrDefault(f => f.Modal && (which == null || which(f)));
                 if (dialog != null)
                 {
                     timer.Dispose();
