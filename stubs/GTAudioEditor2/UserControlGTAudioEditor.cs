@@ -90,16 +90,22 @@ namespace GTAudioEditor2
             {
                 return Task.FromResult(1);
             }
+            return Task.FromResult(Replace(wave.Signals.Select(s => s.Samples).ToArray(), wave.WaveFmt.SamplingRate, path));
+        }
+
+        /// <summary>Makes the audio a new document, with nothing selected, played or to undo.</summary>
+        private int Replace(float[][] audio, int rate, string path)
+        {
             Release();
-            channels = wave.Signals.Select(s => s.Samples).ToArray();
-            sampleRate = wave.WaveFmt.SamplingRate;
+            channels = audio;
+            sampleRate = rate;
             undoCopies.Clear();
             FileName = path;
             modified = false;
             selectionOn = false;
             selectionStart = selectionEnd = position = 0;
             Changed();
-            return Task.FromResult(0);
+            return 0;
         }
 
         public Task<int> SaveAsync(string path)
@@ -140,19 +146,7 @@ namespace GTAudioEditor2
         }
 
         /// <summary>Closes the document: the editor is empty again.</summary>
-        public Task<int> FinishAsync()
-        {
-            Release();
-            channels = new float[0][];
-            sampleRate = 44100;
-            undoCopies.Clear();
-            FileName = null;
-            modified = false;
-            selectionOn = false;
-            selectionStart = selectionEnd = position = 0;
-            Changed();
-            return Task.FromResult(0);
-        }
+        public Task<int> FinishAsync() => Task.FromResult(Replace(new float[0][], 44100, null));
 
         public bool IsModified() => modified;
         public int GetSampleRate() => sampleRate;
