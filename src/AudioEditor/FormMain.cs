@@ -295,7 +295,6 @@ namespace AudioEditor
             }
         }
 
-
         /// <summary>
         /// Despite its name, this method only gates the sound libraries on the license. It returns
         /// true only when there is no valid license and the trial has expired, and callers treat
@@ -327,8 +326,6 @@ namespace AudioEditor
             // A valid license skips both the trial check and the prompt.
             return false;
         }
-
-
 
         private Task<int> SaveAsAsync()
         {
@@ -367,7 +364,6 @@ namespace AudioEditor
         {
             return ImportSoundEffectAsync();
         }
-
 
         private Task<int> ForwardAsync()
         {
