@@ -443,12 +443,7 @@ namespace GTAudioEditor2
                 return Task.FromResult(2);
             }
             channels = undoCopies.Pop();
-            modified = true;
-            selectionStart = Math.Min(selectionStart, Length);
-            selectionEnd = Math.Min(selectionEnd, Length);
-            position = Math.Min(position, Length);
-            Changed();
-            return Task.FromResult(0);
+            return Modified();
         }
 
         private Task<int> Insert(float[][] other)
@@ -542,6 +537,12 @@ namespace GTAudioEditor2
                 channels = before;
                 return Task.FromResult(result);
             }
+            return Modified();
+        }
+
+        /// <summary>Marks the audio changed, keeps the selection and the position within it, and tells the main form.</summary>
+        private Task<int> Modified()
+        {
             modified = true;
             selectionStart = Math.Min(selectionStart, Length);
             selectionEnd = Math.Min(selectionEnd, Length);
