@@ -130,8 +130,8 @@ namespace AudioEditor.Tests
         /// <summary>Pumps messages for the time given.</summary>
         public static void Wait(int milliseconds)
         {
-            var until = DateTime.Now.AddMilliseconds(milliseconds);
-            while (DateTime.Now < until)
+            var clock = System.Diagnostics.Stopwatch.StartNew();
+            while (clock.ElapsedMilliseconds < milliseconds)
             {
                 Application.DoEvents();
                 Thread.Sleep(10);
