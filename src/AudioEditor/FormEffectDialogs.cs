@@ -16,7 +16,7 @@ namespace AudioEditor
 
         public int sg => (int)Number(frequency);
         public int sh => (int)Number(width);
-        public char si => filter.Text.Length > 0 ? char.ToUpperInvariant(filter.Text[0]) : 'B';
+        public char si => Letter(filter, 'B');
     }
 
     /// <summary>Band reject: the band's middle frequency and width in Hz, and the filter ('B' biquad, 'W' Butterworth).</summary>
@@ -33,7 +33,7 @@ namespace AudioEditor
 
         public int su => (int)Number(frequency);
         public int sv => (int)Number(width);
-        public char sw => filter.Text.Length > 0 ? char.ToUpperInvariant(filter.Text[0]) : 'B';
+        public char sw => Letter(filter, 'B');
     }
 
     /// <summary>Equalizer: frequency in Hz, gain in dB, the band's width ('N', 'M', 'W') and its shape (0 peak, 1 low shelf, 2 high shelf).</summary>
@@ -51,7 +51,7 @@ namespace AudioEditor
 
         public int ub => (int)Number(frequency);
         public int uc => (int)Number(gain);
-        public char ud => bandWidth.Text.Length > 0 ? char.ToUpperInvariant(bandWidth.Text[0]) : 'M';
+        public char ud => Letter(bandWidth, 'M');
         public int ue => (int)Number(shape);
     }
 

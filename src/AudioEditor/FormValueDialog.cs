@@ -48,6 +48,9 @@ namespace AudioEditor
 
         protected static double Number(TextBox box) => double.Parse(box.Text, CultureInfo.CurrentCulture);
 
+        /// <summary>The box's first letter, in upper case; fallback when the box is empty.</summary>
+        protected static char Letter(TextBox box, char fallback) => box.Text.Length > 0 ? char.ToUpperInvariant(box.Text[0]) : fallback;
+
         private bool AllNumbersRead()
         {
             foreach (Control control in table.Controls)

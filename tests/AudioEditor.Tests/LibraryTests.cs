@@ -147,8 +147,7 @@ namespace AudioEditor.Tests
             string folder = MakeLibrary(Serve(wav));
             Ui.WithMainForm(form =>
             {
-                LicenseManager.GetInstance().StoreLicenseValue(7);
-                LicenseManager.GetInstance().StoreLicenseCode(Convert.ToBase64String(Encoding.UTF8.GetBytes(CodeEncoder.Encode(7 + LicenseManager.GetInstance().GetMachineCode()))));
+                Ui.StoreLicence(7, LicenseManager.GetInstance().GetMachineCode());
                 string[] after = null;
                 Ui.Answer<FormSoundEffectsLibrary>(library =>
                 {
@@ -170,8 +169,7 @@ namespace AudioEditor.Tests
             string folder = MakeLibrary(Serve(null));
             Ui.WithMainForm(form =>
             {
-                LicenseManager.GetInstance().StoreLicenseValue(7);
-                LicenseManager.GetInstance().StoreLicenseCode(Convert.ToBase64String(Encoding.UTF8.GetBytes(CodeEncoder.Encode(7 + LicenseManager.GetInstance().GetMachineCode()))));
+                Ui.StoreLicence(7, LicenseManager.GetInstance().GetMachineCode());
                 bool stayedOpen = false;
                 Ui.Answer<FormSoundEffectsLibrary>(library =>
                 {

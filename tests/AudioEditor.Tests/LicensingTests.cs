@@ -16,13 +16,6 @@ namespace AudioEditor.Tests
 
         private static void NewStore() => LicenseStore.Folder = Ui.NewFolder();
 
-        /// <summary>Stores a licence of the user type, its code made for the given machine code.</summary>
-        private static void StoreLicence(int userType, string machineCode)
-        {
-            Manager.StoreLicenseValue(userType);
-            Manager.StoreLicenseCode(Convert.ToBase64String(Encoding.UTF8.GetBytes(CodeEncoder.Encode(userType + machineCode))));
-        }
-
         [Fact]
         public void TheFirstStartRecordsTheTrialAndLaterStartsKeepIt()
         {
@@ -122,7 +115,7 @@ namespace AudioEditor.Tests
         {
             Ui.WithMainForm(form =>
             {
-                StoreLicence(1, Manager.GetMachineCode());
+                Ui.StoreLicence(1, Manager.GetMachineCode());
                 Assert.True(Manager.HasValidLicense());
                 string folder = Ui.NewFolder();
                 float[] tone = Ui.Tone(440, 0.5);
@@ -160,17 +153,17 @@ namespace AudioEditor.Tests
         public void ALicenceCodeHoldsOnlyForItsUserTypeMachineAndPeriod()
         {
             NewStore();
-            StoreLicence(7, Manager.GetMachineCode());
+            Ui.StoreLicence(7, Manager.GetMachineCode());
             Assert.True(Manager.IsEvaluationValid());
             Assert.Equal(LicenseManager.LicenseFull, Manager.GetLicenseStatus());
 
             Manager.StoreLicenseValue(32);
             Assert.False(Manager.HasValidLicense());
 
-            StoreLicence(7, CodeEncoder.Encode("another machine"));
+            Ui.StoreLicence(7, CodeEncoder.Encode("another machine"));
             Assert.False(Manager.HasValidLicense());
 
-            StoreLicence(7, Manager.GetMachineCode());
+            Ui.StoreLicence(7, Manager.GetMachineCode());
             Manager.StoreLicensePeriod(CurrentTime.Value() - 2 * Day, CurrentTime.Value() - Day);
             Assert.False(Manager.HasValidLicense());
             Manager.StoreLicensePeriod(CurrentTime.Value() - Day, 0);
@@ -217,13 +210,13 @@ namespace AudioEditor.Tests
             NewStore();
             Assert.Equal(LicenseManager.LicenseNone, Manager.GetLicenseStatus());
             Assert.False(Manager.HasFullAccess());
-            StoreLicence(33, Manager.GetMachineCode());
+            Ui.StoreLicence(33, Manager.GetMachineCode());
             Assert.True(Manager.HasFullAccess());
             Assert.True(Manager.IsExpired());
-            StoreLicence(32, Manager.GetMachineCode());
+            Ui.StoreLicence(32, Manager.GetMachineCode());
             Assert.True(Manager.HasFullAccess());
             Assert.False(Manager.IsExpired());
-            StoreLicence(5, Manager.GetMachineCode());
+            Ui.StoreLicence(5, Manager.GetMachineCode());
             Assert.True(Manager.HasValidLicense());
             Assert.False(Manager.HasFullAccess());
         }

@@ -138,6 +138,13 @@ namespace AudioEditor.Tests
             }
         }
 
+        /// <summary>Stores a licence of the user type, its code made for the given machine code: the test's own values, behind the gate.</summary>
+        public static void StoreLicence(int userType, string machineCode)
+        {
+            Licensing.LicenseManager.GetInstance().StoreLicenseValue(userType);
+            Licensing.LicenseManager.GetInstance().StoreLicenseCode(Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(Licensing.CodeEncoder.Encode(userType + machineCode))));
+        }
+
         /// <summary>A private field of the object.</summary>
         public static T Get<T>(object owner, string name) =>
             (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
