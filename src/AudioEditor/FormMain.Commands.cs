@@ -141,21 +141,21 @@ namespace AudioEditor
             currentIndex = Math.Max(0, Array.IndexOf(folderFiles, currentFilePath));
         }
 
-        /// <summary>Asks to save unsaved changes; Cancel keeps the window open. Then the licence state is saved.</summary>
+        /// <summary>Asks to save unsaved changes; Cancel, or a save that leaves them unsaved, keeps the window open. Then the licence state is saved.</summary>
         private async Task OnFormClosingAsync(FormClosingEventArgs e)
         {
             if (HasChanges())
             {
                 DialogResult answer = MessageBox.Show(LicenseManager.GetInstance().GetResourceString(nameof(HasChanges)),
                     LicenseManager.GetInstance().GetCaption(), MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
-                if (answer == DialogResult.Cancel)
-                {
-                    e.Cancel = true;
-                    return;
-                }
                 if (answer == DialogResult.Yes)
                 {
                     await SaveFileAsync();
+                }
+                if (answer != DialogResult.No && HasChanges())
+                {
+                    e.Cancel = true;
+                    return;
                 }
             }
             await LicenseManager.GetInstance().SaveAsync();

@@ -13,7 +13,7 @@ namespace AudioEditor
     public class FormValueDialog : Form
     {
         private readonly TableLayoutPanel table = new TableLayoutPanel { ColumnCount = 2, AutoSize = true, Dock = DockStyle.Fill, Padding = new Padding(8) };
-        private readonly Button buttonOK = new Button { DialogResult = DialogResult.OK };
+        private readonly Button buttonOK = new Button();
         private readonly Button buttonCancel = new Button { DialogResult = DialogResult.Cancel };
 
         protected FormValueDialog(string titleKey)

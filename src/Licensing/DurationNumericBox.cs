@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -16,4 +17,32 @@ public class DurationNumericBox : TextBox
     }
 
     public decimal Value => decimal.TryParse(Text, out decimal value) ? value : 0;
+
+    private bool changing;
+
+    /// <summary>What is written into the box while its own change is handled is not taken: it can't undo what is typed.</summary>
+    public override string Text
+    {
+        get => base.Text;
+        set
+        {
+            if (!changing)
+            {
+                base.Text = value;
+            }
+        }
+    }
+
+    protected override void OnTextChanged(EventArgs e)
+    {
+        changing = true;
+        try
+        {
+            base.OnTextChanged(e);
+        }
+        finally
+        {
+            changing = false;
+        }
+    }
 }

@@ -15,6 +15,7 @@ using LibraryModels;
 using NWaves.Audio;
 using NWaves.Effects;
 using NWaves.Filters.Base;
+using NWaves.Filters.Fda;
 using NWaves.Operations;
 using NWaves.Operations.Tsm;
 using NWaves.Signals;
@@ -54,7 +55,7 @@ namespace GTAudioEditor2
         private int sampleRate = 44100;
         private readonly Stack<float[][]> undoCopies = new Stack<float[][]>();
         private ulong selectionStart, selectionEnd, position, dragStart;
-        private bool selectionOn, modified, busy, dragging;
+        private bool selectionOn, modified, busy, dragging, telling;
         private readonly SoundOutput output = new SoundOutput();
         private readonly SoundInput input = new SoundInput();
         private readonly Timer clock = new Timer { Interval = 40 };
@@ -130,7 +131,7 @@ namespace GTAudioEditor2
             {
                 return 2;
             }
-            var signals = channels.Select(c => new DiscreteSignal(sampleRate, c.Skip((int)start).Take((int)(end - start)))).ToList();
+            var signals = channels.Select(c => new DiscreteSignal(sampleRate, c.Skip((int)start).Take((int)(end - start)).Select(Clamp))).ToList();
             try
             {
                 using (var stream = File.Create(path))
@@ -144,6 +145,9 @@ namespace GTAudioEditor2
             }
             return 0;
         }
+
+        /// <summary>The sample within what 16 bits hold: the writer turns +1.0 into -1.0.</summary>
+        private static float Clamp(float x) => Math.Max(-1f, Math.Min(32767 / 32768f, x));
 
         /// <summary>Closes the document: the editor is empty again.</summary>
         public Task<int> FinishAsync() => Task.FromResult(Replace(new float[0][], 44100, null));
@@ -161,25 +165,42 @@ namespace GTAudioEditor2
         public void SetPosition(ulong value)
         {
             position = Math.Min(value, Length);
+            eventModifiedProcessFinished?.Invoke(this, EventArgs.Empty);
             Invalidate();
         }
 
+        // What is set while the editor tells of its selection is that selection coming back, and is not taken.
+
         public void SetSelection(ulong start)
         {
-            selectionStart = Math.Min(start, Length);
+            selectionStart = telling ? selectionStart : Math.Min(start, Length);
             Invalidate();
         }
 
         public void SetSelectionEnd(ulong end)
         {
-            selectionEnd = Math.Min(end, Length);
+            selectionEnd = telling ? selectionEnd : Math.Min(end, Length);
             Invalidate();
         }
 
         public void SetSelection(bool on)
         {
-            selectionOn = on;
+            selectionOn = telling ? selectionOn : on;
             Invalidate();
+        }
+
+        /// <summary>Tells the main form the selection's bounds.</summary>
+        private void SelectionMoved()
+        {
+            telling = true;
+            try
+            {
+                eventCalcEditedStart?.Invoke(this, EventArgs.Empty);
+            }
+            finally
+            {
+                telling = false;
+            }
         }
 
         // The states the main form reads.
@@ -321,16 +342,17 @@ namespace GTAudioEditor2
             Filter(frequency, () => new NWaves.Filters.Butterworth.LowPassFilter(frequency / (double)sampleRate, 4));
 
         /// <summary>Keeps the band of the given width around the frequency; knobType 'W' is a
-        /// 4th order Butterworth band, any other a biquad with Q = frequency / width.</summary>
+        /// 4th order Butterworth band (run as second-order sections: whole, it is unstable at low
+        /// frequencies), any other a biquad with Q = frequency / width.</summary>
         public Task<int> Element_EffectBandPassAsync(int frequency, int bandwidth, char knobType) =>
             Filter(frequency, () => knobType == 'W'
-                ? new NWaves.Filters.Butterworth.BandPassFilter(Edge(frequency, -bandwidth), Edge(frequency, bandwidth), 4)
+                ? Sections(new NWaves.Filters.Butterworth.BandPassFilter(Edge(frequency, -bandwidth), Edge(frequency, bandwidth), 4).Tf, frequency)
                 : (IFilter)new NWaves.Filters.BiQuad.BandPassFilter(frequency / (double)sampleRate, Q(frequency, bandwidth)), bandwidth);
 
         /// <summary>Removes the band of the given width around the frequency; knobType as for band pass.</summary>
         public Task<int> Element_EffectBandRejectAsync(int frequency, int bandwidth, char knobType) =>
             Filter(frequency, () => knobType == 'W'
-                ? new NWaves.Filters.Butterworth.BandStopFilter(Edge(frequency, -bandwidth), Edge(frequency, bandwidth), 4)
+                ? Sections(new NWaves.Filters.Butterworth.BandStopFilter(Edge(frequency, -bandwidth), Edge(frequency, bandwidth), 4).Tf, 0)
                 : (IFilter)new NWaves.Filters.BiQuad.NotchFilter(frequency / (double)sampleRate, Q(frequency, bandwidth)), bandwidth);
 
         /// <summary>Raises or lowers the frequency by gain dB. knobType is the band's width:
@@ -353,7 +375,7 @@ namespace GTAudioEditor2
         {
             double ratio = Math.Pow(2, semitones / 12);
             return Range(ratio, 0.25, 4, () => Process(s => Signal(s).Length < 2048 ? s
-                : new PitchShiftVocoderEffect(sampleRate, ratio, 1024, 128).ApplyTo(Signal(s)).Samples.Take(s.Length).ToArray()));
+                : Level(new PitchShiftVocoderEffect(sampleRate, ratio, 1024, 128).ApplyTo(Signal(s)).Samples.Take(s.Length).ToArray(), s)));
         }
 
         /// <summary>Plays the audio faster (rate above 1) or slower, pitch and all.</summary>
@@ -363,15 +385,15 @@ namespace GTAudioEditor2
         /// <summary>Changes the tempo (above 1 faster) and keeps the pitch.</summary>
         public Task<int> Element_EffectTempoAsync(double tempo) =>
             Range(tempo, 0.25, 4, () => Process(s => Signal(s).Length < 2048 ? s
-                : Operation.TimeStretch(Signal(s), 1 / tempo, TsmAlgorithm.PhaseVocoderPhaseLocking).Samples));
+                : Operation.TimeStretch(Signal(s), 1 / tempo, TsmAlgorithm.PhaseVocoderPhaseLocking).Samples.Take((int)Math.Round(s.Length / tempo)).ToArray()));
 
         public Task<int> Element_EffectReverseAsync() => Edit(Process(s => s.Reverse().ToArray()));
 
-        /// <summary>Adds an echo a quarter of a second late, as loud as amount (0 to 1) of the sound.</summary>
+        /// <summary>Adds an echo a quarter of a second late, as loud as amount (0 to 1) of the sound; each echo echoes again.</summary>
         public Task<int> Element_EffectEmbellishAsync(double amount) =>
             Range(amount, 0, 1, () => Process(s =>
             {
-                var echo = new EchoEffect(sampleRate, 0.25f, (float)amount) { Wet = (float)amount, Dry = 1 };
+                var echo = new EchoEffect(sampleRate, 0.25f, (float)amount) { Wet = 1, Dry = 0 };
                 return s.Select(x => echo.Process(x)).ToArray();
             }));
 
@@ -410,7 +432,7 @@ namespace GTAudioEditor2
         }
 
         /// <summary>Inserts the given seconds of silence at the position.</summary>
-        public Task<int> apply_func2(double seconds) => Insert(channels.Select(c => new float[(int)(seconds * sampleRate)]).ToArray());
+        public Task<int> apply_func2(double seconds) => Insert(new[] { new float[(int)(seconds * sampleRate)] });
 
         /// <summary>Inserts a WAV file at the position.</summary>
         public Task<int> apply_func10(string path)
@@ -561,6 +583,25 @@ namespace GTAudioEditor2
         private static float[] Fade(float[] s, bool rising) =>
             s.Select((x, i) => x * (rising ? i : s.Length - 1 - i) / (float)Math.Max(1, s.Length - 1)).ToArray();
 
+        /// <summary>The filter as a chain of its second-order sections, each of gain 1 at the frequency.</summary>
+        private FilterChain Sections(TransferFunction tf, double frequency)
+        {
+            TransferFunction[] sections = DesignFilter.TfToSos(tf);
+            foreach (TransferFunction section in sections)
+            {
+                section.NormalizeAt(2 * Math.PI * frequency / sampleRate);
+            }
+            return new FilterChain(sections);
+        }
+
+        /// <summary>The changed samples brought back to the level (RMS) of the ones they were made from.</summary>
+        private static float[] Level(float[] changed, float[] original)
+        {
+            double rms(float[] x) => Math.Sqrt(x.Average(v => (double)v * v));
+            double level = rms(changed);
+            return level == 0 ? changed : changed.Select(x => (float)(x * rms(original) / level)).ToArray();
+        }
+
         private double Edge(int frequency, int offset) => Math.Max(1, frequency + offset / 2.0) / sampleRate;
 
         private static double Q(int frequency, int bandwidth) => frequency / (double)bandwidth;
@@ -570,7 +611,7 @@ namespace GTAudioEditor2
         {
             eventZoomChanged?.Invoke(this, EventArgs.Empty);
             eventMouseMove?.Invoke(this, EventArgs.Empty);
-            eventCalcEditedStart?.Invoke(this, EventArgs.Empty);
+            SelectionMoved();
             eventSelectionChanged?.Invoke(this, EventArgs.Empty);
             eventModifiedProcessFinished?.Invoke(this, EventArgs.Empty);
             Invalidate();
@@ -632,7 +673,7 @@ namespace GTAudioEditor2
                 selectionStart = Math.Min(dragStart, SampleAt(e.X));
                 selectionEnd = Math.Max(dragStart, SampleAt(e.X));
                 selectionOn = true;
-                eventCalcEditedStart?.Invoke(this, EventArgs.Empty);
+                SelectionMoved();
                 eventSelectionChanged?.Invoke(this, EventArgs.Empty);
                 Invalidate();
             }

@@ -15,8 +15,18 @@ namespace AudioEditor.Tests
         private static readonly string ToneFile = Ui.WriteWav(Path.Combine(Folder, "tone440.wav"), 8000, Tone440);
         private static readonly string HighToneFile = Ui.WriteWav(Path.Combine(Folder, "tone2000.wav"), 8000, Ui.Tone(2000, 2));
         private static readonly string ShortFile = Ui.WriteWav(Path.Combine(Folder, "short.wav"), 8000, Ui.Tone(1000, 0.5, 0.25f));
+        /// <summary>Sines of 200 Hz and 5 kHz at 0.2 each, 1 s at 44.1 kHz.</summary>
+        private static readonly string MixFile = Ui.WriteWav(Path.Combine(Folder, "mix.wav"), 44100,
+            Enumerable.Range(0, 44100).Select(i => 0.2f * (float)(Math.Sin(2 * Math.PI * 200 * i / 44100) + Math.Sin(2 * Math.PI * 5000 * i / 44100))).ToArray());
 
         private static double Rms(float[] s) => Math.Sqrt(s.Average(x => (double)x * x));
+
+        /// <summary>The amplitude of the frequency in the second half of the samples.</summary>
+        private static double Amplitude(float[] s, double frequency, int rate)
+        {
+            var half = s.Skip(s.Length / 2).Select((x, i) => (x, phase: 2 * Math.PI * frequency * (i + s.Length / 2) / rate)).ToList();
+            return 2 * Math.Sqrt(Math.Pow(half.Sum(h => h.x * Math.Cos(h.phase)), 2) + Math.Pow(half.Sum(h => h.x * Math.Sin(h.phase)), 2)) / half.Count;
+        }
 
         private static void AssertClose(float[] expected, float[] actual, double tolerance = 0.001)
         {
@@ -52,6 +62,7 @@ namespace AudioEditor.Tests
             Ui.WithMainForm(form =>
             {
                 Ui.Open(form, ToneFile);
+                Ui.Click(form, "applyEffectMenuItem");
                 Select(form, 0.5.ToString(), 1.0.ToString());
                 Ui.AnswerFile(whole);
                 Ui.Click(form, "zoomMenuItem");
@@ -59,8 +70,10 @@ namespace AudioEditor.Tests
                 Ui.Click(form, "viewLogMenuItem");
                 Assert.False(form.HasChanges());
             });
-            AssertClose(Tone440, Ui.ReadWav(whole));
-            AssertClose(Tone440.Skip(4000).Take(4000).ToArray(), Ui.ReadWav(part));
+            float[] normalized = Tone440.Select(x => x / Tone440.Max(Math.Abs)).ToArray();
+            AssertClose(normalized, Ui.ReadWav(whole));
+            Assert.Equal(32767 / 32768f, Ui.ReadWav(whole).Max());
+            AssertClose(normalized.Skip(4000).Take(4000).ToArray(), Ui.ReadWav(part));
         }
 
         [Fact]
@@ -108,6 +121,16 @@ namespace AudioEditor.Tests
             });
         }
 
+        /// <summary>Types the value into the box as a user does: its text selected, then a key a character.</summary>
+        private static void Type(DurationNumericBox box, double value)
+        {
+            box.SelectAll();
+            foreach (char c in value.ToString())
+            {
+                box.SelectedText = c.ToString();
+            }
+        }
+
         [Fact]
         public void TheTimeBoxesAndTheMouseSetTheSelectionAndThePosition()
         {
@@ -115,25 +138,34 @@ namespace AudioEditor.Tests
             {
                 Ui.Open(form, ToneFile);
                 var editor = Ui.Editor(form);
-                Ui.Get<DurationNumericBox>(form, "previewCommand").Text = 0.5.ToString();
-                Ui.Get<DurationNumericBox>(form, "effectCommand").Text = 0.25.ToString();
-                Assert.Equal((4000ul, 6000ul), (editor.GetSelectionStart(), editor.GetSelectionEnd()));
-                Assert.Equal(0.75.ToString("0.000"), Ui.Get<DurationNumericBox>(form, "exportCommand").Text);
-
-                var position = Ui.Get<DurationNumericBox>(form, "volumeCommand");
-                position.Text = 1.5.ToString();
-                Ui.Raise(position, "OnKeyUp", new KeyEventArgs(Keys.Enter));
-                Assert.Equal(12000ul, editor.GetPlayPosition());
-
+                DurationNumericBox start = Ui.Get<DurationNumericBox>(form, "previewCommand"), end = Ui.Get<DurationNumericBox>(form, "exportCommand"),
+                    length = Ui.Get<DurationNumericBox>(form, "effectCommand");
                 int x(double seconds) => (int)(seconds * editor.Width / 2);
                 Ui.Raise(editor, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, x(1.0), 10, 0));
                 Ui.Raise(editor, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, x(1.5), 10, 0));
                 Ui.Raise(editor, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, x(1.5), 10, 0));
                 Assert.InRange(editor.GetSelectionStart(), 7950ul, 8050ul);
-                Assert.Equal(1.0, double.Parse(Ui.Get<DurationNumericBox>(form, "previewCommand").Text), 1);
+                Assert.Equal(new[] { 1.0, 1.5, 0.5 }, new[] { start, end, length }.Select(b => Math.Round(double.Parse(b.Text), 1)));
+
+                Type(start, 0.5);
+                Assert.Equal(4000ul, editor.GetSelectionStart());
+                Type(length, 0.25);
+                Assert.Equal((4000ul, 6000ul), (editor.GetSelectionStart(), editor.GetSelectionEnd()));
+                Assert.Equal(0.75.ToString("0.000"), end.Text);
+                Type(end, 1.75);
+                Assert.Equal((4000ul, 14000ul), (editor.GetSelectionStart(), editor.GetSelectionEnd()));
+
+                var position = Ui.Get<DurationNumericBox>(form, "volumeCommand");
+                Type(position, 1.5);
+                Ui.Raise(position, "OnKeyUp", new KeyEventArgs(Keys.Enter));
+                Assert.Equal(12000ul, editor.GetPlayPosition());
+                Assert.Equal(1.5.ToString("0.000"), Ui.Get<Label>(form, "elapsedLabel").Text);
                 Ui.Raise(editor, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, x(0.5), 10, 0));
                 Ui.Raise(editor, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, x(0.5), 10, 0));
                 Assert.InRange(editor.GetPlayPosition(), 3950ul, 4050ul);
+
+                Ui.Open(form, ToneFile);
+                Assert.False(editor.__n883d1905340555c7ce0468f0());
             });
         }
 
@@ -158,16 +190,17 @@ namespace AudioEditor.Tests
         private static readonly (string control, string audio, string[] answers, string file, Func<float[], float[], bool> done)[] Effects =
         {
             ("changeVolumeMenuItem", ToneFile, new[] { "440", "200", "B" }, null, (b, a) => Rms(a) > 0.5 * Rms(b)),
-            ("changeVolumeMenuItem", ToneFile, new[] { "2000", "200", "W" }, null, (b, a) => Rms(a) < 0.2 * Rms(b)),
+            ("changeVolumeMenuItem", MixFile, new[] { "200", "100", "W" }, null, (b, a) => Math.Abs(Amplitude(a, 200, 44100) - 0.2) < 0.01 && Amplitude(a, 5000, 44100) < 0.01),
             ("changePitchMenuItem", ToneFile, new[] { "440", "200", "B" }, null, (b, a) => Rms(a) < 0.2 * Rms(b)),
+            ("changePitchMenuItem", MixFile, new[] { "200", "100", "W" }, null, (b, a) => Amplitude(a, 200, 44100) < 0.01 && Math.Abs(Amplitude(a, 5000, 44100) - 0.2) < 0.01),
             ("mixMenuItem", ToneFile, new[] { "440", "6", "M", "0" }, null, (b, a) => Rms(a) > 1.5 * Rms(b)),
             ("resampleMenuItem", ToneFile, new[] { "3000" }, null, (b, a) => Rms(a) < 0.2 * Rms(b)),
             ("convertMenuItem", HighToneFile, new[] { "800" }, null, (b, a) => Rms(a) < 0.2 * Rms(b)),
-            ("zoomOutMenuItem", ToneFile, new[] { "12" }, null, (b, a) => a.Length == b.Length && Rms(a.Zip(b, (x, y) => x - y).ToArray()) > 0.1),
+            ("zoomOutMenuItem", ToneFile, new[] { "12" }, null, (b, a) => a.Length == b.Length && Math.Abs(Amplitude(a, 880, 8000) - 0.5) < 0.05),
             ("nextTrackMenuItem", ToneFile, new[] { "2" }, null, (b, a) => a.Length == b.Length / 2),
-            ("zoomInMenuItem", ToneFile, new[] { "2" }, null, (b, a) => Math.Abs(a.Length - b.Length / 2) < b.Length / 10),
+            ("zoomInMenuItem", ToneFile, new[] { "2" }, null, (b, a) => a.Length == b.Length / 2 && Rms(a.Skip(a.Length - 400).ToArray()) > 0.25),
             ("arrangeMenuItem", ToneFile, null, null, (b, a) => a.SequenceEqual(Enumerable.Reverse(b))),
-            ("previousTrackMenuItem", ToneFile, new[] { "0.5" }, null, (b, a) => a.Length == b.Length && !a.SequenceEqual(b)),
+            ("previousTrackMenuItem", ToneFile, new[] { "0.5" }, null, (b, a) => a.Take(2000).SequenceEqual(b.Take(2000)) && Math.Abs(a[2500] - b[2500] - b[500] / 2) < 1e-4),
             ("zoomFitMenuItem", ToneFile, new[] { "50" }, null, (b, a) => a.Zip(b, (x, y) => Math.Abs(x - y / 2)).Max() < 1e-6),
             ("applyEffectMenuItem", ToneFile, null, null, (b, a) => Math.Abs(a.Max(Math.Abs) - 1) < 1e-6),
             ("quitMenuItem", ToneFile, null, null, (b, a) => a.SequenceEqual(b.Select(x => -x))),
@@ -176,6 +209,7 @@ namespace AudioEditor.Tests
             ("fadeMenuItem", ToneFile, new[] { ShortFile, "100", "0", "0" }, null, (b, a) => a.Length == b.Length && Math.Abs(a[100] - b[100] - Ui.ReadWav(ShortFile)[100]) < 0.001),
             ("normalizeMenuItem", ToneFile, null, ShortFile, (b, a) => a.Length == b.Length && !a.SequenceEqual(b)),
             ("contextPasteItem", ToneFile, new[] { "0.5" }, null, (b, a) => a.Length == b.Length + 4000 && a.Take(4000).All(x => x == 0)),
+            ("contextPasteItem", null, new[] { "0.5" }, null, (b, a) => a.Length == 22050 && a.All(x => x == 0)),
             ("toolTipMenuItem", ToneFile, null, ShortFile, (b, a) => a.Length == b.Length + 4000 && a.Skip(4000).Take(100).SequenceEqual(b.Take(100))),
         };
 
@@ -186,7 +220,14 @@ namespace AudioEditor.Tests
             {
                 foreach (var effect in Effects)
                 {
-                    Ui.Open(form, effect.audio);
+                    if (effect.audio == null)
+                    {
+                        Ui.Click(form, "editMenu");
+                    }
+                    else
+                    {
+                        Ui.Open(form, effect.audio);
+                    }
                     float[] before = Ui.Samples(form);
                     if (effect.answers != null)
                     {
@@ -253,6 +294,11 @@ namespace AudioEditor.Tests
                 form.Close();
                 Assert.Equal("The audio has unsaved changes. Save them before closing?", asked);
                 Assert.True(form.Visible);
+                Ui.AnswerMessage("Yes");
+                Ui.AnswerFile(null);
+                form.Close();
+                Assert.True(form.Visible);
+                Assert.True(form.HasChanges());
             });
         }
 
@@ -269,6 +315,19 @@ namespace AudioEditor.Tests
                 Ui.Open(form, ToneFile);
                 Ui.AnswerValues();
                 Ui.Click(form, "convertMenuItem");
+                bool keptOpen = false;
+                Ui.Answer<FormValueDialog>(dialog =>
+                {
+                    bool closing = false;
+                    dialog.FormClosing += (sender, e) => closing = true;
+                    TextBox box = Ui.All(dialog).OfType<TextBox>().First();
+                    box.Text = "abc";
+                    dialog.AcceptButton.PerformClick();
+                    keptOpen = !closing && dialog.ActiveControl == box;
+                    dialog.CancelButton.PerformClick();
+                });
+                Ui.Click(form, "convertMenuItem");
+                Assert.True(keptOpen);
                 Ui.AnswerValues("0");
                 Ui.Click(form, "contextPasteItem");
                 AssertClose(Tone440, Ui.Samples(form), 0.0001);

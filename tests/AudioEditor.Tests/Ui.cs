@@ -80,8 +80,8 @@ namespace AudioEditor.Tests
 
         public static GTAudioEditor2.UserControlGTAudioEditor Editor(FormMain form) => Get<GTAudioEditor2.UserControlGTAudioEditor>(form, "audioEditor");
 
-        /// <summary>The first channel's samples, as the editor holds them.</summary>
-        public static float[] Samples(FormMain form) => Get<float[][]>(Editor(form), "channels")[0];
+        /// <summary>The first channel's samples, as the editor holds them (none when it is empty).</summary>
+        public static float[] Samples(FormMain form) => Get<float[][]>(Editor(form), "channels").FirstOrDefault() ?? new float[0];
 
         /// <summary>Runs the main form's refresh timer once.</summary>
         public static void Tick(FormMain form) =>
@@ -95,11 +95,11 @@ namespace AudioEditor.Tests
             Click(form, "viewMenu");
         }
 
-        /// <summary>Answers the next file dialog with the path.</summary>
+        /// <summary>Answers the next file dialog with the path, or with Cancel when it is null.</summary>
         public static void AnswerFile(string path) => Answer<Form>(dialog =>
         {
             All(dialog).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-            All(dialog).OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save").PerformClick();
+            All(dialog).OfType<Button>().First(b => path == null ? b.Text == "Cancel" : b.Text == "Open" || b.Text == "Save").PerformClick();
         }, dialog => dialog.GetType().Name == "DialogForm");
 
         /// <summary>Answers the next value dialog: fills its boxes in order with the values, then OK (or Cancel).</summary>
