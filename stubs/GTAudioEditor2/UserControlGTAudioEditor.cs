@@ -598,8 +598,8 @@ namespace GTAudioEditor2
         private static float[] Level(float[] changed, float[] original)
         {
             double rms(float[] x) => Math.Sqrt(x.Average(v => (double)v * v));
-            double level = rms(changed);
-            return level == 0 ? changed : changed.Select(x => (float)(x * rms(original) / level)).ToArray();
+            double level = rms(changed), gain = level == 0 ? 1 : rms(original) / level;
+            return changed.Select(x => (float)(x * gain)).ToArray();
         }
 
         private double Edge(int frequency, int offset) => Math.Max(1, frequency + offset / 2.0) / sampleRate;
