@@ -35,7 +35,7 @@ namespace AudioEditor
                 aec();
                 return 0;
             }
-            FormEffectDialogBandPass formEffectDialogBandPass = new FormEffectDialogBandPass();
+            using FormEffectDialogBandPass formEffectDialogBandPass = new FormEffectDialogBandPass();
             // Any result other than OK, including closing the dialog, skips ach and the effect
             // entirely and returns 0.
             if (formEffectDialogBandPass.ShowDialog() == DialogResult.OK)
@@ -84,7 +84,7 @@ namespace AudioEditor
                 aec();
                 return 0;
             }
-            FormEffectDialogBandReject formEffectDialogBandReject = new FormEffectDialogBandReject();
+            using FormEffectDialogBandReject formEffectDialogBandReject = new FormEffectDialogBandReject();
             if (formEffectDialogBandReject.ShowDialog() == DialogResult.OK)
             {
                 await ach();
@@ -122,7 +122,7 @@ namespace AudioEditor
                 aec();
                 return 0;
             }
-            FormEffectDialogAdjustPitch formEffectDialogAdjustPitch = new FormEffectDialogAdjustPitch();
+            using FormEffectDialogAdjustPitch formEffectDialogAdjustPitch = new FormEffectDialogAdjustPitch();
             if (formEffectDialogAdjustPitch.ShowDialog() == DialogResult.OK)
             {
                 await ach();
@@ -159,7 +159,7 @@ namespace AudioEditor
                 aec();
                 return 0;
             }
-            FormEffectDialogAdjustRate formEffectDialogAdjustRate = new FormEffectDialogAdjustRate();
+            using FormEffectDialogAdjustRate formEffectDialogAdjustRate = new FormEffectDialogAdjustRate();
             if (formEffectDialogAdjustRate.ShowDialog() == DialogResult.OK)
             {
                 await ach();
@@ -197,7 +197,7 @@ namespace AudioEditor
                 aec();
                 return 0;
             }
-            FormEffectDialogAdjustTempo formEffectDialogAdjustTempo = new FormEffectDialogAdjustTempo();
+            using FormEffectDialogAdjustTempo formEffectDialogAdjustTempo = new FormEffectDialogAdjustTempo();
             if (formEffectDialogAdjustTempo.ShowDialog() == DialogResult.OK)
             {
                 await ach();
@@ -262,7 +262,7 @@ namespace AudioEditor
                 aec();
                 return 0;
             }
-            FormEffectDialogEmbellish formEffectDialogEmbellish = new FormEffectDialogEmbellish();
+            using FormEffectDialogEmbellish formEffectDialogEmbellish = new FormEffectDialogEmbellish();
             if (formEffectDialogEmbellish.ShowDialog() == DialogResult.OK)
             {
                 await ach();
@@ -299,7 +299,7 @@ namespace AudioEditor
                 aec();
                 return 0;
             }
-            FormEffectDialogEQ formEffectDialogEQ = new FormEffectDialogEQ();
+            using FormEffectDialogEQ formEffectDialogEQ = new FormEffectDialogEQ();
             if (formEffectDialogEQ.ShowDialog() == DialogResult.OK)
             {
                 await ach();
@@ -340,7 +340,7 @@ namespace AudioEditor
                 aec();
                 return 0;
             }
-            FormEffectDialogAdjustVolume formEffectDialogAdjustVolume = new FormEffectDialogAdjustVolume();
+            using FormEffectDialogAdjustVolume formEffectDialogAdjustVolume = new FormEffectDialogAdjustVolume();
             if (formEffectDialogAdjustVolume.ShowDialog() == DialogResult.OK)
             {
                 await ach();

@@ -340,7 +340,8 @@ public partial class FormMain : Form
 
     void OpenSettingsDialog(object sender, EventArgs e)
     {
-        new FormSettings().ShowDialog();
+        using var formSettings = new FormSettings();
+        formSettings.ShowDialog();
     }
 
     void DeleteMenuItem_Click(object sender, EventArgs e)

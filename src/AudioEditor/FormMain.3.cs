@@ -119,7 +119,7 @@ namespace AudioEditor
 
             }
 
-            var ff = new FormEditDialogMixer();
+            using var ff = new FormEditDialogMixer();
             // The sample rate is the divisor for both lengths below; a rate of 0 would turn them
             // into infinity or NaN.
             var size1 = (int)_drawer.GetSampleRate();
@@ -171,7 +171,7 @@ namespace AudioEditor
                 return 0;
             }
 
-            var ff = new FormEditDialogInsertSilence();
+            using var ff = new FormEditDialogInsertSilence();
 
             if (ff.ShowDialog() == DialogResult.OK)
             {
@@ -206,7 +206,7 @@ namespace AudioEditor
                 return 0;
             }
 
-            var ff = new FormSoundEffectsLibrary();
+            using var ff = new FormSoundEffectsLibrary();
             // IsAccepted is set before ShowDialog so the library form sees it when it opens.
             ff.IsAccepted = true;
 
@@ -287,7 +287,7 @@ namespace AudioEditor
                 return 0;
             }
 
-            var ff = new FormSoundTracksLibrary();
+            using var ff = new FormSoundTracksLibrary();
             ff.IsAccepted = true;
 
             if (ff.ShowDialog() == DialogResult.OK)

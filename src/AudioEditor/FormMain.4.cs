@@ -53,7 +53,7 @@ public partial class FormMain : Form
             return 0;
         }
 
-        FormEffectDialogHighPass formEffectDialogHighPass = new FormEffectDialogHighPass();
+        using FormEffectDialogHighPass formEffectDialogHighPass = new FormEffectDialogHighPass();
 
         // Cancelling the dialog returns 0 without calling PrepareEditAsync, so no edit preparation
         // happens for a dismissed filter.
@@ -96,7 +96,7 @@ public partial class FormMain : Form
             return 0;
         }
 
-        FormEffectDialogLowPass formEffectDialogLowPass = new FormEffectDialogLowPass();
+        using FormEffectDialogLowPass formEffectDialogLowPass = new FormEffectDialogLowPass();
 
         if (formEffectDialogLowPass.ShowDialog() == DialogResult.OK)
         {

@@ -518,7 +518,7 @@ namespace AudioEditor
             {
                 return 0;
             }
-            FormSoundEffectsLibrary libraryForm = new FormSoundEffectsLibrary();
+            using FormSoundEffectsLibrary libraryForm = new FormSoundEffectsLibrary();
             // ShowDialog is modal. This method returns only after the library form closes, and
             // always with 0.
             libraryForm.ShowDialog();
@@ -533,7 +533,7 @@ namespace AudioEditor
             {
                 return 0;
             }
-            FormSoundTracksLibrary libraryForm = new FormSoundTracksLibrary();
+            using FormSoundTracksLibrary libraryForm = new FormSoundTracksLibrary();
             libraryForm.ShowDialog();
             return 0;
         }

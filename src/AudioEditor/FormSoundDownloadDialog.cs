@@ -74,8 +74,8 @@ namespace AudioEditor
         //文件下载方法
         private int Download(string URL, string filename)
         {
-            // Returns 0 on success and -1 if any step throws; the exception itself is not
-            // reported.
+            // Returns 0 on success and -1 if any step throws; the exception's message is shown in
+            // the status line.
             int nResult = 0;
             string res = String.Format(LicenseManager.GetInstance().GetResourceString(StringTable.GetText583()), FileName);
             labelMessage.Text = res;
@@ -84,8 +84,8 @@ namespace AudioEditor
             System.IO.Stream st = null;
             try
             {
-                // FileMode.Create truncates an existing file, so a failed download leaves a
-                // partial or empty file at this path.
+                // FileMode.Create truncates an existing file; a failed download's partial or empty
+                // file is deleted below.
                 fs = new System.IO.FileStream(filename, System.IO.FileMode.Create, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);
                 webRequest = System.Net.WebRequest.Create(URL) as HttpWebRequest;
                 webResponse = webRequest.GetResponse() as HttpWebResponse;
@@ -130,6 +130,9 @@ namespace AudioEditor
             catch (Exception err)
             {
                 nResult = -1;
+                labelStatus.Text = err.Message;
+                // After a failure Close answers Cancel, as the Cancel button does.
+                buttonCloseDialog.DialogResult = DialogResult.Cancel;
             }
             finally
             {
@@ -137,6 +140,10 @@ namespace AudioEditor
                 if (fs != null)
                 {
                     fs.Close();
+                    if (nResult != 0)
+                    {
+                        File.Delete(filename);
+                    }
                 }
                 if (st != null)
                 {

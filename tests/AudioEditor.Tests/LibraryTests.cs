@@ -164,7 +164,7 @@ namespace AudioEditor.Tests
         }
 
         [Fact]
-        public void AFailedDownloadLeavesTheDialogOpenAndNothingDone()
+        public void AFailedDownloadShowsWhyRemovesThePartialFileAndIsNotTakenOnClose()
         {
             string folder = MakeLibrary(Serve(null));
             Ui.WithMainForm(form =>
@@ -178,8 +178,9 @@ namespace AudioEditor.Tests
                     Ui.Answer<FormSoundDownloadDialog>(download =>
                     {
                         Ui.Wait(500);
-                        stayedOpen = download.Visible && download.DialogResult == DialogResult.None;
-                        Ui.Get<Button>(download, "buttonCancelDownload").PerformClick();
+                        stayedOpen = download.Visible && download.DialogResult == DialogResult.None
+                            && Ui.Get<Label>(download, "labelStatus").Text.Contains("404") && !File.Exists(Path.Combine(folder, "snare.wav"));
+                        Ui.Get<Button>(download, "buttonCloseDialog").PerformClick();
                     });
                     Ui.Get<ContextMenuStrip>(library, "contextMenuStripSystemSettings").Items[0].PerformClick();
                     Assert.Equal(1, List(library).Items.Cast<ListViewItem>().Single(i => i.Text == "snare").ImageIndex);
