@@ -16,7 +16,7 @@ namespace AudioEditor
         /// </summary>
         private async Task<int> ApplyBandPassAsync()
         {
-            if (aci())
+            if (IsBusy())
             {
                 return 0;
             }
@@ -28,36 +28,36 @@ namespace AudioEditor
                 Licensing.LicenseManager.GetInstance().PromptRegister();
                 return 0;
             }
-            // When aeb returns false, aec runs and the command ends before any dialog is shown, so
-            // no settings are asked for audio that cannot take the effect.
-            if (!aeb())
+            // When HasAudio returns false, ShowNoAudioNotice runs and the command ends before any
+            // dialog is shown, so no settings are asked for audio that cannot take the effect.
+            if (!HasAudio())
             {
-                aec();
+                ShowNoAudioNotice();
                 return 0;
             }
             using FormEffectDialogBandPass formEffectDialogBandPass = new FormEffectDialogBandPass();
-            // Any result other than OK, including closing the dialog, skips ach and the effect
-            // entirely and returns 0.
+            // Any result other than OK, including closing the dialog, skips PrepareEditAsync and the
+            // effect entirely and returns 0.
             if (formEffectDialogBandPass.ShowDialog() == DialogResult.OK)
             {
-                // ach is awaited only after the user confirms and before the settings are read, so
-                // a cancelled dialog leaves the audio untouched. Moving it above ShowDialog would
-                // run it even on cancel.
-                await ach();
+                // PrepareEditAsync is awaited only after the user confirms and before the settings are
+                // read, so a cancelled dialog leaves the audio untouched. Moving it above ShowDialog
+                // would run it even on cancel.
+                await PrepareEditAsync();
 
-                int sampleRate = formEffectDialogBandPass.sg;
-                int bandWidth_Gain = formEffectDialogBandPass.sh;
-                char knobType = formEffectDialogBandPass.si;
+                int frequency = formEffectDialogBandPass.Frequency;
+                int bandWidth = formEffectDialogBandPass.BandWidth;
+                char filterType = formEffectDialogBandPass.FilterType;
 
-                // The three dialog values are passed in the order sg, sh, si; the effect call
-                // takes them positionally, so reordering swaps their meaning.
-                int result = await wc.Element_EffectBandPassAsync(sampleRate, bandWidth_Gain, knobType);
+                // The three dialog values are passed in the order Frequency, BandWidth, FilterType; the
+                // effect call takes them positionally, so reordering swaps their meaning.
+                int result = await audioEditor.Element_EffectBandPassAsync(frequency, bandWidth, filterType);
 
-                // ace is called only for a nonzero result, and that same code is still returned to
-                // the caller.
+                // ShowError is called only for a nonzero result, and that same code is still returned
+                // to the caller.
                 if (result != 0)
                 {
-                    ace(result);
+                    ShowError(result);
                 }
                 return result;
             }
@@ -70,7 +70,7 @@ namespace AudioEditor
         /// </summary>
         private async Task<int> ApplyBandRejectAsync()
         {
-            if (aci())
+            if (IsBusy())
             {
                 return 0;
             }
@@ -79,26 +79,27 @@ namespace AudioEditor
                 Licensing.LicenseManager.GetInstance().PromptRegister();
                 return 0;
             }
-            if (!aeb())
+            if (!HasAudio())
             {
-                aec();
+                ShowNoAudioNotice();
                 return 0;
             }
             using FormEffectDialogBandReject formEffectDialogBandReject = new FormEffectDialogBandReject();
             if (formEffectDialogBandReject.ShowDialog() == DialogResult.OK)
             {
-                await ach();
+                await PrepareEditAsync();
 
-                int sampleRate = formEffectDialogBandReject.su;
-                int bandWidth_Gain = formEffectDialogBandReject.sv;
-                char knobType = formEffectDialogBandReject.sw;
+                int frequency = formEffectDialogBandReject.Frequency;
+                int bandWidth = formEffectDialogBandReject.BandWidth;
+                char filterType = formEffectDialogBandReject.FilterType;
 
-                // The dialog values su, sv and sw are passed positionally in that order.
-                int result = await wc.Element_EffectBandRejectAsync(sampleRate, bandWidth_Gain, knobType);
+                // The dialog values Frequency, BandWidth and FilterType are passed positionally in that
+                // order.
+                int result = await audioEditor.Element_EffectBandRejectAsync(frequency, bandWidth, filterType);
 
                 if (result != 0)
                 {
-                    ace(result);
+                    ShowError(result);
                 }
                 return result;
             }
@@ -108,7 +109,7 @@ namespace AudioEditor
 
         private async Task<int> AdjustPitchAsync()
         {
-            if (aci())
+            if (IsBusy())
             {
                 return 0;
             }
@@ -117,24 +118,25 @@ namespace AudioEditor
                 Licensing.LicenseManager.GetInstance().PromptRegister();
                 return 0;
             }
-            if (!aeb())
+            if (!HasAudio())
             {
-                aec();
+                ShowNoAudioNotice();
                 return 0;
             }
             using FormEffectDialogAdjustPitch formEffectDialogAdjustPitch = new FormEffectDialogAdjustPitch();
             if (formEffectDialogAdjustPitch.ShowDialog() == DialogResult.OK)
             {
-                await ach();
+                await PrepareEditAsync();
 
-                // The value from qj is passed to the pitch effect as is, with no range check here.
-                double period = formEffectDialogAdjustPitch.qj();
+                // The value from GetSemitones is passed to the pitch effect as is, with no range check
+                // here.
+                double semitones = formEffectDialogAdjustPitch.GetSemitones();
 
-                int result = await wc.Element_EffectPitchAsync(period);
+                int result = await audioEditor.Element_EffectPitchAsync(semitones);
 
                 if (result != 0)
                 {
-                    ace(result);
+                    ShowError(result);
                 }
 
                 return result;
@@ -145,7 +147,7 @@ namespace AudioEditor
 
         private async Task<int> AdjustRateAsync()
         {
-            if (aci())
+            if (IsBusy())
             {
                 return 0;
             }
@@ -154,25 +156,25 @@ namespace AudioEditor
                 Licensing.LicenseManager.GetInstance().PromptRegister();
                 return 0;
             }
-            if (!aeb())
+            if (!HasAudio())
             {
-                aec();
+                ShowNoAudioNotice();
                 return 0;
             }
             using FormEffectDialogAdjustRate formEffectDialogAdjustRate = new FormEffectDialogAdjustRate();
             if (formEffectDialogAdjustRate.ShowDialog() == DialogResult.OK)
             {
-                await ach();
+                await PrepareEditAsync();
 
-                double enable = formEffectDialogAdjustRate.qw();
+                double rate = formEffectDialogAdjustRate.GetRate();
 
-                // The value from qw goes straight to the rate effect; any limits come from the
+                // The value from GetRate goes straight to the rate effect; any limits come from the
                 // dialog or the effect, not from this method.
-                int result = await wc.Element_EffectRateAsync(enable);
+                int result = await audioEditor.Element_EffectRateAsync(rate);
 
                 if (result != 0)
                 {
-                    ace(result);
+                    ShowError(result);
                 }
 
                 return result;
@@ -183,7 +185,7 @@ namespace AudioEditor
 
         private async Task<int> AdjustTempoAsync()
         {
-            if (aci())
+            if (IsBusy())
             {
                 return 0;
             }
@@ -192,24 +194,24 @@ namespace AudioEditor
                 Licensing.LicenseManager.GetInstance().PromptRegister();
                 return 0;
             }
-            if (!aeb())
+            if (!HasAudio())
             {
-                aec();
+                ShowNoAudioNotice();
                 return 0;
             }
             using FormEffectDialogAdjustTempo formEffectDialogAdjustTempo = new FormEffectDialogAdjustTempo();
             if (formEffectDialogAdjustTempo.ShowDialog() == DialogResult.OK)
             {
-                await ach();
+                await PrepareEditAsync();
 
-                // The value from rj is passed to the tempo effect unchanged.
-                double enable = formEffectDialogAdjustTempo.rj();
+                // The value from GetTempo is passed to the tempo effect unchanged.
+                double tempo = formEffectDialogAdjustTempo.GetTempo();
 
-                int result = await wc.Element_EffectTempoAsync(enable);
+                int result = await audioEditor.Element_EffectTempoAsync(tempo);
 
                 if (result != 0)
                 {
-                    ace(result);
+                    ShowError(result);
                 }
 
                 return result;
@@ -220,27 +222,27 @@ namespace AudioEditor
 
         /// <summary>
         /// Reverse has no settings dialog and no licence check, so it runs for any licence state
-        /// once the busy and audio-ready checks pass. ach still runs before the effect, the same as
-        /// in the other commands.
+        /// once the busy and audio-ready checks pass. PrepareEditAsync still runs before the effect,
+        /// the same as in the other commands.
         /// </summary>
         private async Task<int> ApplyReverseAsync()
         {
-            if (aci())
+            if (IsBusy())
             {
                 return 0;
             }
-            if (!aeb())
+            if (!HasAudio())
             {
-                aec();
+                ShowNoAudioNotice();
                 return 0;
             }
 
-            await ach();
-            int result = await wc.Element_EffectReverseAsync();
+            await PrepareEditAsync();
+            int result = await audioEditor.Element_EffectReverseAsync();
 
             if (result != 0)
             {
-                ace(result);
+                ShowError(result);
             }
 
             return result;
@@ -248,7 +250,7 @@ namespace AudioEditor
 
         private async Task<int> ApplyEmbellishAsync()
         {
-            if (aci())
+            if (IsBusy())
             {
                 return 0;
             }
@@ -257,24 +259,24 @@ namespace AudioEditor
                 Licensing.LicenseManager.GetInstance().PromptRegister();
                 return 0;
             }
-            if (!aeb())
+            if (!HasAudio())
             {
-                aec();
+                ShowNoAudioNotice();
                 return 0;
             }
             using FormEffectDialogEmbellish formEffectDialogEmbellish = new FormEffectDialogEmbellish();
             if (formEffectDialogEmbellish.ShowDialog() == DialogResult.OK)
             {
-                await ach();
+                await PrepareEditAsync();
 
-                // The value from tw is passed to the embellish effect unchanged.
-                double param = formEffectDialogEmbellish.tw();
+                // The value from GetEcho is passed to the embellish effect unchanged.
+                double echo = formEffectDialogEmbellish.GetEcho();
 
-                int result = await wc.Element_EffectEmbellishAsync(param);
+                int result = await audioEditor.Element_EffectEmbellishAsync(echo);
 
                 if (result != 0)
                 {
-                    ace(result);
+                    ShowError(result);
                 }
 
                 return result;
@@ -285,7 +287,7 @@ namespace AudioEditor
 
         private async Task<int> ApplyEqAsync()
         {
-            if (aci())
+            if (IsBusy())
             {
                 return 0;
             }
@@ -294,28 +296,28 @@ namespace AudioEditor
                 Licensing.LicenseManager.GetInstance().PromptRegister();
                 return 0;
             }
-            if (!aeb())
+            if (!HasAudio())
             {
-                aec();
+                ShowNoAudioNotice();
                 return 0;
             }
             using FormEffectDialogEQ formEffectDialogEQ = new FormEffectDialogEQ();
             if (formEffectDialogEQ.ShowDialog() == DialogResult.OK)
             {
-                await ach();
+                await PrepareEditAsync();
 
-                int sampleRate = formEffectDialogEQ.ub;
-                int bandWidth_Gain = formEffectDialogEQ.uc;
-                char knobType = formEffectDialogEQ.ud;
-                // The equaliser takes a fourth value, ue, after the three band values. All four go
-                // to the effect call positionally in the order ub, uc, ud, ue.
-                int Filter_Type = formEffectDialogEQ.ue;
+                int frequency = formEffectDialogEQ.Frequency;
+                int gain = formEffectDialogEQ.Gain;
+                char bandWidth = formEffectDialogEQ.BandWidth;
+                // The equaliser takes a fourth value, Shape, after the three band values. All four
+                // go to the effect call positionally in the order Frequency, Gain, BandWidth, Shape.
+                int shape = formEffectDialogEQ.Shape;
 
-                int result = await wc.Element_EffectEQAsync(sampleRate, bandWidth_Gain, knobType, Filter_Type);
+                int result = await audioEditor.Element_EffectEQAsync(frequency, gain, bandWidth, shape);
 
                 if (result != 0)
                 {
-                    ace(result);
+                    ShowError(result);
                 }
 
                 return result;
@@ -326,7 +328,7 @@ namespace AudioEditor
 
         private async Task<int> AdjustVolumeAsync()
         {
-            if (aci())
+            if (IsBusy())
             {
                 return 0;
             }
@@ -335,24 +337,24 @@ namespace AudioEditor
                 Licensing.LicenseManager.GetInstance().PromptRegister();
                 return 0;
             }
-            if (!aeb())
+            if (!HasAudio())
             {
-                aec();
+                ShowNoAudioNotice();
                 return 0;
             }
             using FormEffectDialogAdjustVolume formEffectDialogAdjustVolume = new FormEffectDialogAdjustVolume();
             if (formEffectDialogAdjustVolume.ShowDialog() == DialogResult.OK)
             {
-                await ach();
+                await PrepareEditAsync();
 
-                // The value from rw is passed to the volume effect unchanged.
-                double enable = formEffectDialogAdjustVolume.rw();
+                // The value from GetVolume is passed to the volume effect unchanged.
+                double percent = formEffectDialogAdjustVolume.GetVolume();
 
-                int result = await wc.Element_EffectVolumeAsync(enable);
+                int result = await audioEditor.Element_EffectVolumeAsync(percent);
 
                 if (result != 0)
                 {
-                    ace(result);
+                    ShowError(result);
                 }
 
                 return result;

@@ -27,10 +27,10 @@ namespace AudioEditor
             };
         }
 
-        public string get_tid() => file.Text;
-        public int get_p0() => (int)Number(level);
-        public double get_t1() => Number(fadeIn);
-        public double get_t0() => Number(fadeOut);
+        public string GetFile() => file.Text;
+        public int GetLevel() => (int)Number(level);
+        public double GetFadeIn() => Number(fadeIn);
+        public double GetFadeOut() => Number(fadeOut);
     }
 
     /// <summary>Insert silence: its length in seconds.</summary>
@@ -43,6 +43,6 @@ namespace AudioEditor
             seconds = AddField(nameof(seconds), 1);
         }
 
-        public double get_length() => Number(seconds);
+        public double GetLength() => Number(seconds);
     }
 }

@@ -14,9 +14,9 @@ namespace AudioEditor
             filter = AddField(nameof(filter), 'B', false);
         }
 
-        public int sg => (int)Number(frequency);
-        public int sh => (int)Number(width);
-        public char si => Letter(filter, 'B');
+        public int Frequency => (int)Number(frequency);
+        public int BandWidth => (int)Number(width);
+        public char FilterType => Letter(filter, 'B');
     }
 
     /// <summary>Band reject: the band's middle frequency and width in Hz, and the filter ('B' biquad, 'W' Butterworth).</summary>
@@ -31,9 +31,9 @@ namespace AudioEditor
             filter = AddField(nameof(filter), 'B', false);
         }
 
-        public int su => (int)Number(frequency);
-        public int sv => (int)Number(width);
-        public char sw => Letter(filter, 'B');
+        public int Frequency => (int)Number(frequency);
+        public int BandWidth => (int)Number(width);
+        public char FilterType => Letter(filter, 'B');
     }
 
     /// <summary>Equalizer: frequency in Hz, gain in dB, the band's width ('N', 'M', 'W') and its shape (0 peak, 1 low shelf, 2 high shelf).</summary>
@@ -49,10 +49,10 @@ namespace AudioEditor
             shape = AddField(nameof(shape), 0);
         }
 
-        public int ub => (int)Number(frequency);
-        public int uc => (int)Number(gain);
-        public char ud => Letter(bandWidth, 'M');
-        public int ue => (int)Number(shape);
+        public int Frequency => (int)Number(frequency);
+        public int Gain => (int)Number(gain);
+        public char BandWidth => Letter(bandWidth, 'M');
+        public int Shape => (int)Number(shape);
     }
 
     /// <summary>Pitch: the shift in semitones.</summary>
@@ -65,7 +65,7 @@ namespace AudioEditor
             semitones = AddField(nameof(semitones), 2);
         }
 
-        public double qj() => Number(semitones);
+        public double GetSemitones() => Number(semitones);
     }
 
     /// <summary>Rate: how many times faster the audio plays, pitch and all.</summary>
@@ -78,7 +78,7 @@ namespace AudioEditor
             rate = AddField(nameof(rate), 1.5);
         }
 
-        public double qw() => Number(rate);
+        public double GetRate() => Number(rate);
     }
 
     /// <summary>Tempo: how many times faster the audio plays, at the same pitch.</summary>
@@ -91,7 +91,7 @@ namespace AudioEditor
             tempo = AddField(nameof(tempo), 1.5);
         }
 
-        public double rj() => Number(tempo);
+        public double GetTempo() => Number(tempo);
     }
 
     /// <summary>Embellish: how loud the echo is, from 0 to 1.</summary>
@@ -104,7 +104,7 @@ namespace AudioEditor
             echo = AddField(nameof(echo), 0.5);
         }
 
-        public double tw() => Number(echo);
+        public double GetEcho() => Number(echo);
     }
 
     /// <summary>Volume: the new volume in percent of the present one.</summary>
@@ -117,7 +117,7 @@ namespace AudioEditor
             volume = AddField(nameof(volume), 50);
         }
 
-        public double rw() => Number(volume);
+        public double GetVolume() => Number(volume);
     }
 
     /// <summary>High pass: the cut-off frequency in Hz.</summary>

@@ -38,7 +38,7 @@ public partial class FormMain : Form
         return audioEditor.IsModified();
     }
 
-    public void ShowNotice()
+    public void ShowNoAudioNotice()
     {
         var title = Licensing.LicenseManager.GetInstance().GetCaption();
         MessageBox.Show(Licensing.LicenseManager.GetInstance().GetResourceString(Localization.StringTable.GetText157()), title,
@@ -48,7 +48,7 @@ public partial class FormMain : Form
 
 
 
-    public void ShowFormattedMessage(int i)
+    public void ShowError(int i)
     {
         var title = Licensing.LicenseManager.GetInstance().GetCaption();
         // i fills the {0} slot of the localized format string.
@@ -229,7 +229,7 @@ public partial class FormMain : Form
         {
             this.toolStrip.ImageScalingSize = new System.Drawing.Size(36, 36);
             this.secondaryToolStrip.ImageScalingSize = new System.Drawing.Size(36, 36);
-            il = this.toolsIconsImages;
+            il = this.extraIconsImages;
             il2 = this.trackIconsImages;
         }
         else if (n == 3)

@@ -17,86 +17,86 @@ namespace AudioEditor
         {
             // Returning 0 here means "nothing done", the same value a successful run returns, so
             // callers cannot tell a skip from success.
-            if (is_background_working())
+            if (IsBusy())
             {
                 return 0;
             }
 
-            if (!check_opened())
+            if (!HasAudio())
             {
-                // With no document open, the command is skipped after open_clear runs.
-                open_clear();
+                // With no document open, the command is skipped after ShowNoAudioNotice runs.
+                ShowNoAudioNotice();
 
                 return 0;
             }
 
-            var result1 = await _drawer.apply_checked_func();
+            var result = await audioEditor.TrimToSelectionAsync();
 
-            if (result1 != 0)
+            if (result != 0)
             {
-                show_error(result1);
+                ShowError(result);
             }
 
-            return result1;
+            return result;
         }
 
         private async Task<int> RunTwoStepOperation()
         {
-            if (is_background_working())
+            if (IsBusy())
             {
                 return 0;
             }
 
-            if (!check_opened())
+            if (!HasAudio())
             {
-                open_clear();
+                ShowNoAudioNotice();
 
                 return 0;
             }
 
-            // The status is reset before the drawer call, so a failure shown afterwards is not
+            // The status is reset before the editor call, so a failure shown afterwards is not
             // mixed with an earlier status message.
-            await set_status_default();
+            await PrepareEditAsync();
 
-            var result1 = await _drawer.apply_two_step_func();
+            var result = await audioEditor.FadeInAsync();
 
-            if (result1 != 0)
+            if (result != 0)
             {
-                show_error(result1);
+                ShowError(result);
             }
 
-            return result1;
+            return result;
         }
 
         private async Task<int> RunPairedOperation()
         {
-            if (is_background_working())
+            if (IsBusy())
             {
                 return 0;
             }
 
-            if (!check_opened())
+            if (!HasAudio())
             {
-                open_clear();
+                ShowNoAudioNotice();
 
                 return 0;
             }
 
-            await set_status_default();
+            await PrepareEditAsync();
 
-            var result1 = await _drawer.apply_paired_func();
+            var result = await audioEditor.FadeOutAsync();
 
-            if (result1 != 0)
+            if (result != 0)
             {
-                show_error(result1);
+                ShowError(result);
             }
 
-            return result1;
+            return result;
         }
 
         private async Task<int> ApplyMixdownAsync()
         {
-            if (is_background_working())
+            if (IsBusy())
             {
                 return 0;
             }
@@ -111,52 +111,50 @@ namespace AudioEditor
                 return 0;
             }
 
-            if (!check_opened())
+            if (!HasAudio())
             {
-                open_clear();
+                ShowNoAudioNotice();
 
                 return 0;
 
             }
 
-            using var ff = new FormEditDialogMixer();
+            using var dialog = new FormEditDialogMixer();
             // The sample rate is the divisor for both lengths below; a rate of 0 would turn them
             // into infinity or NaN.
-            var size1 = (int)_drawer.GetSampleRate();
-            var size2 = (double)_drawer.GetLength();
-            var size3 = (double)_drawer.GetPlayPosition();
+            var sampleRate = audioEditor.GetSampleRate();
+            var length = (double)audioEditor.GetLength();
+            var position = (double)audioEditor.GetPlayPosition();
 
             // Converts sample counts to seconds, for example 441000 samples at 44100 Hz gives 10.0
             // seconds.
-            size2 = size2 / (double)size1;
+            length = length / sampleRate;
 
-            size3 = size3 / (double)size1;
+            position = position / sampleRate;
 
             // Rounded to three decimals, so the dialog shows milliseconds; 1234567 samples at
             // 44100 Hz is 27.99472 s, shown as 27.995.
-            size2 = Math.Round(size2, 3);
+            length = Math.Round(length, 3);
 
-            size3 = Math.Round(size3, 3);
+            position = Math.Round(position, 3);
 
-            ff.length = size2;
+            dialog.length = length;
 
-            ff.point_length = size3;
+            dialog.point_length = position;
 
-            if (ff.ShowDialog() == DialogResult.OK)
+            if (dialog.ShowDialog() == DialogResult.OK)
             {
-                await set_status_default();
+                await PrepareEditAsync();
 
-                // Arguments follow the apply_func0 parameter order, not the order of the dialog
-                // getters' names.
-                var result1 = await _drawer.apply_func0(ff.get_tid(),
-                        ff.get_p0(), ff.get_t1(), ff.get_t0());
+                var result = await audioEditor.MixFileAsync(dialog.GetFile(),
+                        dialog.GetLevel(), dialog.GetFadeIn(), dialog.GetFadeOut());
 
-                if (result1 != 0)
+                if (result != 0)
                 {
-                    show_error(result1);
+                    ShowError(result);
                 }
 
-                return result1;
+                return result;
             }
 
             return 0;
@@ -166,31 +164,31 @@ namespace AudioEditor
         /// </summary>
         private async Task<int> InsertSilenceAsync()
         {
-            if (is_background_working())
+            if (IsBusy())
             {
                 return 0;
             }
 
-            using var ff = new FormEditDialogInsertSilence();
+            using var dialog = new FormEditDialogInsertSilence();
 
-            if (ff.ShowDialog() == DialogResult.OK)
+            if (dialog.ShowDialog() == DialogResult.OK)
             {
-                var length = ff.get_length();
+                var length = dialog.GetLength();
 
                 // A zero or negative length closes the dialog without touching the audio and
                 // returns 0.
                 if (length > 0)
                 {
-                    await set_status_default();
+                    await PrepareEditAsync();
 
-                    var result1 = await _drawer.apply_func2(length);
+                    var result = await audioEditor.InsertSilenceAsync(length);
 
-                    if (result1 != 0)
+                    if (result != 0)
                     {
-                        show_error(result1);
+                        ShowError(result);
                     }
 
-                    return result1;
+                    return result;
                 }
 
                 return 0;
@@ -201,33 +199,33 @@ namespace AudioEditor
 
         private async Task<int> ImportSoundEffectAsync()
         {
-            if (is_background_working())
+            if (IsBusy())
             {
                 return 0;
             }
 
-            using var ff = new FormSoundEffectsLibrary();
+            using var dialog = new FormSoundEffectsLibrary();
             // IsAccepted is set before ShowDialog so the library form sees it when it opens.
-            ff.IsAccepted = true;
+            dialog.IsAccepted = true;
 
-            if (ff.ShowDialog() == DialogResult.OK)
+            if (dialog.ShowDialog() == DialogResult.OK)
             {
-                var file1 = ff.SelectedSoundPath;
+                var file = dialog.SelectedSoundPath;
 
                 // A null path after OK means nothing was picked; it returns 0 without calling the
-                // drawer.
-                if (file1 != null)
+                // editor.
+                if (file != null)
                 {
-                    await set_status_default();
+                    await PrepareEditAsync();
 
-                    int result1 = await _drawer.apply_func10(file1);
+                    int result = await audioEditor.InsertFileAsync(file);
 
-                    if (result1 != 0)
+                    if (result != 0)
                     {
-                        show_error(result1);
+                        ShowError(result);
                     }
 
-                    return result1;
+                    return result;
                 }
 
 
@@ -239,35 +237,35 @@ namespace AudioEditor
 
         private async Task<int> OpenAudioFileAsync()
         {
-            if (is_background_working())
+            if (IsBusy())
             {
                 return 0;
             }
 
-            if (!check_opened())
+            if (!HasAudio())
             {
-                open_clear();
+                ShowNoAudioNotice();
 
                 return 0;
             }
 
-            if (_open_file_dialog.ShowDialog() == DialogResult.OK)
+            if (openFileDialog.ShowDialog() == DialogResult.OK)
             {
-                await set_status_default();
+                await PrepareEditAsync();
 
-                var file1 = _open_file_dialog.FileName;
+                var file = openFileDialog.FileName;
 
-                // This uses the same apply_func0 as the mixer, but with the file path, the licence
+                // This uses the same MixFileAsync as the mixer, but with the file path, the licence
                 // level and fixed values 5 and 5 in place of the dialog's settings.
-                int result1 = await _drawer.apply_func0(file1,
+                int result = await audioEditor.MixFileAsync(file,
                     LicenseManager.LicenseLevel, 5, 5);
 
-                if (result1 != 0)
+                if (result != 0)
                 {
-                    show_error(result1);
+                    ShowError(result);
                 }
 
-                return result1;
+                return result;
             }
 
             return 0;
@@ -275,38 +273,38 @@ namespace AudioEditor
 
         private async Task<int> ImportSoundTrackAsync()
         {
-            if (is_background_working())
+            if (IsBusy())
             {
                 return 0;
             }
 
-            if (!check_opened())
+            if (!HasAudio())
             {
-                open_clear();
+                ShowNoAudioNotice();
 
                 return 0;
             }
 
-            using var ff = new FormSoundTracksLibrary();
-            ff.IsAccepted = true;
+            using var dialog = new FormSoundTracksLibrary();
+            dialog.IsAccepted = true;
 
-            if (ff.ShowDialog() == DialogResult.OK)
+            if (dialog.ShowDialog() == DialogResult.OK)
             {
-                var file1 = ff.SelectedTrackPath;
+                var file = dialog.SelectedTrackPath;
 
-                if (file1 != null)
+                if (file != null)
                 {
-                    await set_status_default();
+                    await PrepareEditAsync();
 
-                    int result1 = await _drawer.apply_func0(file1,
+                    int result = await audioEditor.MixFileAsync(file,
                         LicenseManager.LicenseLevel, 5, 5);
 
-                    if (result1 != 0)
+                    if (result != 0)
                     {
-                        show_error(result1);
+                        ShowError(result);
                     }
 
-                    return result1;
+                    return result;
                 }
 
 
@@ -321,46 +319,46 @@ namespace AudioEditor
         /// </summary>
         private async Task<int> RunSecondaryOperationAsync()
         {
-            if (is_background_working())
+            if (IsBusy())
             {
                 return 0;
             }
 
-            await set_status_default();
+            await PrepareEditAsync();
 
-            var result1 = await _drawer.apply_secondary_func();
+            var result = await audioEditor.RecordAsync();
 
-            if (result1 != 0)
+            if (result != 0)
             {
-                show_error(result1);
+                ShowError(result);
             }
 
-            return result1;
+            return result;
         }
 
         private async Task<int> OpenSoundEffectFileAsync()
         {
-            if (is_background_working())
+            if (IsBusy())
             {
                 return 0;
             }
 
             // This opens the file dialog with no opened-document check, unlike OpenAudioFileAsync,
-            // and passes the file to apply_func10 like the sound effect library does.
-            if (_open_file_dialog.ShowDialog() == DialogResult.OK)
+            // and passes the file to InsertFileAsync like the sound effect library does.
+            if (openFileDialog.ShowDialog() == DialogResult.OK)
             {
-                await set_status_default();
+                await PrepareEditAsync();
 
-                var file1 = _open_file_dialog.FileName;
+                var file = openFileDialog.FileName;
 
-                int result1 = await _drawer.apply_func10(file1);
+                int result = await audioEditor.InsertFileAsync(file);
 
-                if (result1 != 0)
+                if (result != 0)
                 {
-                    show_error(result1);
+                    ShowError(result);
                 }
 
-                return result1;
+                return result;
             }
 
             return 0;

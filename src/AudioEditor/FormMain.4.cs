@@ -15,21 +15,21 @@ public partial class FormMain : Form
             return 0;
         }
 
-        if (!CanApplyEffect())
+        if (!HasAudio())
         {
-            ShowCannotApplyEffectMessage();
+            ShowNoAudioNotice();
             return 0;
         }
 
         await PrepareEditAsync();
-        int num = await editor.ApplySimpleEffectAsync();
+        int result = await audioEditor.NormalizeAsync();
 
-        if (num != 0)
+        if (result != 0)
         {
-            ShowError(num);
+            ShowError(result);
         }
 
-        return num;
+        return result;
     }
 
     private async Task<int> ApplyHighPassAsync()
@@ -47,9 +47,9 @@ public partial class FormMain : Form
             return 0;
         }
 
-        if (!CanApplyEffect())
+        if (!HasAudio())
         {
-            ShowCannotApplyEffectMessage();
+            ShowNoAudioNotice();
             return 0;
         }
 
@@ -63,15 +63,15 @@ public partial class FormMain : Form
             // attempts leave the editor untouched.
             await PrepareEditAsync();
 
-            int valueFrequency = formEffectDialogHighPass.Frequency;
-            int num = await editor.ApplyHighPassAsync(valueFrequency);
+            int frequency = formEffectDialogHighPass.Frequency;
+            int result = await audioEditor.ApplyHighPassAsync(frequency);
 
-            if (num != 0)
+            if (result != 0)
             {
-                ShowError(num);
+                ShowError(result);
             }
 
-            return num;
+            return result;
         }
 
         return 0;
@@ -90,9 +90,9 @@ public partial class FormMain : Form
             return 0;
         }
 
-        if (!CanApplyEffect())
+        if (!HasAudio())
         {
-            ShowCannotApplyEffectMessage();
+            ShowNoAudioNotice();
             return 0;
         }
 
@@ -102,15 +102,15 @@ public partial class FormMain : Form
         {
             await PrepareEditAsync();
 
-            int valueFrequency = formEffectDialogLowPass.Frequency;
-            int num = await editor.ApplyLowPassAsync(valueFrequency);
+            int frequency = formEffectDialogLowPass.Frequency;
+            int result = await audioEditor.ApplyLowPassAsync(frequency);
 
-            if (num != 0)
+            if (result != 0)
             {
-                ShowError(num);
+                ShowError(result);
             }
 
-            return num;
+            return result;
         }
 
         return 0;
@@ -123,21 +123,21 @@ public partial class FormMain : Form
             return 0;
         }
 
-        if (!CanApplyEffect())
+        if (!HasAudio())
         {
-            ShowCannotApplyEffectMessage();
+            ShowNoAudioNotice();
             return 0;
         }
 
         await PrepareEditAsync();
-        int num = await editor.ApplyOtherEffectAsync();
+        int result = await audioEditor.InvertAsync();
 
-        if (num != 0)
+        if (result != 0)
         {
-            ShowError(num);
+            ShowError(result);
         }
 
-        return num;
+        return result;
     }
 
     private async Task<int> OpenFileAsync()
@@ -155,14 +155,14 @@ public partial class FormMain : Form
         await PrepareEditAsync();
 
         string fileName = openFileDialog.FileName;
-        int num = await editor.OpenAsync(fileName);
+        int result = await audioEditor.OpenAsync(fileName);
 
-        if (num != 0)
+        if (result != 0)
         {
-            ShowError(num);
+            ShowError(result);
         }
 
-        return num;
+        return result;
     }
 
     /// <summary>
@@ -173,14 +173,14 @@ public partial class FormMain : Form
         if (saveFileDialog.ShowDialog() == DialogResult.OK)
         {
             string fileName = saveFileDialog.FileName;
-            int num = await editor.SaveAsync(fileName);
+            int result = await audioEditor.SaveAsync(fileName);
 
-            if (num != 0)
+            if (result != 0)
             {
-                ShowError(num);
+                ShowError(result);
             }
 
-            return num;
+            return result;
         }
 
         return 0;
@@ -191,18 +191,18 @@ public partial class FormMain : Form
         if (saveFileDialog.ShowDialog() == DialogResult.OK)
         {
             string fileName = saveFileDialog.FileName;
-            ulong num = editor.GetSelectionStart();
-            ulong num2 = editor.GetSelectionEnd();
+            ulong start = audioEditor.GetSelectionStart();
+            ulong end = audioEditor.GetSelectionEnd();
             // The range is read after the dialog closes, so it reflects the selection at that
             // moment.
-            int num3 = await editor.SaveRangeAsync(fileName, num, num2);
+            int result = await audioEditor.SaveRangeAsync(fileName, start, end);
 
-            if (num3 != 0)
+            if (result != 0)
             {
-                ShowError(num3);
+                ShowError(result);
             }
 
-            return num3;
+            return result;
         }
 
         return 0;
@@ -214,69 +214,68 @@ public partial class FormMain : Form
     /// </summary>
     private async Task<int> PlayFromPositionAsync()
     {
-        ulong num = editor.GetPlayPosition();
-        ulong num2 = editor.GetLength();
-        ulong num3 = num2;
+        ulong position = audioEditor.GetPlayPosition();
+        ulong length = audioEditor.GetLength();
 
-        if (num >= num2)
+        if (position >= length)
         {
-            num = 0uL;
+            position = 0uL;
         }
 
-        int num4 = await editor.PlayAsync(num, num3);
+        int result = await audioEditor.PlayAsync(position, length);
 
-        if (num4 != 0)
+        if (result != 0)
         {
-            ShowError(num4);
+            ShowError(result);
         }
 
-        return num4;
+        return result;
     }
 
     private async Task<int> StopPlaybackAsync()
     {
-        int num = await editor.StopAsync();
+        int result = await audioEditor.StopAsync();
 
-        if (num != 0)
+        if (result != 0)
         {
-            ShowError(num);
+            ShowError(result);
         }
 
-        return num;
+        return result;
     }
 
     private async Task<int> PlaySelectionAsync()
     {
-        ulong num = editor.GetSelectionStart();
-        ulong num2 = editor.GetSelectionEnd();
-        ulong num3 = editor.GetPlayPosition();
+        ulong start = audioEditor.GetSelectionStart();
+        ulong end = audioEditor.GetSelectionEnd();
+        ulong position = audioEditor.GetPlayPosition();
 
         // A position at or past the selection end is moved to the selection start.
-        if (num3 >= num2)
+        if (position >= end)
         {
-            num3 = num;
+            position = start;
         }
 
-        int num4 = 0;
+        int result = 0;
 
         // Only a position strictly inside the selection resumes from there; a position before the
         // start or equal to it plays the whole selection, e.g. start 100, end 500, position 50
         // plays 100 to 500.
-        if (num3 > num && num3 < num2)
+        if (position > start && position < end)
         {
-            num4 = await editor.PlayAsync(num3, num2);
+            result = await audioEditor.PlayAsync(position, end);
         }
         else
         {
-            num4 = await editor.PlayAsync(num, num2);
+            result = await audioEditor.PlayAsync(start, end);
         }
 
-        if (num4 != 0)
+        if (result != 0)
         {
-            ShowError(num4);
+            ShowError(result);
         }
 
-        return num4;
+        return result;
     }
 
     /// <summary>
@@ -284,27 +283,27 @@ public partial class FormMain : Form
     /// </summary>
     private async Task<int> StopPlaybackOnCommandAsync()
     {
-        int num = await editor.StopAsync();
+        int result = await audioEditor.StopAsync();
 
-        if (num != 0)
+        if (result != 0)
         {
-            ShowError(num);
+            ShowError(result);
         }
 
-        return num;
+        return result;
     }
 
     private async Task<int> FinishEditAsync()
     {
         await PrepareEditAsync();
 
-        int num = await editor.FinishAsync();
+        int result = await audioEditor.FinishAsync();
 
-        if (num != 0)
+        if (result != 0)
         {
-            ShowError(num);
+            ShowError(result);
         }
 
-        return num;
+        return result;
     }
 }

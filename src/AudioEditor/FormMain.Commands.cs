@@ -9,11 +9,6 @@ namespace AudioEditor
 {
     public partial class FormMain
     {
-        private ImageList toolsIconsImages => extraIconsImages;
-        private OpenFileDialog _open_file_dialog => openFileDialog;
-        private GTAudioEditor2.UserControlGTAudioEditor editor => audioEditor;
-        private GTAudioEditor2.UserControlGTAudioEditor _drawer => audioEditor;
-        private GTAudioEditor2.UserControlGTAudioEditor wc => audioEditor;
         /// <summary>The open file's folder's audio files, in name order.</summary>
         private string[] folderFiles = new string[0];
         private bool firstPaintDone;
@@ -34,36 +29,21 @@ namespace AudioEditor
             base.Dispose(disposing);
         }
 
-        // The checks and steps the commands share, under each name they are called by.
+        // The checks and steps the commands share.
 
-        private bool is_background_working() => audioEditor.__nd4f85d36757c12f0c6dab577();
-        private bool IsBusy() => is_background_working();
-        private bool aci() => is_background_working();
+        private bool IsBusy() => audioEditor.IsBusy();
 
-        private bool check_opened() => audioEditor.GetLength() > 0;
-        private bool CanApplyEffect() => check_opened();
-        private bool aeb() => check_opened();
-
-        private void open_clear() => ShowNotice();
-        private void ShowCannotApplyEffectMessage() => ShowNotice();
-        private void aec() => ShowNotice();
+        private bool HasAudio() => audioEditor.GetLength() > 0;
 
         /// <summary>Stops playback and resets the status text before an edit.</summary>
-        private async Task set_status_default()
+        private async Task PrepareEditAsync()
         {
-            if (audioEditor.__n401728c952091b2bbef2c1fe())
+            if (audioEditor.IsPlaying())
             {
                 await audioEditor.StopAsync();
             }
             statusLabel.Text = StringTable.GetText7();
         }
-
-        private Task PrepareEditAsync() => set_status_default();
-        private Task ach() => set_status_default();
-
-        private void ShowError(int code) => ShowFormattedMessage(code);
-        private void show_error(int code) => ShowFormattedMessage(code);
-        private void ace(int code) => ShowFormattedMessage(code);
 
         /// <summary>Deletes the selection.</summary>
         private async Task<int> delete()
@@ -72,18 +52,18 @@ namespace AudioEditor
             {
                 return 0;
             }
-            if (!CanApplyEffect())
+            if (!HasAudio())
             {
-                ShowCannotApplyEffectMessage();
+                ShowNoAudioNotice();
                 return 0;
             }
             await PrepareEditAsync();
-            int num = await editor.DeleteSelectionAsync();
-            if (num != 0)
+            int result = await audioEditor.DeleteSelectionAsync();
+            if (result != 0)
             {
-                ShowError(num);
+                ShowError(result);
             }
-            return num;
+            return result;
         }
 
         /// <summary>Takes back the last edit.</summary>
@@ -94,12 +74,12 @@ namespace AudioEditor
                 return 0;
             }
             await PrepareEditAsync();
-            int num = await editor.UndoAsync();
-            if (num != 0)
+            int result = await audioEditor.UndoAsync();
+            if (result != 0)
             {
-                ShowError(num);
+                ShowError(result);
             }
-            return num;
+            return result;
         }
 
         private async void RunAsyncLoad(bool ask) => await OpenFileAsync();
@@ -118,13 +98,13 @@ namespace AudioEditor
                 return 0;
             }
             await PrepareEditAsync();
-            int num = await editor.OpenAsync(folderFiles[index]);
-            if (num != 0)
+            int result = await audioEditor.OpenAsync(folderFiles[index]);
+            if (result != 0)
             {
-                ShowError(num);
+                ShowError(result);
             }
             UpdateFolderFiles();
-            return num;
+            return result;
         }
 
         /// <summary>Finds the open file among its folder's audio files, for Next and Previous.</summary>

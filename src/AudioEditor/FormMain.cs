@@ -201,9 +201,7 @@ namespace AudioEditor
 
         private void HandleFormClosed(object? sender, FormClosedEventArgs e)
         {
-            // The ! only silences the nullable warning. audioEditor must still be set when the
-            // form has closed, or this call throws.
-            audioEditor!.__n52971bcba71a75792dbd36ac();
+            audioEditor.CloseDevices();
         }
 
         /// <summary>
@@ -219,31 +217,31 @@ namespace AudioEditor
         private void RefreshMenuTexts()
         {
             // Each text is looked up in StringTable and passed through the license manager's
-            // __nabfbd10daf8965c8860b3582 before display. Only these twelve items are set here,
+            // GetResourceString before display. Only these twelve items are set here,
             // and this method must run again for them to show another language.
-            quitMenuItem.Text = Licensing.LicenseManager.GetInstance().__nabfbd10daf8965c8860b3582(StringTable.GetText139());
-            toolTipMenuItem.Text = Licensing.LicenseManager.GetInstance().__nabfbd10daf8965c8860b3582(StringTable.GetText140());
-            fileInfoMenuItem.Text = Licensing.LicenseManager.GetInstance().__nabfbd10daf8965c8860b3582(StringTable.GetText141());
-            openDataMenuItem.Text = Licensing.LicenseManager.GetInstance().__nabfbd10daf8965c8860b3582(StringTable.GetText142());
-            saveDataMenuItem.Text = Licensing.LicenseManager.GetInstance().__nabfbd10daf8965c8860b3582(StringTable.GetText143());
-            loopSettingMenuItem.Text = Licensing.LicenseManager.GetInstance().__nabfbd10daf8965c8860b3582(StringTable.GetText144());
-            repeatMenuItem.Text = Licensing.LicenseManager.GetInstance().__nabfbd10daf8965c8860b3582(StringTable.GetText145());
-            tileMenuItem.Text = Licensing.LicenseManager.GetInstance().__nabfbd10daf8965c8860b3582(StringTable.GetText146());
-            cascadeMenuItem.Text = Licensing.LicenseManager.GetInstance().__nabfbd10daf8965c8860b3582(StringTable.GetText147());
-            arrangeMenuItem.Text = Licensing.LicenseManager.GetInstance().__nabfbd10daf8965c8860b3582(StringTable.GetText148());
-            windowMenuItem.Text = Licensing.LicenseManager.GetInstance().__nabfbd10daf8965c8860b3582(StringTable.GetText149());
-            languageSubMenuItem.Text = Licensing.LicenseManager.GetInstance().__nabfbd10daf8965c8860b3582(StringTable.GetText150());
+            quitMenuItem.Text = Licensing.LicenseManager.GetInstance().GetResourceString(StringTable.GetText139());
+            toolTipMenuItem.Text = Licensing.LicenseManager.GetInstance().GetResourceString(StringTable.GetText140());
+            fileInfoMenuItem.Text = Licensing.LicenseManager.GetInstance().GetResourceString(StringTable.GetText141());
+            openDataMenuItem.Text = Licensing.LicenseManager.GetInstance().GetResourceString(StringTable.GetText142());
+            saveDataMenuItem.Text = Licensing.LicenseManager.GetInstance().GetResourceString(StringTable.GetText143());
+            loopSettingMenuItem.Text = Licensing.LicenseManager.GetInstance().GetResourceString(StringTable.GetText144());
+            repeatMenuItem.Text = Licensing.LicenseManager.GetInstance().GetResourceString(StringTable.GetText145());
+            tileMenuItem.Text = Licensing.LicenseManager.GetInstance().GetResourceString(StringTable.GetText146());
+            cascadeMenuItem.Text = Licensing.LicenseManager.GetInstance().GetResourceString(StringTable.GetText147());
+            arrangeMenuItem.Text = Licensing.LicenseManager.GetInstance().GetResourceString(StringTable.GetText148());
+            windowMenuItem.Text = Licensing.LicenseManager.GetInstance().GetResourceString(StringTable.GetText149());
+            languageSubMenuItem.Text = Licensing.LicenseManager.GetInstance().GetResourceString(StringTable.GetText150());
         }
 
         public void UpdateMenuStates()
         {
             // All five editor flags are read once before any control is touched. Every menu item
             // and button in this pass then sees the same state.
-            bool canPlay = audioEditor!.__nbda050585a00f0f6cb502350();
-            bool canPause = audioEditor!.__n401728c952091b2bbef2c1fe();
-            bool hasSelection = audioEditor!.__n883d1905340555c7ce0468f0();
-            bool isBusy = audioEditor!.__nd4f85d36757c12f0c6dab577();
-            bool isRecording = audioEditor!.__n4fca306d2534da963832af3a();
+            bool canPlay = audioEditor.CanPlay();
+            bool canPause = audioEditor.IsPlaying();
+            bool hasSelection = audioEditor.HasSelection();
+            bool isBusy = audioEditor.IsBusy();
+            bool isRecording = audioEditor.IsRecording();
             playMenuItem.Enabled = canPlay;
             playToolButton.Enabled = canPlay;
             pauseMenuItem.Enabled = canPause;
@@ -427,10 +425,10 @@ namespace AudioEditor
 
         private int ResetPositionAndClose()
         {
-            // Passes 0 to __n21c067dc6baf8054608a6d16 and then calls UpdateAverageLabel by hand,
+            // Passes 0 to SetPosition and then calls UpdateAverageLabel by hand,
             // with the editor as sender in the same way as an event. The labels update in the same
             // call, and the form stays open.
-            audioEditor!.SetPosition(0uL);
+            audioEditor.SetPosition(0uL);
             // A fresh EventArgs is passed, so the handler receives no event data here.
             UpdateAverageLabel(audioEditor, new EventArgs());
             return 0;
@@ -438,9 +436,9 @@ namespace AudioEditor
 
         private int ResetToDefaultAndClose()
         {
-            // The value from __n0a846272232b2dd88c85db19 is read before the call that uses it. The
+            // The value from GetSelectionPlayStart is read before the call that uses it. The
             // labels are then refreshed just as in ResetPositionAndClose.
-            audioEditor!.SetPosition(audioEditor.__n0a846272232b2dd88c85db19());
+            audioEditor.SetPosition(audioEditor.GetSelectionPlayStart());
             UpdateAverageLabel(audioEditor, new EventArgs());
             return 0;
         }

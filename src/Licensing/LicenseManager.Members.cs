@@ -32,8 +32,6 @@ internal partial class LicenseManager
     /// <summary>A trial activation is refused once the trial window has closed.</summary>
     public bool IsTrialVersionRejected() => IsTrialExpired();
 
-    public string __nabfbd10daf8965c8860b3582(string key) => GetResourceString(key);
-
     public void Register() => new AudioEditor.FormRegister().ShowDialog();
 
     public void ShowAbout() => ShowMessage(GetAboutText());

@@ -160,7 +160,7 @@ namespace GTAudioEditor2
         public ulong GetSelectionStart() => selectionStart;
         public ulong GetSelectionEnd() => selectionEnd;
         /// <summary>Where playback of the selection begins.</summary>
-        public ulong __n0a846272232b2dd88c85db19() => selectionStart;
+        public ulong GetSelectionPlayStart() => selectionStart;
 
         public void SetPosition(ulong value)
         {
@@ -206,18 +206,18 @@ namespace GTAudioEditor2
         // The states the main form reads.
 
         /// <summary>Can play: there is audio and nothing plays or records.</summary>
-        public bool __nbda050585a00f0f6cb502350() => Length > 0 && !output.IsRunning && !input.IsRunning;
+        public bool CanPlay() => Length > 0 && !output.IsRunning && !input.IsRunning;
         /// <summary>Is playing.</summary>
-        public bool __n401728c952091b2bbef2c1fe() => output.IsRunning;
+        public bool IsPlaying() => output.IsRunning;
         /// <summary>Has a selection.</summary>
-        public bool __n883d1905340555c7ce0468f0() => selectionOn && selectionEnd > selectionStart;
+        public bool HasSelection() => selectionOn && selectionEnd > selectionStart;
         /// <summary>Is busy: an edit runs or recording is under way.</summary>
-        public bool __nd4f85d36757c12f0c6dab577() => busy || input.IsRunning;
+        public bool IsBusy() => busy || input.IsRunning;
         /// <summary>Is recording.</summary>
-        public bool __n4fca306d2534da963832af3a() => input.IsRunning;
+        public bool IsRecording() => input.IsRunning;
 
         /// <summary>Stops playback and recording and lets go of the sound devices.</summary>
-        public void __n52971bcba71a75792dbd36ac()
+        public void CloseDevices()
         {
             Release();
             clock.Dispose();
@@ -254,7 +254,7 @@ namespace GTAudioEditor2
         }
 
         /// <summary>Starts recording: what the input hears is appended at the document's rate.</summary>
-        public Task<int> apply_secondary_func()
+        public Task<int> RecordAsync()
         {
             if (input.IsRunning)
             {
@@ -305,18 +305,18 @@ namespace GTAudioEditor2
 
         // Edits. Each works on the selection, or on the whole audio when there is none.
 
-        public Task<int> ApplySimpleEffectAsync() => Edit(Process(s =>
+        public Task<int> NormalizeAsync() => Edit(Process(s =>
         {
             float peak = s.Max(Math.Abs);
             return peak == 0 ? s : s.Select(x => x / peak).ToArray();
         }));
 
-        public Task<int> ApplyOtherEffectAsync() => Edit(Process(s => s.Select(x => -x).ToArray()));
+        public Task<int> InvertAsync() => Edit(Process(s => s.Select(x => -x).ToArray()));
 
         /// <summary>Keeps the selection alone.</summary>
-        public Task<int> apply_checked_func()
+        public Task<int> TrimToSelectionAsync()
         {
-            if (!__n883d1905340555c7ce0468f0())
+            if (!HasSelection())
             {
                 return Task.FromResult(2);
             }
@@ -330,10 +330,10 @@ namespace GTAudioEditor2
         }
 
         /// <summary>Fades the selection in.</summary>
-        public Task<int> apply_two_step_func() => Edit(Process(s => Fade(s, true)));
+        public Task<int> FadeInAsync() => Edit(Process(s => Fade(s, true)));
 
         /// <summary>Fades the selection out.</summary>
-        public Task<int> apply_paired_func() => Edit(Process(s => Fade(s, false)));
+        public Task<int> FadeOutAsync() => Edit(Process(s => Fade(s, false)));
 
         public Task<int> ApplyHighPassAsync(int frequency) =>
             Filter(frequency, () => new NWaves.Filters.Butterworth.HighPassFilter(frequency / (double)sampleRate, 4));
@@ -403,7 +403,7 @@ namespace GTAudioEditor2
 
         /// <summary>Mixes a WAV file in at the position, at level percent, fading it in and out
         /// over the given seconds.</summary>
-        public Task<int> apply_func0(string path, int level, double fadeIn, double fadeOut)
+        public Task<int> MixFileAsync(string path, int level, double fadeIn, double fadeOut)
         {
             float[][] other = ReadChannels(path);
             if (other == null)
@@ -432,10 +432,10 @@ namespace GTAudioEditor2
         }
 
         /// <summary>Inserts the given seconds of silence at the position.</summary>
-        public Task<int> apply_func2(double seconds) => Insert(new[] { new float[(int)(seconds * sampleRate)] });
+        public Task<int> InsertSilenceAsync(double seconds) => Insert(new[] { new float[(int)(seconds * sampleRate)] });
 
         /// <summary>Inserts a WAV file at the position.</summary>
-        public Task<int> apply_func10(string path)
+        public Task<int> InsertFileAsync(string path)
         {
             float[][] other = ReadChannels(path);
             return other == null ? Task.FromResult(1) : Insert(other);
@@ -443,7 +443,7 @@ namespace GTAudioEditor2
 
         public Task<int> DeleteSelectionAsync()
         {
-            if (!__n883d1905340555c7ce0468f0())
+            if (!HasSelection())
             {
                 return Task.FromResult(2);
             }
@@ -518,7 +518,7 @@ namespace GTAudioEditor2
         /// <summary>An edit that replaces the selected part of every channel with what change makes of it.</summary>
         private Func<int> Process(Func<float[], float[]> change) => () =>
         {
-            bool selected = __n883d1905340555c7ce0468f0();
+            bool selected = HasSelection();
             ulong start = selected ? selectionStart : 0;
             ulong end = selected ? selectionEnd : Length;
             ulong changedLength = 0;
@@ -628,7 +628,7 @@ namespace GTAudioEditor2
             base.OnPaint(e);
             Graphics g = e.Graphics;
             g.FillRectangle(Brushes.Black, ClientRectangle);
-            if (__n883d1905340555c7ce0468f0())
+            if (HasSelection())
             {
                 g.FillRectangle(Brushes.DimGray, XOf(selectionStart), 0, Math.Max(1, XOf(selectionEnd) - XOf(selectionStart)), Height);
             }

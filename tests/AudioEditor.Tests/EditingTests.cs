@@ -165,7 +165,7 @@ namespace AudioEditor.Tests
                 Assert.InRange(editor.GetPlayPosition(), 3950ul, 4050ul);
 
                 Ui.Open(form, ToneFile);
-                Assert.False(editor.__n883d1905340555c7ce0468f0());
+                Assert.False(editor.HasSelection());
             });
         }
 
