@@ -66,18 +66,18 @@ public partial class FormMain : Form
         if (isPlaying)
         {
             isPlaying = false;
-            ApplyMasterVolume();
+            GoToTypedPosition();
         }
     }
 
     void beginning_time_label_text_changed(object sender, EventArgs e)
     {
-        ApplyChannelGains(true);
+        SelectTypedRange(true);
     }
 
     void end_time_label_text_changed(object sender, EventArgs e)
     {
-        ApplyChannelGains(true);
+        SelectTypedRange(true);
     }
 
     void UpdateTotalText(object sender, EventArgs e)
@@ -88,10 +88,10 @@ public partial class FormMain : Form
         // with the same pattern as the other time fields.
         var end = beginning_time + duration;
         this.exportCommand.Text = end.ToString(Localization.StringTable.GetText159());
-        ApplyChannelGains(false);
+        SelectTypedRange(false);
     }
 
-    void ApplyChannelGains(bool adjust_end)
+    void SelectTypedRange(bool adjust_length)
     {
         long sample_rate = audioEditor.GetSampleRate();
         var beginning_time = (double)this.previewCommand.Value;
@@ -102,7 +102,7 @@ public partial class FormMain : Form
         {
             // Callers pass false when the length was just edited, so the length stays as typed and
             // is not recomputed from the end it produced.
-            if (adjust_end)
+            if (adjust_length)
             {
                 var end_time_difference = end_time - beginning_time;
                 this.effectCommand.Text = end_time_difference.ToString(Localization.StringTable.GetText159());
@@ -119,7 +119,7 @@ public partial class FormMain : Form
         }
     }
 
-    void ApplyMasterVolume()
+    void GoToTypedPosition()
     {
         long sample_rate = audioEditor.GetSampleRate();
         var length = (double)this.volumeCommand.Value;
@@ -128,41 +128,41 @@ public partial class FormMain : Form
         audioEditor.SetPosition(pos);
     }
 
-    void ApplyToolbarSize(int n)
+    void ApplyMenuImages(int n)
     {
         // Levels 1, 2 and 3 map to 16, 24 and 32 pixel menu images. Any other value uses the level
         // 3 set.
         if (n == 1)
         {
             this.mainMenu.ImageScalingSize = new System.Drawing.Size(16, 16);
-            SetPrimaryToolbarImages(this.toolbarIconsImages);
-            SetMenuImages(this.smallIconsImages);
-            SetSecondaryToolbarImages(this.effectIconsImages);
+            SetMainMenuImages(this.toolbarIconsImages);
+            SetOtherMenuImages(this.smallIconsImages);
+            SetProcessMenuImages(this.effectIconsImages);
         }
         else if (n == 2)
         {
             this.mainMenu.ImageScalingSize = new System.Drawing.Size(24, 24);
-            SetPrimaryToolbarImages(this.disabledIconsImages);
-            SetMenuImages(this.largeIconsImages);
-            SetSecondaryToolbarImages(this.editIconsImages);
+            SetMainMenuImages(this.disabledIconsImages);
+            SetOtherMenuImages(this.largeIconsImages);
+            SetProcessMenuImages(this.editIconsImages);
         }
         else if (n == 3)
         {
             this.mainMenu.ImageScalingSize = new System.Drawing.Size(32, 32);
-            SetPrimaryToolbarImages(this.hotIconsImages);
-            SetMenuImages(this.menuIconsImages);
-            SetSecondaryToolbarImages(this.playIconsImages);
+            SetMainMenuImages(this.hotIconsImages);
+            SetOtherMenuImages(this.menuIconsImages);
+            SetProcessMenuImages(this.playIconsImages);
         }
         else
         {
             this.mainMenu.ImageScalingSize = new System.Drawing.Size(32, 32);
-            SetPrimaryToolbarImages(this.hotIconsImages);
-            SetMenuImages(this.menuIconsImages);
-            SetSecondaryToolbarImages(this.playIconsImages);
+            SetMainMenuImages(this.hotIconsImages);
+            SetOtherMenuImages(this.menuIconsImages);
+            SetProcessMenuImages(this.playIconsImages);
         }
     }
 
-    void SetPrimaryToolbarImages(ImageList il)
+    void SetMainMenuImages(ImageList il)
     {
         // The list passed in must hold at least 33 images, indexed 0 to 32, or indexing throws.
         this.editMenu.Image = il.Images[0];
@@ -200,7 +200,7 @@ public partial class FormMain : Form
         this.zoomOutMenuItem.Image = il.Images[32];
     }
 
-    void SetSecondaryToolbarImages(ImageList il)
+    void SetProcessMenuImages(ImageList il)
     {
         // The list passed in must hold at least 7 images.
         this.normalizeMenuItem.Image = il.Images[0];
@@ -212,7 +212,7 @@ public partial class FormMain : Form
         this.mixMenuItem.Image= il.Images[6];
     }
 
-    void ApplyImageSet(int n)
+    void ApplyToolbarImages(int n)
     {
         ImageList il = null;
         ImageList il2 = null;
@@ -280,12 +280,12 @@ public partial class FormMain : Form
         this.changePitchButton.Image = il2.Images[12];
     }
 
-    void OnPositionChanged(object sender, EventArgs e)
+    void OnEditorLoad(object sender, EventArgs e)
     {
 
     }
 
-    void UpdateRatioLabels(object sender, EventArgs e)
+    void ShowSelectionTimes(object sender, EventArgs e)
     {
         var sample_rate = audioEditor.GetSampleRate();
         // The sample rate is cast to double so that the division keeps fractions. For example,
@@ -297,18 +297,18 @@ public partial class FormMain : Form
         this.exportCommand.Text = end_time.ToString(Localization.StringTable.GetText159());
     }
 
-    void UpdateElapsedLabel(object sender, EventArgs e)
+    void ShowPosition(object sender, EventArgs e)
     {
         // The value is cast to double before dividing, so 1500 ms shows as 1.5 rather than 1.
         var position = ((double)audioEditor.GetPositionMilliseconds()) / 1000;
         this.elapsedLabel.Text = position.ToString(Localization.StringTable.GetText159());
     }
 
-    void UpdateAverageLabel(object sender, EventArgs e)
+    void ShowLength(object sender, EventArgs e)
     {
         var sample_rate = audioEditor.GetSampleRate();
         // Total length in samples is converted to seconds, for example 441000 at 44100 Hz gives
-        // 10. It is written into volumeCommand, which is the field ApplyMasterVolume reads back.
+        // 10. It is written into volumeCommand, which is the field GoToTypedPosition reads back.
         var l = (double)audioEditor.GetLength() / sample_rate;
         this.volumeCommand.Text = l.ToString(Localization.StringTable.GetText159());
     }
@@ -323,12 +323,12 @@ public partial class FormMain : Form
 
     }
 
-    void PlayButton_Click(object sender, EventArgs e)
+    void OnZoomChanged(object sender, EventArgs e)
     {
         UpdateMenuStates();
     }
 
-    void PauseButton_Click(object sender, EventArgs e)
+    void OnScrollChanged(object sender, EventArgs e)
     {
         UpdateMenuStates();
     }
@@ -346,12 +346,12 @@ public partial class FormMain : Form
 
     void DeleteMenuItem_Click(object sender, EventArgs e)
     {
-        delete();
+        DeleteSelectionAsync();
     }
 
     void RecoverMenuItem_Click(object sender, EventArgs e)
     {
-        recover();
+        UndoAsync();
     }
 
     void OnSelectionStateChanged(object sender, EventArgs e)
@@ -366,12 +366,12 @@ public partial class FormMain : Form
 
     void ResetPositionMenuItem_Click(object sender, EventArgs e)
     {
-        ResetPositionAndClose();
+        GoToStart();
     }
 
     void ResetDefaultMenuItem_Click(object sender, EventArgs e)
     {
-        ResetToDefaultAndClose();
+        GoToSelectionStart();
     }
 
     void SoundEffectsButton_Click(object sender, EventArgs e)
@@ -386,17 +386,17 @@ public partial class FormMain : Form
 
     void ClearSessionButton_Click(object sender, EventArgs e)
     {
-        ClearSession();
+        BuyFullVersion();
     }
 
     void DeleteButton_Click(object sender, EventArgs e)
     {
-        delete();
+        DeleteSelectionAsync();
     }
 
     void RecoverButton_Click(object sender, EventArgs e)
     {
-        recover();
+        UndoAsync();
     }
 
     void RegisterMenuItem_Click(object sender, EventArgs e)

@@ -13,7 +13,7 @@ namespace AudioEditor
         /// opened document, then show any non-zero result as an error and pass it back to the
         /// caller.
         /// </summary>
-        private async Task<int> RunCheckedOperation()
+        private async Task<int> TrimToSelectionAsync()
         {
             // Returning 0 here means "nothing done", the same value a successful run returns, so
             // callers cannot tell a skip from success.
@@ -40,7 +40,7 @@ namespace AudioEditor
             return result;
         }
 
-        private async Task<int> RunTwoStepOperation()
+        private async Task<int> FadeInAsync()
         {
             if (IsBusy())
             {
@@ -68,7 +68,7 @@ namespace AudioEditor
             return result;
         }
 
-        private async Task<int> RunPairedOperation()
+        private async Task<int> FadeOutAsync()
         {
             if (IsBusy())
             {
@@ -235,7 +235,7 @@ namespace AudioEditor
             return 0;
         }
 
-        private async Task<int> OpenAudioFileAsync()
+        private async Task<int> MixFileAsync()
         {
             if (IsBusy())
             {
@@ -317,7 +317,7 @@ namespace AudioEditor
         /// <summary>
         /// No opened-document check here, so this runs on an empty editor too.
         /// </summary>
-        private async Task<int> RunSecondaryOperationAsync()
+        private async Task<int> RecordAsync()
         {
             if (IsBusy())
             {
@@ -336,14 +336,14 @@ namespace AudioEditor
             return result;
         }
 
-        private async Task<int> OpenSoundEffectFileAsync()
+        private async Task<int> InsertSoundFileAsync()
         {
             if (IsBusy())
             {
                 return 0;
             }
 
-            // This opens the file dialog with no opened-document check, unlike OpenAudioFileAsync,
+            // This opens the file dialog with no opened-document check, unlike MixFileAsync,
             // and passes the file to InsertFileAsync like the sound effect library does.
             if (openFileDialog.ShowDialog() == DialogResult.OK)
             {

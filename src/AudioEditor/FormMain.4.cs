@@ -8,7 +8,7 @@ public partial class FormMain : Form
     /// Shared pattern: a busy editor makes the call a silent no-op returning 0, so 0 means either
     /// success or nothing done; a nonzero code from the editor is shown and also returned.
     /// </summary>
-    private async Task<int> ApplySimpleEffectAsync()
+    private async Task<int> NormalizeAsync()
     {
         if (IsBusy())
         {
@@ -116,7 +116,7 @@ public partial class FormMain : Form
         return 0;
     }
 
-    private async Task<int> ApplyOtherEffectAsync()
+    private async Task<int> InvertAsync()
     {
         if (IsBusy())
         {
@@ -281,7 +281,7 @@ public partial class FormMain : Form
     /// <summary>
     /// Same behaviour as StopPlaybackAsync.
     /// </summary>
-    private async Task<int> StopPlaybackOnCommandAsync()
+    private async Task<int> StopRecordingAsync()
     {
         int result = await audioEditor.StopAsync();
 
@@ -293,7 +293,7 @@ public partial class FormMain : Form
         return result;
     }
 
-    private async Task<int> FinishEditAsync()
+    private async Task<int> NewDocumentAsync()
     {
         await PrepareEditAsync();
 

@@ -46,7 +46,7 @@ namespace AudioEditor
         }
 
         /// <summary>Deletes the selection.</summary>
-        private async Task<int> delete()
+        private async Task<int> DeleteSelectionAsync()
         {
             if (IsBusy())
             {
@@ -67,7 +67,7 @@ namespace AudioEditor
         }
 
         /// <summary>Takes back the last edit.</summary>
-        private async Task<int> recover()
+        private async Task<int> UndoAsync()
         {
             if (IsBusy())
             {
@@ -84,16 +84,16 @@ namespace AudioEditor
 
         private async void RunAsyncLoad(bool ask) => await OpenFileAsync();
 
-        private Task<int> NextTrackAsync() => OpenFolderFileAsync(1);
+        private Task<int> NextFileAsync() => OpenFolderFileAsync(1);
 
-        private Task<int> PreviousTrackAsync() => OpenFolderFileAsync(-1);
+        private Task<int> PreviousFileAsync() => OpenFolderFileAsync(-1);
 
         /// <summary>Opens the audio file step places after the open one in its folder.</summary>
         private async Task<int> OpenFolderFileAsync(int step)
         {
             UpdateFolderFiles();
-            int index = currentIndex + step;
-            if (IsBusy() || currentFilePath == null || index < 0 || index >= sampleCount)
+            int index = folderFileIndex + step;
+            if (IsBusy() || currentFilePath == null || index < 0 || index >= folderFileCount)
             {
                 return 0;
             }
@@ -117,8 +117,8 @@ namespace AudioEditor
             currentFilePath = audioEditor.FileName;
             folderFiles = currentFilePath == null ? new string[0]
                 : Directory.GetFiles(Path.GetDirectoryName(currentFilePath), "*." + StringTable.GetText240()).OrderBy(f => f, StringComparer.Ordinal).ToArray();
-            sampleCount = folderFiles.Length;
-            currentIndex = Math.Max(0, Array.IndexOf(folderFiles, currentFilePath));
+            folderFileCount = folderFiles.Length;
+            folderFileIndex = Math.Max(0, Array.IndexOf(folderFiles, currentFilePath));
         }
 
         /// <summary>Asks to save unsaved changes; Cancel, or a save that leaves them unsaved, keeps the window open. Then the licence state is saved.</summary>
@@ -142,7 +142,7 @@ namespace AudioEditor
         }
 
         /// <summary>On the first paint only: the trial prompt, then the licence state is loaded.</summary>
-        private async Task HandleShutdownAsync()
+        private async Task OnFirstPaintAsync()
         {
             if (firstPaintDone)
             {
@@ -170,11 +170,11 @@ namespace AudioEditor
         private void ApplyIconLevel(int dpi)
         {
             int level = dpi <= 96 ? 1 : dpi <= 144 ? 2 : 3;
-            ApplyToolbarSize(level);
-            ApplyImageSet(level);
+            ApplyMenuImages(level);
+            ApplyToolbarImages(level);
         }
 
-        void SetMenuImages(ImageList il)
+        void SetOtherMenuImages(ImageList il)
         {
             // The list passed in must hold at least 13 images: these are the items of the menus
             // and the context menu that the other two sets leave out.
@@ -200,7 +200,7 @@ namespace AudioEditor
             RefreshMenuTexts();
         }
 
-        private void OnPrimaryActionClicked(object sender, EventArgs e)
+        private void refreshTimer_Tick(object sender, EventArgs e)
         {
             UpdateFolderFiles();
             UpdateMenuStates();
@@ -208,86 +208,86 @@ namespace AudioEditor
 
         // The controls' handlers: each starts one command.
 
-        private void editMenu_Click(object sender, EventArgs e) => ForwardAsync();
+        private void editMenu_Click(object sender, EventArgs e) => NewDocumentAsync();
         private void viewMenu_Click(object sender, EventArgs e) => OpenFileAsync();
         private void zoomMenuItem_Click(object sender, EventArgs e) => SaveFileAsync();
-        private void applyEffectMenuItem_Click(object sender, EventArgs e) => ApplyEffectAsync();
-        private void loopMenuItem_Click(object sender, EventArgs e) => LoopAsync();
-        private void cutMenuItem_Click(object sender, EventArgs e) => CutAsync();
-        private void zoomFitMenuItem_Click(object sender, EventArgs e) => ZoomToFitAsync();
-        private void playMenuItem_Click(object sender, EventArgs e) => CutAsync();
-        private void pauseMenuItem_Click(object sender, EventArgs e) => UndoAsync();
-        private void copyMenuItem_Click(object sender, EventArgs e) => CopyAsync();
-        private void previousTrackMenuItem_Click(object sender, EventArgs e) => PreviousTrackAsync2();
-        private void OnRedoToolClicked(object sender, EventArgs e) => RedoAsync();
+        private void applyEffectMenuItem_Click(object sender, EventArgs e) => NormalizeAsync();
+        private void loopMenuItem_Click(object sender, EventArgs e) => NextFileAsync();
+        private void cutMenuItem_Click(object sender, EventArgs e) => PlayFromPositionAsync();
+        private void zoomFitMenuItem_Click(object sender, EventArgs e) => AdjustVolumeAsync();
+        private void playMenuItem_Click(object sender, EventArgs e) => PlayFromPositionAsync();
+        private void pauseMenuItem_Click(object sender, EventArgs e) => StopPlaybackAsync();
+        private void copyMenuItem_Click(object sender, EventArgs e) => FadeOutAsync();
+        private void previousTrackMenuItem_Click(object sender, EventArgs e) => ApplyEmbellishAsync();
+        private void OnRedoToolClicked(object sender, EventArgs e) => StopRecordingAsync();
         private void chineseMenuItem_Click(object sender, EventArgs e) => SetLanguage("zh-CN");
-        private void exportMenuItem_Click(object sender, EventArgs e) => ExportAsync2();
+        private void exportMenuItem_Click(object sender, EventArgs e) => FadeInAsync();
         private void openLibraryMenuItem_Click(object sender, EventArgs e) => ShowSoundEffectsLibrary();
-        private void recordMenuItem_Click(object sender, EventArgs e) => RedoAsync();
-        private void importMenuItem_Click(object sender, EventArgs e) => RedoAsync();
-        private void nextItemMenuItem_Click(object sender, EventArgs e) => LoopAsync();
-        private void previousItemMenuItem_Click(object sender, EventArgs e) => TrimAsync();
-        private void languageMenuItem_Click(object sender, EventArgs e) => PlayAudioAsync();
-        private void optionsMenuItem_Click(object sender, EventArgs e) => ImportAsync2();
-        private void clearLogMenuItem_Click(object sender, EventArgs e) => PauseAudioAsync();
-        private void viewLogMenuItem_Click(object sender, EventArgs e) => SaveAsAsync();
+        private void recordMenuItem_Click(object sender, EventArgs e) => StopRecordingAsync();
+        private void importMenuItem_Click(object sender, EventArgs e) => StopRecordingAsync();
+        private void nextItemMenuItem_Click(object sender, EventArgs e) => NextFileAsync();
+        private void previousItemMenuItem_Click(object sender, EventArgs e) => PreviousFileAsync();
+        private void languageMenuItem_Click(object sender, EventArgs e) => RecordAsync();
+        private void optionsMenuItem_Click(object sender, EventArgs e) => TrimToSelectionAsync();
+        private void clearLogMenuItem_Click(object sender, EventArgs e) => ImportSoundEffectAsync();
+        private void viewLogMenuItem_Click(object sender, EventArgs e) => SaveSelectionAsync();
         private void englishMenuItem_Click(object sender, EventArgs e) => SetLanguage("en");
         private void frenchMenuItem_Click(object sender, EventArgs e) => SetLanguage("fr");
         private void germanMenuItem_Click(object sender, EventArgs e) => SetLanguage("de");
         private void spanishMenuItem_Click(object sender, EventArgs e) => SetLanguage("es");
         private void italianMenuItem_Click(object sender, EventArgs e) => SetLanguage("it");
-        private void zoomInMenuItem_Click(object sender, EventArgs e) => ZoomInAsync();
-        private void zoomOutMenuItem_Click(object sender, EventArgs e) => ZoomOutAsync();
-        private void OnHidePanelClicked(object sender, EventArgs e) => StopAudioAsync();
-        private void OnResetViewClicked(object sender, EventArgs e) => ChangeVolumeAsync();
-        private void OnShowPanelClicked(object sender, EventArgs e) => ReverseAsync();
-        private void OnLockTracksToggled(object sender, EventArgs e) => SelectAllAsync();
-        private void OnExitClicked(object sender, EventArgs e) => NextTrackAsync2();
-        private void OnExportMarkersClicked(object sender, EventArgs e) => ClearSelectionAsync();
-        private void OnImportMarkersClicked(object sender, EventArgs e) => FadeAsync();
-        private void OnAutoSaveToggled(object sender, EventArgs e) => NormalizeAsync();
-        private void OnShowGridToggled(object sender, EventArgs e) => ResampleAsync();
-        private void OnSnapToggled(object sender, EventArgs e) => ConvertAsync();
-        private void normalizeMenuItem_Click(object sender, EventArgs e) => NormalizeAsync();
-        private void fadeMenuItem_Click(object sender, EventArgs e) => FadeAsync();
-        private void convertMenuItem_Click(object sender, EventArgs e) => ConvertAsync();
-        private void resampleMenuItem_Click(object sender, EventArgs e) => ResampleAsync();
-        private void changeVolumeMenuItem_Click(object sender, EventArgs e) => ChangeVolumeAsync();
-        private void changePitchMenuItem_Click(object sender, EventArgs e) => ChangePitchAsync();
-        private void mixMenuItem_Click(object sender, EventArgs e) => MixAsync();
-        private void OnFormKeyDown(object sender, KeyEventArgs e) => ApplyMasterVolume();
-        private void contextRedoItem_Click(object sender, EventArgs e) => RedoAsync();
-        private void contextCopyItem_Click(object sender, EventArgs e) => CopyAsync();
-        private void nextTrackMenuItem_Click(object sender, EventArgs e) => NextTrackAsync2();
-        private void contextPasteItem_Click(object sender, EventArgs e) => PasteAsync();
+        private void zoomInMenuItem_Click(object sender, EventArgs e) => AdjustTempoAsync();
+        private void zoomOutMenuItem_Click(object sender, EventArgs e) => AdjustPitchAsync();
+        private void OnHidePanelClicked(object sender, EventArgs e) => InsertSoundFileAsync();
+        private void OnResetViewClicked(object sender, EventArgs e) => ApplyBandPassAsync();
+        private void OnShowPanelClicked(object sender, EventArgs e) => ImportSoundTrackAsync();
+        private void OnLockTracksToggled(object sender, EventArgs e) => ApplyReverseAsync();
+        private void OnExitClicked(object sender, EventArgs e) => AdjustRateAsync();
+        private void OnExportMarkersClicked(object sender, EventArgs e) => InvertAsync();
+        private void OnImportMarkersClicked(object sender, EventArgs e) => ApplyMixdownAsync();
+        private void OnAutoSaveToggled(object sender, EventArgs e) => MixFileAsync();
+        private void OnShowGridToggled(object sender, EventArgs e) => ApplyHighPassAsync();
+        private void OnSnapToggled(object sender, EventArgs e) => ApplyLowPassAsync();
+        private void normalizeMenuItem_Click(object sender, EventArgs e) => MixFileAsync();
+        private void fadeMenuItem_Click(object sender, EventArgs e) => ApplyMixdownAsync();
+        private void convertMenuItem_Click(object sender, EventArgs e) => ApplyLowPassAsync();
+        private void resampleMenuItem_Click(object sender, EventArgs e) => ApplyHighPassAsync();
+        private void changeVolumeMenuItem_Click(object sender, EventArgs e) => ApplyBandPassAsync();
+        private void changePitchMenuItem_Click(object sender, EventArgs e) => ApplyBandRejectAsync();
+        private void mixMenuItem_Click(object sender, EventArgs e) => ApplyEqAsync();
+        private void OnFormKeyDown(object sender, KeyEventArgs e) => GoToTypedPosition();
+        private void contextRedoItem_Click(object sender, EventArgs e) => StopRecordingAsync();
+        private void contextCopyItem_Click(object sender, EventArgs e) => FadeOutAsync();
+        private void nextTrackMenuItem_Click(object sender, EventArgs e) => AdjustRateAsync();
+        private void contextPasteItem_Click(object sender, EventArgs e) => InsertSilenceAsync();
         private void playlistMenuItem_Click(object sender, EventArgs e) => ShowSoundTracksLibrary();
-        private void newButton_Click(object sender, EventArgs e) => ForwardAsync();
+        private void newButton_Click(object sender, EventArgs e) => NewDocumentAsync();
         private void openButton_Click(object sender, EventArgs e) => OpenFileAsync();
         private void saveButton_Click(object sender, EventArgs e) => SaveFileAsync();
         private void OnOpenToolClicked(object sender, EventArgs e) => OpenFileAsync();
-        private void OnSaveToolClicked(object sender, EventArgs e) => DeleteAsync();
-        private void OnExportToolClicked(object sender, EventArgs e) => CutAsync();
-        private void OnPlayToolClicked(object sender, EventArgs e) => UndoAsync();
-        private void OnStopToolClicked(object sender, EventArgs e) => LoopAsync();
-        private void OnRecordToolClicked(object sender, EventArgs e) => TrimAsync();
-        private void OnCopyToolClicked(object sender, EventArgs e) => CopyAsync();
-        private void OnPasteToolClicked(object sender, EventArgs e) => PasteAsync();
-        private void OnDeleteToolClicked(object sender, EventArgs e) => ApplyEffectAsync();
-        private void OnSelectAllToolClicked(object sender, EventArgs e) => RedoAsync();
-        private void OnZoomInToolClicked(object sender, EventArgs e) => RedoAsync();
-        private void redoButton_Click(object sender, EventArgs e) => PlayAudioAsync();
-        private void OnZoomOutToolClicked(object sender, EventArgs e) => ZoomOutAsync();
-        private void OnTrimToolClicked(object sender, EventArgs e) => ImportAsync2();
-        private void OnFadeToolClicked(object sender, EventArgs e) => FadeAsync();
-        private void OnNormalizeToolClicked(object sender, EventArgs e) => NormalizeAsync();
-        private void OnReverseToolClicked(object sender, EventArgs e) => SelectAllAsync();
-        private void OnSilenceToolClicked(object sender, EventArgs e) => PasteAsync();
-        private void OnMixToolClicked(object sender, EventArgs e) => FadeAsync();
-        private void OnLoopToolClicked(object sender, EventArgs e) => ExportAsync2();
-        private void OnPitchToolClicked(object sender, EventArgs e) => ZoomOutAsync();
-        private void OnTempoToolClicked(object sender, EventArgs e) => ZoomInAsync();
-        private void OnEffectToolClicked(object sender, EventArgs e) => ClearSelectionAsync();
-        private void OnPreviewToolClicked(object sender, EventArgs e) => ZoomToFitAsync();
+        private void OnSaveToolClicked(object sender, EventArgs e) => PlaySelectionAsync();
+        private void OnExportToolClicked(object sender, EventArgs e) => PlayFromPositionAsync();
+        private void OnPlayToolClicked(object sender, EventArgs e) => StopPlaybackAsync();
+        private void OnStopToolClicked(object sender, EventArgs e) => NextFileAsync();
+        private void OnRecordToolClicked(object sender, EventArgs e) => PreviousFileAsync();
+        private void OnCopyToolClicked(object sender, EventArgs e) => FadeOutAsync();
+        private void OnPasteToolClicked(object sender, EventArgs e) => InsertSilenceAsync();
+        private void OnDeleteToolClicked(object sender, EventArgs e) => NormalizeAsync();
+        private void OnSelectAllToolClicked(object sender, EventArgs e) => StopRecordingAsync();
+        private void OnZoomInToolClicked(object sender, EventArgs e) => StopRecordingAsync();
+        private void redoButton_Click(object sender, EventArgs e) => RecordAsync();
+        private void OnZoomOutToolClicked(object sender, EventArgs e) => AdjustPitchAsync();
+        private void OnTrimToolClicked(object sender, EventArgs e) => TrimToSelectionAsync();
+        private void OnFadeToolClicked(object sender, EventArgs e) => ApplyMixdownAsync();
+        private void OnNormalizeToolClicked(object sender, EventArgs e) => MixFileAsync();
+        private void OnReverseToolClicked(object sender, EventArgs e) => ApplyReverseAsync();
+        private void OnSilenceToolClicked(object sender, EventArgs e) => InsertSilenceAsync();
+        private void OnMixToolClicked(object sender, EventArgs e) => ApplyMixdownAsync();
+        private void OnLoopToolClicked(object sender, EventArgs e) => FadeInAsync();
+        private void OnPitchToolClicked(object sender, EventArgs e) => AdjustPitchAsync();
+        private void OnTempoToolClicked(object sender, EventArgs e) => AdjustTempoAsync();
+        private void OnEffectToolClicked(object sender, EventArgs e) => InvertAsync();
+        private void OnPreviewToolClicked(object sender, EventArgs e) => AdjustVolumeAsync();
         private void OnSettingsToolClicked(object sender, EventArgs e) => OpenSettingsDialog(sender, e);
     }
 }

@@ -1236,7 +1236,7 @@ namespace AudioEditor
             // refreshTimer
             // 
             this.refreshTimer.Interval = 1000;
-            this.refreshTimer.Tick += new System.EventHandler(this.OnPrimaryActionClicked);
+            this.refreshTimer.Tick += new System.EventHandler(this.refreshTimer_Tick);
             // 
             // audioEditor
             // 
@@ -1249,15 +1249,15 @@ namespace AudioEditor
             this.audioEditor.Name = StringTable.GetText309();
             this.audioEditor.HorizontalAxisMillisecond = 0UL;
             this.audioEditor.UseDisplayMarker = false;
-            this.audioEditor.eventCalcEditedStart += new GTAudioEditor2.UserControlGTAudioEditor.EventCalcEditedStart(this.UpdateRatioLabels);
-            this.audioEditor.eventModifiedProcessFinished += new GTAudioEditor2.UserControlGTAudioEditor.EventModifiedProcessFinished(this.UpdateElapsedLabel);
-            this.audioEditor.eventMouseMove += new GTAudioEditor2.UserControlGTAudioEditor.EventMouseMove(this.UpdateAverageLabel);
+            this.audioEditor.eventCalcEditedStart += new GTAudioEditor2.UserControlGTAudioEditor.EventCalcEditedStart(this.ShowSelectionTimes);
+            this.audioEditor.eventModifiedProcessFinished += new GTAudioEditor2.UserControlGTAudioEditor.EventModifiedProcessFinished(this.ShowPosition);
+            this.audioEditor.eventMouseMove += new GTAudioEditor2.UserControlGTAudioEditor.EventMouseMove(this.ShowLength);
             this.audioEditor.eventRecordStateChanged += new GTAudioEditor2.UserControlGTAudioEditor.EventRecordStateChanged(this.OnRecordingEvent);
             this.audioEditor.eventPlayStateChanged += new GTAudioEditor2.UserControlGTAudioEditor.EventPlayStateChanged(this.OnPlaybackEvent);
             this.audioEditor.eventSelectionChanged += new GTAudioEditor2.UserControlGTAudioEditor.EventSelectionChanged(this.OnSelectionStateChanged);
-            this.audioEditor.eventZoomChanged += new GTAudioEditor2.UserControlGTAudioEditor.EventZoomChanged(this.PlayButton_Click);
-            this.audioEditor.eventScrollChanged += new GTAudioEditor2.UserControlGTAudioEditor.EventScrollChanged(this.PauseButton_Click);
-            this.audioEditor.Load += new System.EventHandler(this.OnPositionChanged);
+            this.audioEditor.eventZoomChanged += new GTAudioEditor2.UserControlGTAudioEditor.EventZoomChanged(this.OnZoomChanged);
+            this.audioEditor.eventScrollChanged += new GTAudioEditor2.UserControlGTAudioEditor.EventScrollChanged(this.OnScrollChanged);
+            this.audioEditor.Load += new System.EventHandler(this.OnEditorLoad);
             // 
             // smallIconsImages
             // 

@@ -12,11 +12,11 @@ namespace AudioEditor
         private string currentFilePath;
         private float[] waveformSamples;
         /// <summary>
-        /// UpdateMenuStates treats sampleCount - 1 as the last position for Next and 0 as the first
-        /// for Previous.
+        /// UpdateMenuStates treats folderFileCount - 1 as the last position for Next and 0 as the
+        /// first for Previous.
         /// </summary>
-        private int sampleCount;
-        private int currentIndex;
+        private int folderFileCount;
+        private int folderFileIndex;
         private string tempFilePath;
         private long playbackPosition;
         private bool isPlaying;
@@ -205,13 +205,13 @@ namespace AudioEditor
         }
 
         /// <summary>
-        /// Paint fires on every repaint, so each repaint starts a new run of HandleShutdownAsync.
+        /// Paint fires on every repaint, so each repaint starts a new run of OnFirstPaintAsync.
         /// Earlier runs may still be pending. As async void, the handler gives the caller no Task
         /// to wait on or observe.
         /// </summary>
         private async void HandlePaint(object? sender, PaintEventArgs e)
         {
-            await HandleShutdownAsync();
+            await OnFirstPaintAsync();
         }
 
         private void RefreshMenuTexts()
@@ -267,9 +267,9 @@ namespace AudioEditor
             importButton.Enabled = isRecording;
             importMenuItem.Enabled = isRecording;
             previewButton.Enabled = isRecording;
-            // Next is turned off only at the exact last index, sampleCount - 1. For example, with
-            // 5 items, index 4 disables it and indexes 0 to 3 enable it.
-            if (currentIndex == sampleCount - 1)
+            // Next is turned off only at the exact last index, folderFileCount - 1. For example,
+            // with 5 items, index 4 disables it and indexes 0 to 3 enable it.
+            if (folderFileIndex == folderFileCount - 1)
             {
                 nextButton.Enabled = false;
                 nextItemMenuItem.Enabled = false;
@@ -281,7 +281,7 @@ namespace AudioEditor
             }
             // Previous is turned off only at index 0. With a single item, index 0 is both first
             // and last, so both directions are off.
-            if (currentIndex == 0)
+            if (folderFileIndex == 0)
             {
                 previousButton.Enabled = false;
                 previousItemMenuItem.Enabled = false;
@@ -325,11 +325,6 @@ namespace AudioEditor
             return false;
         }
 
-        private Task<int> SaveAsAsync()
-        {
-            return SaveSelectionAsync();
-        }
-
         private int CloseForm()
         {
             // Close raises FormClosing, which can cancel the close. 0 is returned either way, so
@@ -338,174 +333,23 @@ namespace AudioEditor
             return 0;
         }
 
-        private Task<int> ExportAsync2()
+        private int GoToStart()
         {
-            return RunTwoStepOperation();
-        }
-
-        private Task<int> ImportAsync2()
-        {
-            return RunCheckedOperation();
-        }
-
-        private Task<int> PlayAudioAsync()
-        {
-            return RunSecondaryOperationAsync();
-        }
-
-        private Task<int> StopAudioAsync()
-        {
-            return OpenSoundEffectFileAsync();
-        }
-
-        private Task<int> PauseAudioAsync()
-        {
-            return ImportSoundEffectAsync();
-        }
-
-        private Task<int> ForwardAsync()
-        {
-            return FinishEditAsync();
-        }
-
-        private Task<int> LoopAsync()
-        {
-            return NextTrackAsync();
-        }
-
-        private Task<int> TrimAsync()
-        {
-            return PreviousTrackAsync();
-        }
-
-        private Task<int> NormalizeAsync()
-        {
-            return OpenAudioFileAsync();
-        }
-
-        private Task<int> FadeAsync()
-        {
-            return ApplyMixdownAsync();
-        }
-
-        private Task<int> ReverseAsync()
-        {
-            return ImportSoundTrackAsync();
-        }
-
-        private Task<int> CopyAsync()
-        {
-            return RunPairedOperation();
-        }
-
-        private Task<int> PasteAsync()
-        {
-            return InsertSilenceAsync();
-        }
-
-        private Task<int> CutAsync()
-        {
-            return PlayFromPositionAsync();
-        }
-
-        private Task<int> DeleteAsync()
-        {
-            return PlaySelectionAsync();
-        }
-
-        private Task<int> UndoAsync()
-        {
-            return StopPlaybackAsync();
-        }
-
-        private Task<int> RedoAsync()
-        {
-            return StopPlaybackOnCommandAsync();
-        }
-
-        private int ResetPositionAndClose()
-        {
-            // Passes 0 to SetPosition and then calls UpdateAverageLabel by hand,
-            // with the editor as sender in the same way as an event. The labels update in the same
-            // call, and the form stays open.
+            // Passes 0 to SetPosition and then calls ShowLength by hand, with the editor as sender
+            // in the same way as an event. The labels update in the same call.
             audioEditor.SetPosition(0uL);
             // A fresh EventArgs is passed, so the handler receives no event data here.
-            UpdateAverageLabel(audioEditor, new EventArgs());
+            ShowLength(audioEditor, new EventArgs());
             return 0;
         }
 
-        private int ResetToDefaultAndClose()
+        private int GoToSelectionStart()
         {
             // The value from GetSelectionPlayStart is read before the call that uses it. The
-            // labels are then refreshed just as in ResetPositionAndClose.
+            // labels are then refreshed just as in GoToStart.
             audioEditor.SetPosition(audioEditor.GetSelectionPlayStart());
-            UpdateAverageLabel(audioEditor, new EventArgs());
+            ShowLength(audioEditor, new EventArgs());
             return 0;
-        }
-
-        private Task<int> PreviousTrackAsync2()
-        {
-            return ApplyEmbellishAsync();
-        }
-
-        private Task<int> NextTrackAsync2()
-        {
-            return AdjustRateAsync();
-        }
-
-        private Task<int> ZoomInAsync()
-        {
-            return AdjustTempoAsync();
-        }
-
-        private Task<int> ZoomOutAsync()
-        {
-            return AdjustPitchAsync();
-        }
-
-        private Task<int> ZoomToFitAsync()
-        {
-            return AdjustVolumeAsync();
-        }
-
-        private Task<int> SelectAllAsync()
-        {
-            return ApplyReverseAsync();
-        }
-
-        private Task<int> ClearSelectionAsync()
-        {
-            return ApplyOtherEffectAsync();
-        }
-
-        private Task<int> ApplyEffectAsync()
-        {
-            return ApplySimpleEffectAsync();
-        }
-
-        private Task<int> ConvertAsync()
-        {
-            return ApplyLowPassAsync();
-        }
-
-        private Task<int> ResampleAsync()
-        {
-            return ApplyHighPassAsync();
-        }
-
-        private Task<int> ChangeVolumeAsync()
-        {
-            return ApplyBandPassAsync();
-        }
-
-        private Task<int> ChangePitchAsync()
-        {
-            return ApplyBandRejectAsync();
-        }
-
-        private Task<int> MixAsync()
-        {
-            return ApplyEqAsync();
         }
 
         private int ShowSoundEffectsLibrary()
@@ -536,7 +380,7 @@ namespace AudioEditor
             return 0;
         }
 
-        private int ClearSession()
+        private int BuyFullVersion()
         {
             // This runs lh() with no license check and no prompt. It is the same call the
             // expired-trial prompt makes when the user answers Yes.
