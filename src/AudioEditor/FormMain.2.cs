@@ -59,10 +59,10 @@ public partial class FormMain : Form
 
 
 
-    void auto_save_begining_time_label_text_change(object sender, EventArgs e)
+    void lengthBox_TextChanged(object sender, EventArgs e)
     {
         // Only while playing: the flag is cleared first, then the position is moved to the value
-        // in volumeCommand.
+        // in lengthBox.
         if (isPlaying)
         {
             isPlaying = false;
@@ -70,32 +70,32 @@ public partial class FormMain : Form
         }
     }
 
-    void beginning_time_label_text_changed(object sender, EventArgs e)
+    void selectionStartBox_TextChanged(object sender, EventArgs e)
     {
         SelectTypedRange(true);
     }
 
-    void end_time_label_text_changed(object sender, EventArgs e)
+    void selectionEndBox_TextChanged(object sender, EventArgs e)
     {
         SelectTypedRange(true);
     }
 
-    void UpdateTotalText(object sender, EventArgs e)
+    void selectionLengthBox_TextChanged(object sender, EventArgs e)
     {
-        var beginning_time = (double)this.previewCommand.Value;
-        var duration = (double)this.effectCommand.Value;
+        var beginning_time = (double)this.selectionStartBox.Value;
+        var duration = (double)this.selectionLengthBox.Value;
         // The end is derived from start plus length. For example, 2.5 + 1.25 gives 3.75, formatted
         // with the same pattern as the other time fields.
         var end = beginning_time + duration;
-        this.exportCommand.Text = end.ToString(Localization.StringTable.GetText159());
+        this.selectionEndBox.Text = end.ToString(Localization.StringTable.GetText159());
         SelectTypedRange(false);
     }
 
     void SelectTypedRange(bool adjust_length)
     {
         long sample_rate = audioEditor.GetSampleRate();
-        var beginning_time = (double)this.previewCommand.Value;
-        var end_time = (double)this.exportCommand.Value;
+        var beginning_time = (double)this.selectionStartBox.Value;
+        var end_time = (double)this.selectionEndBox.Value;
         // Does nothing unless end is strictly after start. An equal or reversed range leaves the
         // current selection and the length text as they were.
         if (end_time > beginning_time)
@@ -105,7 +105,7 @@ public partial class FormMain : Form
             if (adjust_length)
             {
                 var end_time_difference = end_time - beginning_time;
-                this.effectCommand.Text = end_time_difference.ToString(Localization.StringTable.GetText159());
+                this.selectionLengthBox.Text = end_time_difference.ToString(Localization.StringTable.GetText159());
 
             }
             // Converts seconds to a sample index, and the fraction is truncated. For example, 1.5
@@ -122,7 +122,7 @@ public partial class FormMain : Form
     void GoToTypedPosition()
     {
         long sample_rate = audioEditor.GetSampleRate();
-        var length = (double)this.volumeCommand.Value;
+        var length = (double)this.lengthBox.Value;
         // Seconds to a sample position, truncated. For example, 2.0 s at 48000 Hz gives 96000.
         var pos = ((ulong)(length * sample_rate));
         audioEditor.SetPosition(pos);
@@ -135,81 +135,81 @@ public partial class FormMain : Form
         if (n == 1)
         {
             this.mainMenu.ImageScalingSize = new System.Drawing.Size(16, 16);
-            SetMainMenuImages(this.toolbarIconsImages);
-            SetOtherMenuImages(this.smallIconsImages);
-            SetProcessMenuImages(this.effectIconsImages);
+            SetMainMenuImages(this.mainMenuImages16);
+            SetOtherMenuImages(this.otherMenuImages16);
+            SetProcessMenuImages(this.processMenuImages16);
         }
         else if (n == 2)
         {
             this.mainMenu.ImageScalingSize = new System.Drawing.Size(24, 24);
-            SetMainMenuImages(this.disabledIconsImages);
-            SetOtherMenuImages(this.largeIconsImages);
-            SetProcessMenuImages(this.editIconsImages);
+            SetMainMenuImages(this.mainMenuImages24);
+            SetOtherMenuImages(this.otherMenuImages24);
+            SetProcessMenuImages(this.processMenuImages24);
         }
         else if (n == 3)
         {
             this.mainMenu.ImageScalingSize = new System.Drawing.Size(32, 32);
-            SetMainMenuImages(this.hotIconsImages);
-            SetOtherMenuImages(this.menuIconsImages);
-            SetProcessMenuImages(this.playIconsImages);
+            SetMainMenuImages(this.mainMenuImages32);
+            SetOtherMenuImages(this.otherMenuImages32);
+            SetProcessMenuImages(this.processMenuImages32);
         }
         else
         {
             this.mainMenu.ImageScalingSize = new System.Drawing.Size(32, 32);
-            SetMainMenuImages(this.hotIconsImages);
-            SetOtherMenuImages(this.menuIconsImages);
-            SetProcessMenuImages(this.playIconsImages);
+            SetMainMenuImages(this.mainMenuImages32);
+            SetOtherMenuImages(this.otherMenuImages32);
+            SetProcessMenuImages(this.processMenuImages32);
         }
     }
 
     void SetMainMenuImages(ImageList il)
     {
         // The list passed in must hold at least 33 images, indexed 0 to 32, or indexing throws.
-        this.editMenu.Image = il.Images[0];
-        this.viewMenu.Image = il.Images[1];
-        this.closeMenuItem.Image = il.Images[2];
-        this.toolsMenu.Image = il.Images[3];
-        this.applyEffectMenuItem.Image = il.Images[4];
-        this.loopMenuItem.Image = il.Images[5];
+        this.newMenuItem.Image = il.Images[0];
+        this.openMenuItem.Image = il.Images[1];
+        this.settingsMenuItem.Image = il.Images[2];
+        this.exitMenuItem.Image = il.Images[3];
+        this.normalizeMenuItem.Image = il.Images[4];
+        this.nextFileInFolderMenuItem.Image = il.Images[5];
         this.deleteMenuItem.Image = il.Images[6];
         this.playMenuItem.Image = il.Images[7];
-        this.pauseMenuItem.Image = il.Images[8];
-        this.copyMenuItem.Image = il.Images[9];
+        this.stopMenuItem.Image = il.Images[8];
+        this.fadeOutMenuItem.Image = il.Images[9];
         this.chineseMenuItem.Image = il.Images[10];
-        this.helpMenuItem.Image = il.Images[11];
-        this.exportMenuItem.Image = il.Images[12];
+        this.openFileMenuItem.Image = il.Images[11];
+        this.fadeInMenuItem.Image = il.Images[12];
         this.openLibraryMenuItem.Image = il.Images[13];
         this.recordMenuItem.Image = il.Images[14];
-        this.importMenuItem.Image = il.Images[15];
-        this.nextItemMenuItem.Image = il.Images[16];
-        this.previousItemMenuItem.Image = il.Images[17];
-        this.settingsMenuItem.Image = il.Images[18];
-        this.languageMenuItem.Image = il.Images[19];
-        this.optionsMenuItem.Image = il.Images[20];
-        this.clearLogMenuItem.Image = il.Images[21];
-        this.documentationMenuItem.Image = il.Images[22];
-        this.supportMenuItem.Image = il.Images[23];
-        this.viewLogMenuItem.Image = il.Images[24];
-        this.licenseMenuItem.Image = il.Images[25];
+        this.stopRecordingMenuItem.Image = il.Images[15];
+        this.nextFileMenuItem.Image = il.Images[16];
+        this.previousFileMenuItem.Image = il.Images[17];
+        this.libraryFoldersMenuItem.Image = il.Images[18];
+        this.startRecordingMenuItem.Image = il.Images[19];
+        this.trimMenuItem.Image = il.Images[20];
+        this.insertSoundEffectMenuItem.Image = il.Images[21];
+        this.browseSoundEffectsMenuItem.Image = il.Images[22];
+        this.browseSoundTracksMenuItem.Image = il.Images[23];
+        this.saveSelectionMenuItem.Image = il.Images[24];
+        this.registerMenuItem.Image = il.Images[25];
         this.englishMenuItem.Image = il.Images[26];
         this.frenchMenuItem.Image = il.Images[27];
         this.germanMenuItem.Image = il.Images[28];
         this.spanishMenuItem.Image = il.Images[29];
         this.italianMenuItem.Image = il.Images[30];
-        this.zoomInMenuItem.Image = il.Images[31];
-        this.zoomOutMenuItem.Image = il.Images[32];
+        this.tempoMenuItem.Image = il.Images[31];
+        this.pitchMenuItem.Image = il.Images[32];
     }
 
     void SetProcessMenuImages(ImageList il)
     {
         // The list passed in must hold at least 7 images.
-        this.normalizeMenuItem.Image = il.Images[0];
-        this.fadeMenuItem.Image = il.Images[1];
-        this.convertMenuItem.Image = il.Images[2];
-        this.resampleMenuItem.Image = il.Images[3];
-        this.changeVolumeMenuItem.Image = il.Images[4];
-        this.changePitchMenuItem.Image = il.Images[5];
-        this.mixMenuItem.Image= il.Images[6];
+        this.mixFileMenuItem.Image = il.Images[0];
+        this.mixerMenuItem.Image = il.Images[1];
+        this.lowPassMenuItem.Image = il.Images[2];
+        this.highPassMenuItem.Image = il.Images[3];
+        this.bandPassMenuItem.Image = il.Images[4];
+        this.bandRejectMenuItem.Image = il.Images[5];
+        this.equalizerMenuItem.Image= il.Images[6];
     }
 
     void ApplyToolbarImages(int n)
@@ -222,62 +222,62 @@ public partial class FormMain : Form
         {
             this.toolStrip.ImageScalingSize = new System.Drawing.Size(24, 24);
             this.secondaryToolStrip.ImageScalingSize = new System.Drawing.Size(24, 24);
-            il = this.viewIconsImages;
-            il2 = this.statusIconsImages;
+            il = this.toolbarImages24;
+            il2 = this.effectsToolbarImages24;
         }
         else if (n == 2)
         {
             this.toolStrip.ImageScalingSize = new System.Drawing.Size(36, 36);
             this.secondaryToolStrip.ImageScalingSize = new System.Drawing.Size(36, 36);
-            il = this.extraIconsImages;
-            il2 = this.trackIconsImages;
+            il = this.toolbarImages36;
+            il2 = this.effectsToolbarImages36;
         }
         else if (n == 3)
         {
             this.toolStrip.ImageScalingSize = new System.Drawing.Size(48, 48);
             this.secondaryToolStrip.ImageScalingSize = new System.Drawing.Size(48, 48);
-            il = this.helpIconsImages;
-            il2 = this.libraryIconsImages;
+            il = this.toolbarImages48;
+            il2 = this.effectsToolbarImages48;
         }
         else
         {
             this.toolStrip.ImageScalingSize = new System.Drawing.Size(48, 48);
             this.secondaryToolStrip.ImageScalingSize = new System.Drawing.Size(48, 48);
-            il = this.helpIconsImages;
-            il2 = this.libraryIconsImages;
+            il = this.toolbarImages48;
+            il2 = this.effectsToolbarImages48;
         }
         // il must hold at least 18 images and il2 at least 13.
         this.newButton.Image = il.Images[0];
         this.openButton.Image = il.Images[1];
-        this.saveButton.Image = il.Images[2];
-        this.saveAsButton.Image = il.Images[3];
-        this.playButton.Image = il.Images[4];
+        this.saveAsButton.Image = il.Images[2];
+        this.openToolButton.Image = il.Images[3];
+        this.playSelectionButton.Image = il.Images[4];
         this.playToolButton.Image = il.Images[5];
-        this.pauseToolButton.Image = il.Images[6];
-        this.nextButton.Image = il.Images[7];
-        this.previousButton.Image = il.Images[8];
-        this.skipBackButton.Image = il.Images[9];
-        this.skipForwardButton.Image = il.Images[10];
-        this.loopButton.Image = il.Images[11];
-        this.exportButton.Image = il.Images[12];
-        this.effectsButton.Image = il.Images[13];
-        this.importButton.Image = il.Images[14];
-        this.previewButton.Image = il.Images[15];
+        this.stopToolButton.Image = il.Images[6];
+        this.nextFileButton.Image = il.Images[7];
+        this.previousFileButton.Image = il.Images[8];
+        this.goToStartButton.Image = il.Images[9];
+        this.goToSelectionStartButton.Image = il.Images[10];
+        this.fadeOutButton.Image = il.Images[11];
+        this.insertSilenceButton.Image = il.Images[12];
+        this.normalizeButton.Image = il.Images[13];
+        this.stopRecordingButton.Image = il.Images[14];
+        this.stopRecordingToolButton.Image = il.Images[15];
         this.undoButton.Image = il.Images[16];
-        this.redoButton.Image = il.Images[17];
-        this.zoomInButton.Image = il2.Images[0];
-        this.zoomOutButton.Image = il2.Images[1];
-        this.zoomFitButton.Image = il2.Images[2];
-        this.selectAllButton.Image = il2.Images[3];
-        this.clearSelectionButton.Image = il2.Images[4];
-        this.trimButton.Image = il2.Images[5];
-        this.normalizeButton.Image = il2.Images[6];
-        this.fadeButton.Image = il2.Images[7];
-        this.reverseButton.Image = il2.Images[8];
-        this.convertButton.Image = il2.Images[9];
-        this.resampleButton.Image = il2.Images[10];
-        this.changeVolumeButton.Image = il2.Images[11];
-        this.changePitchButton.Image = il2.Images[12];
+        this.recordButton.Image = il.Images[17];
+        this.pitchButton.Image = il2.Images[0];
+        this.trimButton.Image = il2.Images[1];
+        this.mixerButton.Image = il2.Images[2];
+        this.mixFileButton.Image = il2.Images[3];
+        this.reverseButton.Image = il2.Images[4];
+        this.insertSilenceToolButton.Image = il2.Images[5];
+        this.mixerToolButton.Image = il2.Images[6];
+        this.fadeInButton.Image = il2.Images[7];
+        this.pitchToolButton.Image = il2.Images[8];
+        this.tempoButton.Image = il2.Images[9];
+        this.invertButton.Image = il2.Images[10];
+        this.volumeButton.Image = il2.Images[11];
+        this.settingsButton.Image = il2.Images[12];
     }
 
     void OnEditorLoad(object sender, EventArgs e)
@@ -293,8 +293,8 @@ public partial class FormMain : Form
         // instead of throwing.
         var begining_time = audioEditor.GetSelectionStart() / (double)sample_rate;
         var end_time = audioEditor.GetSelectionEnd() / (double)sample_rate;
-        this.previewCommand.Text = begining_time.ToString(Localization.StringTable.GetText159());
-        this.exportCommand.Text = end_time.ToString(Localization.StringTable.GetText159());
+        this.selectionStartBox.Text = begining_time.ToString(Localization.StringTable.GetText159());
+        this.selectionEndBox.Text = end_time.ToString(Localization.StringTable.GetText159());
     }
 
     void ShowPosition(object sender, EventArgs e)
@@ -308,9 +308,9 @@ public partial class FormMain : Form
     {
         var sample_rate = audioEditor.GetSampleRate();
         // Total length in samples is converted to seconds, for example 441000 at 44100 Hz gives
-        // 10. It is written into volumeCommand, which is the field GoToTypedPosition reads back.
+        // 10. It is written into lengthBox, which is the field GoToTypedPosition reads back.
         var l = (double)audioEditor.GetLength() / sample_rate;
-        this.volumeCommand.Text = l.ToString(Localization.StringTable.GetText159());
+        this.lengthBox.Text = l.ToString(Localization.StringTable.GetText159());
     }
 
     void OnPlaybackEvent(object sender, LibraryModels.PlaybackEventArgs e)
@@ -349,7 +349,7 @@ public partial class FormMain : Form
         DeleteSelectionAsync();
     }
 
-    void RecoverMenuItem_Click(object sender, EventArgs e)
+    void ContextUndoItem_Click(object sender, EventArgs e)
     {
         UndoAsync();
     }
@@ -359,42 +359,42 @@ public partial class FormMain : Form
         UpdateMenuStates();
     }
 
-    void CloseMenuItem_Click(object sender, EventArgs e)
+    void ExitMenuItem_Click(object sender, EventArgs e)
     {
         CloseForm();
     }
 
-    void ResetPositionMenuItem_Click(object sender, EventArgs e)
+    void GoToStartButton_Click(object sender, EventArgs e)
     {
         GoToStart();
     }
 
-    void ResetDefaultMenuItem_Click(object sender, EventArgs e)
+    void GoToSelectionStartButton_Click(object sender, EventArgs e)
     {
         GoToSelectionStart();
     }
 
-    void SoundEffectsButton_Click(object sender, EventArgs e)
+    void BrowseSoundEffectsMenuItem_Click(object sender, EventArgs e)
     {
         ShowSoundEffectsLibrary();
     }
 
-    void SoundTracksButton_Click(object sender, EventArgs e)
+    void BrowseSoundTracksMenuItem_Click(object sender, EventArgs e)
     {
         ShowSoundTracksLibrary();
     }
 
-    void ClearSessionButton_Click(object sender, EventArgs e)
+    void EffectsBuyMenuItem_Click(object sender, EventArgs e)
     {
         BuyFullVersion();
     }
 
-    void DeleteButton_Click(object sender, EventArgs e)
+    void ContextDeleteItem_Click(object sender, EventArgs e)
     {
         DeleteSelectionAsync();
     }
 
-    void RecoverButton_Click(object sender, EventArgs e)
+    void UndoButton_Click(object sender, EventArgs e)
     {
         UndoAsync();
     }
@@ -404,7 +404,7 @@ public partial class FormMain : Form
         Licensing.LicenseManager.GetInstance().Register();
     }
 
-    void PurchaseMenuItem_Click(object sender, EventArgs e)
+    void BuyMenuItem_Click(object sender, EventArgs e)
     {
         Licensing.LicenseManager.GetInstance().Purchase();
     }
@@ -414,7 +414,7 @@ public partial class FormMain : Form
         Licensing.LicenseManager.GetInstance().ShowAbout();
     }
 
-    void LoadMenuItem_Click(object sender, EventArgs e)
+    void OpenFileMenuItem_Click(object sender, EventArgs e)
     {
         RunAsyncLoad(true);
     }

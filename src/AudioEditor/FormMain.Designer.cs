@@ -16,109 +16,109 @@ namespace AudioEditor
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormMain));
             this.mainMenu = new System.Windows.Forms.MenuStrip();
             this.fileMenu = new System.Windows.Forms.ToolStripMenuItem();
-            this.editMenu = new System.Windows.Forms.ToolStripMenuItem();
-            this.viewMenu = new System.Windows.Forms.ToolStripMenuItem();
-            this.zoomMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.newMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.openMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.saveAsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.exitSeparator = new System.Windows.Forms.ToolStripSeparator();
-            this.closeMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.settingsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.fileMenuSeparator = new System.Windows.Forms.ToolStripSeparator();
-            this.toolsMenu = new System.Windows.Forms.ToolStripMenuItem();
-            this.selectAllMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.applyEffectMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.loopMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.exitMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.editMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.normalizeMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.nextFileInFolderMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.deleteMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.cutMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.zoomFitMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.playFromPositionMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.volumeMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.playbackSeparator = new System.Windows.Forms.ToolStripSeparator();
             this.playMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.pauseMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.stopMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.editSeparator = new System.Windows.Forms.ToolStripSeparator();
-            this.copyMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.previousTrackMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.trackMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.fadeOutMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.embellishMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.editStopRecordingMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.playlistSeparator = new System.Windows.Forms.ToolStripSeparator();
             this.chineseMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.helpMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.pasteMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.exportMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.openFileMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolsMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.fadeInMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.openLibraryMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.recordMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.importMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.stopRecordingMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.helpSeparator = new System.Windows.Forms.ToolStripSeparator();
             this.aboutMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.checkUpdatesMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.soundEffectsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.nextItemMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.previousItemMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.clearSelectionMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.settingsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.languageMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.optionsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.clearLogMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.documentationMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.supportMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.viewLogMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.licenseMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.buyMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.navigateMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.nextFileMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.previousFileMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.optionsMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.libraryFoldersMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.startRecordingMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.trimMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.insertSoundEffectMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.browseSoundEffectsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.browseSoundTracksMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.saveSelectionMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.registerMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.languageSeparator = new System.Windows.Forms.ToolStripSeparator();
             this.englishMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.frenchMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.germanMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.spanishMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.italianMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.japaneseMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.zoomInMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.zoomOutMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.recentMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.languageSubMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.repeatMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.speedMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.tempoMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.pitchMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.effectsMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.effectsAndMixingMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.effectsBandPassMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.windowSeparator = new System.Windows.Forms.ToolStripSeparator();
-            this.toolTipMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.loopSettingMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.arrangeMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.windowMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.windowSeparator2 = new System.Windows.Forms.ToolStripSeparator();
-            this.quitMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.cascadeMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.tileMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.fileInfoSeparator = new System.Windows.Forms.ToolStripSeparator();
-            this.fileInfoMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.openDataMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.saveDataMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.trimMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.normalizeMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.fadeMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.insertSoundFileMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.mixSoundTrackMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.reverseMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.convertMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.resampleMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.changeVolumeMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.changePitchMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.mixMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.rateMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.windowSeparator2 = new System.Windows.Forms.ToolStripSeparator();
+            this.invertMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.effectsMixerMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.effectsBuyMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.fileInfoSeparator = new System.Windows.Forms.ToolStripSeparator();
+            this.effectsMixFileMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.effectsHighPassMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.effectsLowPassMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.processMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.mixFileMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.mixerMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.filtersMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.lowPassMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.highPassMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.bandPassMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.bandRejectMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.equalizerMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.openFileDialog = new System.Windows.Forms.OpenFileDialog();
             this.saveFileDialog = new System.Windows.Forms.SaveFileDialog();
             this.infoGroupBox = new System.Windows.Forms.GroupBox();
             this.positionLabel = new System.Windows.Forms.Label();
             this.elapsedLabel = new System.Windows.Forms.Label();
-            this.remainingLabel = new System.Windows.Forms.Label();
-            this.effectCommand = new Licensing.DurationNumericBox();
-            this.exportCommand = new Licensing.DurationNumericBox();
-            this.volumeCommand = new Licensing.DurationNumericBox();
-            this.previewCommand = new Licensing.DurationNumericBox();
+            this.hintLabel = new System.Windows.Forms.Label();
+            this.selectionLengthBox = new Licensing.DurationNumericBox();
+            this.selectionEndBox = new Licensing.DurationNumericBox();
+            this.lengthBox = new Licensing.DurationNumericBox();
+            this.selectionStartBox = new Licensing.DurationNumericBox();
             this.dataLabel = new System.Windows.Forms.Label();
             this.statusDetailLabel = new System.Windows.Forms.Label();
             this.channelsLabel = new System.Windows.Forms.Label();
             this.bitsLabel = new System.Windows.Forms.Label();
-            this.durationLabel = new System.Windows.Forms.Label();
-            this.sampleRateLabel = new System.Windows.Forms.Label();
-            this.nameLabel = new System.Windows.Forms.Label();
-            this.sizeLabel = new System.Windows.Forms.Label();
+            this.selectionLengthLabel = new System.Windows.Forms.Label();
+            this.lengthLabel = new System.Windows.Forms.Label();
+            this.selectionStartLabel = new System.Windows.Forms.Label();
+            this.selectionEndLabel = new System.Windows.Forms.Label();
             this.contextMenu = new System.Windows.Forms.ContextMenuStrip(this.components);
-            this.contextRedoItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.contextStopRecordingItem = new System.Windows.Forms.ToolStripMenuItem();
             this.contextUndoItem = new System.Windows.Forms.ToolStripMenuItem();
             this.contextDeleteItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.contextCopyItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.nextTrackMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.contextPasteItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.playlistMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.contextFadeOutItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.contextRateItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.contextInsertSilenceItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.contextBrowseSoundTracksItem = new System.Windows.Forms.ToolStripMenuItem();
             this.statusStrip = new System.Windows.Forms.StatusStrip();
             this.statusLabel = new System.Windows.Forms.ToolStripStatusLabel();
             this.progressLabel = new System.Windows.Forms.ToolStripStatusLabel();
@@ -126,59 +126,59 @@ namespace AudioEditor
             this.newButton = new System.Windows.Forms.ToolStripButton();
             this.openButton = new System.Windows.Forms.ToolStripButton();
             this.toolbarSeparator1 = new System.Windows.Forms.ToolStripSeparator();
-            this.saveButton = new System.Windows.Forms.ToolStripButton();
             this.saveAsButton = new System.Windows.Forms.ToolStripButton();
-            this.playButton = new System.Windows.Forms.ToolStripButton();
+            this.openToolButton = new System.Windows.Forms.ToolStripButton();
+            this.playSelectionButton = new System.Windows.Forms.ToolStripButton();
             this.toolbarSeparator2 = new System.Windows.Forms.ToolStripSeparator();
             this.playToolButton = new System.Windows.Forms.ToolStripButton();
-            this.pauseToolButton = new System.Windows.Forms.ToolStripButton();
+            this.stopToolButton = new System.Windows.Forms.ToolStripButton();
             this.transportSeparator = new System.Windows.Forms.ToolStripSeparator();
-            this.nextButton = new System.Windows.Forms.ToolStripButton();
-            this.previousButton = new System.Windows.Forms.ToolStripButton();
+            this.nextFileButton = new System.Windows.Forms.ToolStripButton();
+            this.previousFileButton = new System.Windows.Forms.ToolStripButton();
             this.navigationSeparator = new System.Windows.Forms.ToolStripSeparator();
-            this.skipBackButton = new System.Windows.Forms.ToolStripButton();
-            this.skipForwardButton = new System.Windows.Forms.ToolStripButton();
-            this.loopButton = new System.Windows.Forms.ToolStripButton();
+            this.goToStartButton = new System.Windows.Forms.ToolStripButton();
+            this.goToSelectionStartButton = new System.Windows.Forms.ToolStripButton();
+            this.fadeOutButton = new System.Windows.Forms.ToolStripButton();
             this.viewSeparator = new System.Windows.Forms.ToolStripSeparator();
-            this.exportButton = new System.Windows.Forms.ToolStripButton();
-            this.effectsButton = new System.Windows.Forms.ToolStripButton();
-            this.importButton = new System.Windows.Forms.ToolStripButton();
-            this.previewButton = new System.Windows.Forms.ToolStripButton();
+            this.insertSilenceButton = new System.Windows.Forms.ToolStripButton();
+            this.normalizeButton = new System.Windows.Forms.ToolStripButton();
+            this.stopRecordingButton = new System.Windows.Forms.ToolStripButton();
+            this.stopRecordingToolButton = new System.Windows.Forms.ToolStripButton();
             this.toolbarSeparator3 = new System.Windows.Forms.ToolStripSeparator();
             this.undoButton = new System.Windows.Forms.ToolStripButton();
-            this.redoButton = new System.Windows.Forms.ToolStripButton();
+            this.recordButton = new System.Windows.Forms.ToolStripButton();
             this.secondaryToolStrip = new System.Windows.Forms.ToolStrip();
-            this.zoomInButton = new System.Windows.Forms.ToolStripButton();
-            this.zoomOutButton = new System.Windows.Forms.ToolStripButton();
-            this.zoomFitButton = new System.Windows.Forms.ToolStripButton();
-            this.selectAllButton = new System.Windows.Forms.ToolStripButton();
-            this.clearSelectionButton = new System.Windows.Forms.ToolStripButton();
+            this.pitchButton = new System.Windows.Forms.ToolStripButton();
             this.trimButton = new System.Windows.Forms.ToolStripButton();
-            this.normalizeButton = new System.Windows.Forms.ToolStripButton();
-            this.fadeButton = new System.Windows.Forms.ToolStripButton();
-            this.editToolSeparator = new System.Windows.Forms.ToolStripSeparator();
+            this.mixerButton = new System.Windows.Forms.ToolStripButton();
+            this.mixFileButton = new System.Windows.Forms.ToolStripButton();
             this.reverseButton = new System.Windows.Forms.ToolStripButton();
-            this.convertButton = new System.Windows.Forms.ToolStripButton();
-            this.resampleButton = new System.Windows.Forms.ToolStripButton();
-            this.changeVolumeButton = new System.Windows.Forms.ToolStripButton();
-            this.changePitchButton = new System.Windows.Forms.ToolStripButton();
+            this.insertSilenceToolButton = new System.Windows.Forms.ToolStripButton();
+            this.mixerToolButton = new System.Windows.Forms.ToolStripButton();
+            this.fadeInButton = new System.Windows.Forms.ToolStripButton();
+            this.editToolSeparator = new System.Windows.Forms.ToolStripSeparator();
+            this.pitchToolButton = new System.Windows.Forms.ToolStripButton();
+            this.tempoButton = new System.Windows.Forms.ToolStripButton();
+            this.invertButton = new System.Windows.Forms.ToolStripButton();
+            this.volumeButton = new System.Windows.Forms.ToolStripButton();
+            this.settingsButton = new System.Windows.Forms.ToolStripButton();
             this.refreshTimer = new System.Windows.Forms.Timer(this.components);
             this.audioEditor = new GTAudioEditor2.UserControlGTAudioEditor();
-            this.smallIconsImages = new System.Windows.Forms.ImageList(this.components);
-            this.largeIconsImages = new System.Windows.Forms.ImageList(this.components);
-            this.menuIconsImages = new System.Windows.Forms.ImageList(this.components);
-            this.toolbarIconsImages = new System.Windows.Forms.ImageList(this.components);
-            this.disabledIconsImages = new System.Windows.Forms.ImageList(this.components);
-            this.hotIconsImages = new System.Windows.Forms.ImageList(this.components);
-            this.playIconsImages = new System.Windows.Forms.ImageList(this.components);
-            this.editIconsImages = new System.Windows.Forms.ImageList(this.components);
-            this.effectIconsImages = new System.Windows.Forms.ImageList(this.components);
-            this.viewIconsImages = new System.Windows.Forms.ImageList(this.components);
-            this.extraIconsImages = new System.Windows.Forms.ImageList(this.components);
-            this.helpIconsImages = new System.Windows.Forms.ImageList(this.components);
-            this.statusIconsImages = new System.Windows.Forms.ImageList(this.components);
-            this.trackIconsImages = new System.Windows.Forms.ImageList(this.components);
-            this.libraryIconsImages = new System.Windows.Forms.ImageList(this.components);
+            this.otherMenuImages16 = new System.Windows.Forms.ImageList(this.components);
+            this.otherMenuImages24 = new System.Windows.Forms.ImageList(this.components);
+            this.otherMenuImages32 = new System.Windows.Forms.ImageList(this.components);
+            this.mainMenuImages16 = new System.Windows.Forms.ImageList(this.components);
+            this.mainMenuImages24 = new System.Windows.Forms.ImageList(this.components);
+            this.mainMenuImages32 = new System.Windows.Forms.ImageList(this.components);
+            this.processMenuImages32 = new System.Windows.Forms.ImageList(this.components);
+            this.processMenuImages24 = new System.Windows.Forms.ImageList(this.components);
+            this.processMenuImages16 = new System.Windows.Forms.ImageList(this.components);
+            this.toolbarImages24 = new System.Windows.Forms.ImageList(this.components);
+            this.toolbarImages36 = new System.Windows.Forms.ImageList(this.components);
+            this.toolbarImages48 = new System.Windows.Forms.ImageList(this.components);
+            this.effectsToolbarImages24 = new System.Windows.Forms.ImageList(this.components);
+            this.effectsToolbarImages36 = new System.Windows.Forms.ImageList(this.components);
+            this.effectsToolbarImages48 = new System.Windows.Forms.ImageList(this.components);
             this.mainMenu.SuspendLayout();
             this.infoGroupBox.SuspendLayout();
             this.contextMenu.SuspendLayout();
@@ -191,103 +191,103 @@ namespace AudioEditor
             // 
             this.mainMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.fileMenu,
-            this.selectAllMenuItem,
-            this.pasteMenuItem,
-            this.soundEffectsMenuItem,
-            this.clearSelectionMenuItem,
-            this.japaneseMenuItem,
-            this.recentMenuItem,
-            this.trimMenuItem,
-            this.reverseMenuItem});
+            this.editMenu,
+            this.toolsMenu,
+            this.navigateMenu,
+            this.optionsMenu,
+            this.speedMenu,
+            this.effectsMenu,
+            this.processMenu,
+            this.filtersMenu});
             resources.ApplyResources(this.mainMenu, StringTable.GetText160());
             this.mainMenu.Name = StringTable.GetText160();
             // 
             // fileMenu
             // 
             this.fileMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.editMenu,
-            this.viewMenu,
-            this.zoomMenuItem,
+            this.newMenuItem,
+            this.openMenuItem,
+            this.saveAsMenuItem,
             this.exitSeparator,
-            this.closeMenuItem,
+            this.settingsMenuItem,
             this.fileMenuSeparator,
-            this.toolsMenu});
+            this.exitMenuItem});
             this.fileMenu.Name = StringTable.GetText161();
             resources.ApplyResources(this.fileMenu, StringTable.GetText161());
             // 
-            // editMenu
+            // newMenuItem
             // 
-            resources.ApplyResources(this.editMenu, StringTable.GetText162());
-            this.editMenu.Name = StringTable.GetText162();
-            this.editMenu.Click += new System.EventHandler(this.editMenu_Click);
+            resources.ApplyResources(this.newMenuItem, StringTable.GetText162());
+            this.newMenuItem.Name = StringTable.GetText162();
+            this.newMenuItem.Click += new System.EventHandler(this.newMenuItem_Click);
             // 
-            // viewMenu
+            // openMenuItem
             // 
-            resources.ApplyResources(this.viewMenu, StringTable.GetText163());
-            this.viewMenu.Name = StringTable.GetText163();
-            this.viewMenu.Click += new System.EventHandler(this.viewMenu_Click);
+            resources.ApplyResources(this.openMenuItem, StringTable.GetText163());
+            this.openMenuItem.Name = StringTable.GetText163();
+            this.openMenuItem.Click += new System.EventHandler(this.openMenuItem_Click);
             // 
-            // zoomMenuItem
+            // saveAsMenuItem
             // 
-            this.zoomMenuItem.Name = StringTable.GetText164();
-            resources.ApplyResources(this.zoomMenuItem, StringTable.GetText164());
-            this.zoomMenuItem.Click += new System.EventHandler(this.zoomMenuItem_Click);
+            this.saveAsMenuItem.Name = StringTable.GetText164();
+            resources.ApplyResources(this.saveAsMenuItem, StringTable.GetText164());
+            this.saveAsMenuItem.Click += new System.EventHandler(this.saveAsMenuItem_Click);
             // 
             // exitSeparator
             // 
             this.exitSeparator.Name = StringTable.GetText165();
             resources.ApplyResources(this.exitSeparator, StringTable.GetText165());
             // 
-            // closeMenuItem
+            // settingsMenuItem
             // 
-            resources.ApplyResources(this.closeMenuItem, StringTable.GetText166());
-            this.closeMenuItem.Name = StringTable.GetText166();
-            this.closeMenuItem.Click += new System.EventHandler(this.OpenSettingsDialog);
+            resources.ApplyResources(this.settingsMenuItem, StringTable.GetText166());
+            this.settingsMenuItem.Name = StringTable.GetText166();
+            this.settingsMenuItem.Click += new System.EventHandler(this.OpenSettingsDialog);
             // 
             // fileMenuSeparator
             // 
             this.fileMenuSeparator.Name = StringTable.GetText167();
             resources.ApplyResources(this.fileMenuSeparator, StringTable.GetText167());
             // 
-            // toolsMenu
+            // exitMenuItem
             // 
-            resources.ApplyResources(this.toolsMenu, StringTable.GetText168());
-            this.toolsMenu.Name = StringTable.GetText168();
-            this.toolsMenu.Click += new System.EventHandler(this.CloseMenuItem_Click);
+            resources.ApplyResources(this.exitMenuItem, StringTable.GetText168());
+            this.exitMenuItem.Name = StringTable.GetText168();
+            this.exitMenuItem.Click += new System.EventHandler(this.ExitMenuItem_Click);
             // 
-            // selectAllMenuItem
+            // editMenu
             // 
-            this.selectAllMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.applyEffectMenuItem,
-            this.loopMenuItem,
+            this.editMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.normalizeMenuItem,
+            this.nextFileInFolderMenuItem,
             this.deleteMenuItem,
-            this.cutMenuItem,
-            this.zoomFitMenuItem,
+            this.playFromPositionMenuItem,
+            this.volumeMenuItem,
             this.playbackSeparator,
             this.playMenuItem,
-            this.pauseMenuItem,
+            this.stopMenuItem,
             this.editSeparator,
-            this.copyMenuItem,
-            this.previousTrackMenuItem,
-            this.trackMenuItem,
+            this.fadeOutMenuItem,
+            this.embellishMenuItem,
+            this.editStopRecordingMenuItem,
             this.playlistSeparator,
             this.chineseMenuItem,
-            this.helpMenuItem});
-            this.selectAllMenuItem.Name = StringTable.GetText169();
-            resources.ApplyResources(this.selectAllMenuItem, StringTable.GetText169());
-            this.selectAllMenuItem.Click += new System.EventHandler(this.OnSelectionStateChanged);
+            this.openFileMenuItem});
+            this.editMenu.Name = StringTable.GetText169();
+            resources.ApplyResources(this.editMenu, StringTable.GetText169());
+            this.editMenu.Click += new System.EventHandler(this.OnSelectionStateChanged);
             // 
-            // applyEffectMenuItem
+            // normalizeMenuItem
             // 
-            resources.ApplyResources(this.applyEffectMenuItem, StringTable.GetText170());
-            this.applyEffectMenuItem.Name = StringTable.GetText170();
-            this.applyEffectMenuItem.Click += new System.EventHandler(this.applyEffectMenuItem_Click);
+            resources.ApplyResources(this.normalizeMenuItem, StringTable.GetText170());
+            this.normalizeMenuItem.Name = StringTable.GetText170();
+            this.normalizeMenuItem.Click += new System.EventHandler(this.normalizeMenuItem_Click);
             // 
-            // loopMenuItem
+            // nextFileInFolderMenuItem
             // 
-            resources.ApplyResources(this.loopMenuItem, StringTable.GetText171());
-            this.loopMenuItem.Name = StringTable.GetText171();
-            this.loopMenuItem.Click += new System.EventHandler(this.loopMenuItem_Click);
+            resources.ApplyResources(this.nextFileInFolderMenuItem, StringTable.GetText171());
+            this.nextFileInFolderMenuItem.Name = StringTable.GetText171();
+            this.nextFileInFolderMenuItem.Click += new System.EventHandler(this.nextFileInFolderMenuItem_Click);
             // 
             // deleteMenuItem
             // 
@@ -295,17 +295,17 @@ namespace AudioEditor
             this.deleteMenuItem.Name = StringTable.GetText172();
             this.deleteMenuItem.Click += new System.EventHandler(this.DeleteMenuItem_Click);
             // 
-            // cutMenuItem
+            // playFromPositionMenuItem
             // 
-            this.cutMenuItem.Name = StringTable.GetText173();
-            resources.ApplyResources(this.cutMenuItem, StringTable.GetText173());
-            this.cutMenuItem.Click += new System.EventHandler(this.cutMenuItem_Click);
+            this.playFromPositionMenuItem.Name = StringTable.GetText173();
+            resources.ApplyResources(this.playFromPositionMenuItem, StringTable.GetText173());
+            this.playFromPositionMenuItem.Click += new System.EventHandler(this.playFromPositionMenuItem_Click);
             // 
-            // zoomFitMenuItem
+            // volumeMenuItem
             // 
-            this.zoomFitMenuItem.Name = StringTable.GetText174();
-            resources.ApplyResources(this.zoomFitMenuItem, StringTable.GetText174());
-            this.zoomFitMenuItem.Click += new System.EventHandler(this.zoomFitMenuItem_Click);
+            this.volumeMenuItem.Name = StringTable.GetText174();
+            resources.ApplyResources(this.volumeMenuItem, StringTable.GetText174());
+            this.volumeMenuItem.Click += new System.EventHandler(this.volumeMenuItem_Click);
             // 
             // playbackSeparator
             // 
@@ -318,34 +318,34 @@ namespace AudioEditor
             this.playMenuItem.Name = StringTable.GetText176();
             this.playMenuItem.Click += new System.EventHandler(this.playMenuItem_Click);
             // 
-            // pauseMenuItem
+            // stopMenuItem
             // 
-            resources.ApplyResources(this.pauseMenuItem, StringTable.GetText177());
-            this.pauseMenuItem.Name = StringTable.GetText177();
-            this.pauseMenuItem.Click += new System.EventHandler(this.pauseMenuItem_Click);
+            resources.ApplyResources(this.stopMenuItem, StringTable.GetText177());
+            this.stopMenuItem.Name = StringTable.GetText177();
+            this.stopMenuItem.Click += new System.EventHandler(this.stopMenuItem_Click);
             // 
             // editSeparator
             // 
             this.editSeparator.Name = StringTable.GetText178();
             resources.ApplyResources(this.editSeparator, StringTable.GetText178());
             // 
-            // copyMenuItem
+            // fadeOutMenuItem
             // 
-            resources.ApplyResources(this.copyMenuItem, StringTable.GetText179());
-            this.copyMenuItem.Name = StringTable.GetText179();
-            this.copyMenuItem.Click += new System.EventHandler(this.copyMenuItem_Click);
+            resources.ApplyResources(this.fadeOutMenuItem, StringTable.GetText179());
+            this.fadeOutMenuItem.Name = StringTable.GetText179();
+            this.fadeOutMenuItem.Click += new System.EventHandler(this.fadeOutMenuItem_Click);
             // 
-            // previousTrackMenuItem
+            // embellishMenuItem
             // 
-            this.previousTrackMenuItem.Name = StringTable.GetText180();
-            resources.ApplyResources(this.previousTrackMenuItem, StringTable.GetText180());
-            this.previousTrackMenuItem.Click += new System.EventHandler(this.previousTrackMenuItem_Click);
+            this.embellishMenuItem.Name = StringTable.GetText180();
+            resources.ApplyResources(this.embellishMenuItem, StringTable.GetText180());
+            this.embellishMenuItem.Click += new System.EventHandler(this.embellishMenuItem_Click);
             // 
-            // trackMenuItem
+            // editStopRecordingMenuItem
             // 
-            this.trackMenuItem.Name = StringTable.GetText181();
-            resources.ApplyResources(this.trackMenuItem, StringTable.GetText181());
-            this.trackMenuItem.Click += new System.EventHandler(this.OnRedoToolClicked);
+            this.editStopRecordingMenuItem.Name = StringTable.GetText181();
+            resources.ApplyResources(this.editStopRecordingMenuItem, StringTable.GetText181());
+            this.editStopRecordingMenuItem.Click += new System.EventHandler(this.editStopRecordingMenuItem_Click);
             // 
             // playlistSeparator
             // 
@@ -358,30 +358,30 @@ namespace AudioEditor
             this.chineseMenuItem.Name = StringTable.GetText183();
             this.chineseMenuItem.Click += new System.EventHandler(this.chineseMenuItem_Click);
             // 
-            // helpMenuItem
+            // openFileMenuItem
             // 
-            resources.ApplyResources(this.helpMenuItem, StringTable.GetText184());
-            this.helpMenuItem.Name = StringTable.GetText184();
-            this.helpMenuItem.Click += new System.EventHandler(this.LoadMenuItem_Click);
+            resources.ApplyResources(this.openFileMenuItem, StringTable.GetText184());
+            this.openFileMenuItem.Name = StringTable.GetText184();
+            this.openFileMenuItem.Click += new System.EventHandler(this.OpenFileMenuItem_Click);
             // 
-            // pasteMenuItem
+            // toolsMenu
             // 
-            this.pasteMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.exportMenuItem,
+            this.toolsMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.fadeInMenuItem,
             this.openLibraryMenuItem,
             this.recordMenuItem,
-            this.importMenuItem,
+            this.stopRecordingMenuItem,
             this.helpSeparator,
             this.aboutMenuItem,
-            this.checkUpdatesMenuItem});
-            this.pasteMenuItem.Name = StringTable.GetText185();
-            resources.ApplyResources(this.pasteMenuItem, StringTable.GetText185());
+            this.buyMenuItem});
+            this.toolsMenu.Name = StringTable.GetText185();
+            resources.ApplyResources(this.toolsMenu, StringTable.GetText185());
             // 
-            // exportMenuItem
+            // fadeInMenuItem
             // 
-            resources.ApplyResources(this.exportMenuItem, StringTable.GetText186());
-            this.exportMenuItem.Name = StringTable.GetText186();
-            this.exportMenuItem.Click += new System.EventHandler(this.exportMenuItem_Click);
+            resources.ApplyResources(this.fadeInMenuItem, StringTable.GetText186());
+            this.fadeInMenuItem.Name = StringTable.GetText186();
+            this.fadeInMenuItem.Click += new System.EventHandler(this.fadeInMenuItem_Click);
             // 
             // openLibraryMenuItem
             // 
@@ -395,11 +395,11 @@ namespace AudioEditor
             this.recordMenuItem.Name = StringTable.GetText188();
             this.recordMenuItem.Click += new System.EventHandler(this.recordMenuItem_Click);
             // 
-            // importMenuItem
+            // stopRecordingMenuItem
             // 
-            resources.ApplyResources(this.importMenuItem, StringTable.GetText189());
-            this.importMenuItem.Name = StringTable.GetText189();
-            this.importMenuItem.Click += new System.EventHandler(this.importMenuItem_Click);
+            resources.ApplyResources(this.stopRecordingMenuItem, StringTable.GetText189());
+            this.stopRecordingMenuItem.Name = StringTable.GetText189();
+            this.stopRecordingMenuItem.Click += new System.EventHandler(this.stopRecordingMenuItem_Click);
             // 
             // helpSeparator
             // 
@@ -412,99 +412,99 @@ namespace AudioEditor
             resources.ApplyResources(this.aboutMenuItem, StringTable.GetText191());
             this.aboutMenuItem.Click += new System.EventHandler(this.AboutMenuItem_Click);
             // 
-            // checkUpdatesMenuItem
+            // buyMenuItem
             // 
-            this.checkUpdatesMenuItem.Name = StringTable.GetText192();
-            resources.ApplyResources(this.checkUpdatesMenuItem, StringTable.GetText192());
-            this.checkUpdatesMenuItem.Click += new System.EventHandler(this.PurchaseMenuItem_Click);
+            this.buyMenuItem.Name = StringTable.GetText192();
+            resources.ApplyResources(this.buyMenuItem, StringTable.GetText192());
+            this.buyMenuItem.Click += new System.EventHandler(this.BuyMenuItem_Click);
             // 
-            // soundEffectsMenuItem
+            // navigateMenu
             // 
-            this.soundEffectsMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.nextItemMenuItem,
-            this.previousItemMenuItem});
-            this.soundEffectsMenuItem.Name = StringTable.GetText193();
-            resources.ApplyResources(this.soundEffectsMenuItem, StringTable.GetText193());
+            this.navigateMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.nextFileMenuItem,
+            this.previousFileMenuItem});
+            this.navigateMenu.Name = StringTable.GetText193();
+            resources.ApplyResources(this.navigateMenu, StringTable.GetText193());
             // 
-            // nextItemMenuItem
+            // nextFileMenuItem
             // 
-            resources.ApplyResources(this.nextItemMenuItem, StringTable.GetText194());
-            this.nextItemMenuItem.Name = StringTable.GetText194();
-            this.nextItemMenuItem.Click += new System.EventHandler(this.nextItemMenuItem_Click);
+            resources.ApplyResources(this.nextFileMenuItem, StringTable.GetText194());
+            this.nextFileMenuItem.Name = StringTable.GetText194();
+            this.nextFileMenuItem.Click += new System.EventHandler(this.nextFileMenuItem_Click);
             // 
-            // previousItemMenuItem
+            // previousFileMenuItem
             // 
-            resources.ApplyResources(this.previousItemMenuItem, StringTable.GetText195());
-            this.previousItemMenuItem.Name = StringTable.GetText195();
-            this.previousItemMenuItem.Click += new System.EventHandler(this.previousItemMenuItem_Click);
+            resources.ApplyResources(this.previousFileMenuItem, StringTable.GetText195());
+            this.previousFileMenuItem.Name = StringTable.GetText195();
+            this.previousFileMenuItem.Click += new System.EventHandler(this.previousFileMenuItem_Click);
             // 
-            // clearSelectionMenuItem
+            // optionsMenu
             // 
-            this.clearSelectionMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.settingsMenuItem,
-            this.languageMenuItem,
-            this.optionsMenuItem,
-            this.clearLogMenuItem,
-            this.documentationMenuItem,
-            this.supportMenuItem,
-            this.viewLogMenuItem,
-            this.licenseMenuItem,
+            this.optionsMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.libraryFoldersMenuItem,
+            this.startRecordingMenuItem,
+            this.trimMenuItem,
+            this.insertSoundEffectMenuItem,
+            this.browseSoundEffectsMenuItem,
+            this.browseSoundTracksMenuItem,
+            this.saveSelectionMenuItem,
+            this.registerMenuItem,
             this.languageSeparator,
             this.englishMenuItem,
             this.frenchMenuItem,
             this.germanMenuItem,
             this.spanishMenuItem,
             this.italianMenuItem});
-            this.clearSelectionMenuItem.Name = StringTable.GetText196();
-            resources.ApplyResources(this.clearSelectionMenuItem, StringTable.GetText196());
+            this.optionsMenu.Name = StringTable.GetText196();
+            resources.ApplyResources(this.optionsMenu, StringTable.GetText196());
             // 
-            // settingsMenuItem
+            // libraryFoldersMenuItem
             // 
-            resources.ApplyResources(this.settingsMenuItem, StringTable.GetText197());
-            this.settingsMenuItem.Name = StringTable.GetText197();
-            this.settingsMenuItem.Click += new System.EventHandler(this.OpenSettingsDialog);
+            resources.ApplyResources(this.libraryFoldersMenuItem, StringTable.GetText197());
+            this.libraryFoldersMenuItem.Name = StringTable.GetText197();
+            this.libraryFoldersMenuItem.Click += new System.EventHandler(this.OpenSettingsDialog);
             // 
-            // languageMenuItem
+            // startRecordingMenuItem
             // 
-            resources.ApplyResources(this.languageMenuItem, StringTable.GetText198());
-            this.languageMenuItem.Name = StringTable.GetText198();
-            this.languageMenuItem.Click += new System.EventHandler(this.languageMenuItem_Click);
+            resources.ApplyResources(this.startRecordingMenuItem, StringTable.GetText198());
+            this.startRecordingMenuItem.Name = StringTable.GetText198();
+            this.startRecordingMenuItem.Click += new System.EventHandler(this.startRecordingMenuItem_Click);
             // 
-            // optionsMenuItem
+            // trimMenuItem
             // 
-            resources.ApplyResources(this.optionsMenuItem, StringTable.GetText199());
-            this.optionsMenuItem.Name = StringTable.GetText199();
-            this.optionsMenuItem.Click += new System.EventHandler(this.optionsMenuItem_Click);
+            resources.ApplyResources(this.trimMenuItem, StringTable.GetText199());
+            this.trimMenuItem.Name = StringTable.GetText199();
+            this.trimMenuItem.Click += new System.EventHandler(this.trimMenuItem_Click);
             // 
-            // clearLogMenuItem
+            // insertSoundEffectMenuItem
             // 
-            resources.ApplyResources(this.clearLogMenuItem, StringTable.GetText200());
-            this.clearLogMenuItem.Name = StringTable.GetText200();
-            this.clearLogMenuItem.Click += new System.EventHandler(this.clearLogMenuItem_Click);
+            resources.ApplyResources(this.insertSoundEffectMenuItem, StringTable.GetText200());
+            this.insertSoundEffectMenuItem.Name = StringTable.GetText200();
+            this.insertSoundEffectMenuItem.Click += new System.EventHandler(this.insertSoundEffectMenuItem_Click);
             // 
-            // documentationMenuItem
+            // browseSoundEffectsMenuItem
             // 
-            resources.ApplyResources(this.documentationMenuItem, StringTable.GetText201());
-            this.documentationMenuItem.Name = StringTable.GetText201();
-            this.documentationMenuItem.Click += new System.EventHandler(this.SoundEffectsButton_Click);
+            resources.ApplyResources(this.browseSoundEffectsMenuItem, StringTable.GetText201());
+            this.browseSoundEffectsMenuItem.Name = StringTable.GetText201();
+            this.browseSoundEffectsMenuItem.Click += new System.EventHandler(this.BrowseSoundEffectsMenuItem_Click);
             // 
-            // supportMenuItem
+            // browseSoundTracksMenuItem
             // 
-            resources.ApplyResources(this.supportMenuItem, StringTable.GetText202());
-            this.supportMenuItem.Name = StringTable.GetText202();
-            this.supportMenuItem.Click += new System.EventHandler(this.SoundTracksButton_Click);
+            resources.ApplyResources(this.browseSoundTracksMenuItem, StringTable.GetText202());
+            this.browseSoundTracksMenuItem.Name = StringTable.GetText202();
+            this.browseSoundTracksMenuItem.Click += new System.EventHandler(this.BrowseSoundTracksMenuItem_Click);
             // 
-            // viewLogMenuItem
+            // saveSelectionMenuItem
             // 
-            resources.ApplyResources(this.viewLogMenuItem, StringTable.GetText203());
-            this.viewLogMenuItem.Name = StringTable.GetText203();
-            this.viewLogMenuItem.Click += new System.EventHandler(this.viewLogMenuItem_Click);
+            resources.ApplyResources(this.saveSelectionMenuItem, StringTable.GetText203());
+            this.saveSelectionMenuItem.Name = StringTable.GetText203();
+            this.saveSelectionMenuItem.Click += new System.EventHandler(this.saveSelectionMenuItem_Click);
             // 
-            // licenseMenuItem
+            // registerMenuItem
             // 
-            resources.ApplyResources(this.licenseMenuItem, StringTable.GetText204());
-            this.licenseMenuItem.Name = StringTable.GetText204();
-            this.licenseMenuItem.Click += new System.EventHandler(this.RegisterMenuItem_Click);
+            resources.ApplyResources(this.registerMenuItem, StringTable.GetText204());
+            this.registerMenuItem.Name = StringTable.GetText204();
+            this.registerMenuItem.Click += new System.EventHandler(this.RegisterMenuItem_Click);
             // 
             // languageSeparator
             // 
@@ -541,194 +541,194 @@ namespace AudioEditor
             this.italianMenuItem.Name = StringTable.GetText210();
             this.italianMenuItem.Click += new System.EventHandler(this.italianMenuItem_Click);
             // 
-            // japaneseMenuItem
+            // speedMenu
             // 
-            this.japaneseMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.zoomInMenuItem,
-            this.zoomOutMenuItem});
-            this.japaneseMenuItem.Name = StringTable.GetText211();
-            resources.ApplyResources(this.japaneseMenuItem, StringTable.GetText211());
+            this.speedMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.tempoMenuItem,
+            this.pitchMenuItem});
+            this.speedMenu.Name = StringTable.GetText211();
+            resources.ApplyResources(this.speedMenu, StringTable.GetText211());
             // 
-            // zoomInMenuItem
+            // tempoMenuItem
             // 
-            resources.ApplyResources(this.zoomInMenuItem, StringTable.GetText212());
-            this.zoomInMenuItem.Name = StringTable.GetText212();
-            this.zoomInMenuItem.Click += new System.EventHandler(this.zoomInMenuItem_Click);
+            resources.ApplyResources(this.tempoMenuItem, StringTable.GetText212());
+            this.tempoMenuItem.Name = StringTable.GetText212();
+            this.tempoMenuItem.Click += new System.EventHandler(this.tempoMenuItem_Click);
             // 
-            // zoomOutMenuItem
+            // pitchMenuItem
             // 
-            resources.ApplyResources(this.zoomOutMenuItem, StringTable.GetText213());
-            this.zoomOutMenuItem.Name = StringTable.GetText213();
-            this.zoomOutMenuItem.Click += new System.EventHandler(this.zoomOutMenuItem_Click);
+            resources.ApplyResources(this.pitchMenuItem, StringTable.GetText213());
+            this.pitchMenuItem.Name = StringTable.GetText213();
+            this.pitchMenuItem.Click += new System.EventHandler(this.pitchMenuItem_Click);
             // 
-            // recentMenuItem
+            // effectsMenu
             // 
-            this.recentMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.languageSubMenuItem});
-            this.recentMenuItem.Name = StringTable.GetText214();
-            resources.ApplyResources(this.recentMenuItem, StringTable.GetText214());
+            this.effectsMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.effectsAndMixingMenuItem});
+            this.effectsMenu.Name = StringTable.GetText214();
+            resources.ApplyResources(this.effectsMenu, StringTable.GetText214());
             // 
-            // languageSubMenuItem
+            // effectsAndMixingMenuItem
             // 
-            this.languageSubMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.repeatMenuItem,
+            this.effectsAndMixingMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.effectsBandPassMenuItem,
             this.windowSeparator,
-            this.toolTipMenuItem,
-            this.loopSettingMenuItem,
-            this.arrangeMenuItem,
-            this.windowMenuItem,
+            this.insertSoundFileMenuItem,
+            this.mixSoundTrackMenuItem,
+            this.reverseMenuItem,
+            this.rateMenuItem,
             this.windowSeparator2,
-            this.quitMenuItem,
-            this.cascadeMenuItem,
-            this.tileMenuItem,
+            this.invertMenuItem,
+            this.effectsMixerMenuItem,
+            this.effectsBuyMenuItem,
             this.fileInfoSeparator,
-            this.fileInfoMenuItem,
-            this.openDataMenuItem,
-            this.saveDataMenuItem});
-            resources.ApplyResources(this.languageSubMenuItem, StringTable.GetText215());
-            this.languageSubMenuItem.Name = StringTable.GetText215();
+            this.effectsMixFileMenuItem,
+            this.effectsHighPassMenuItem,
+            this.effectsLowPassMenuItem});
+            resources.ApplyResources(this.effectsAndMixingMenuItem, StringTable.GetText215());
+            this.effectsAndMixingMenuItem.Name = StringTable.GetText215();
             // 
-            // repeatMenuItem
+            // effectsBandPassMenuItem
             // 
-            this.repeatMenuItem.Name = StringTable.GetText216();
-            resources.ApplyResources(this.repeatMenuItem, StringTable.GetText216());
-            this.repeatMenuItem.Click += new System.EventHandler(this.OnResetViewClicked);
+            this.effectsBandPassMenuItem.Name = StringTable.GetText216();
+            resources.ApplyResources(this.effectsBandPassMenuItem, StringTable.GetText216());
+            this.effectsBandPassMenuItem.Click += new System.EventHandler(this.effectsBandPassMenuItem_Click);
             // 
             // windowSeparator
             // 
             this.windowSeparator.Name = StringTable.GetText217();
             resources.ApplyResources(this.windowSeparator, StringTable.GetText217());
             // 
-            // toolTipMenuItem
+            // insertSoundFileMenuItem
             // 
-            this.toolTipMenuItem.Name = StringTable.GetText218();
-            resources.ApplyResources(this.toolTipMenuItem, StringTable.GetText218());
-            this.toolTipMenuItem.Click += new System.EventHandler(this.OnHidePanelClicked);
+            this.insertSoundFileMenuItem.Name = StringTable.GetText218();
+            resources.ApplyResources(this.insertSoundFileMenuItem, StringTable.GetText218());
+            this.insertSoundFileMenuItem.Click += new System.EventHandler(this.insertSoundFileMenuItem_Click);
             // 
-            // loopSettingMenuItem
+            // mixSoundTrackMenuItem
             // 
-            this.loopSettingMenuItem.Name = StringTable.GetText219();
-            resources.ApplyResources(this.loopSettingMenuItem, StringTable.GetText219());
-            this.loopSettingMenuItem.Click += new System.EventHandler(this.OnShowPanelClicked);
+            this.mixSoundTrackMenuItem.Name = StringTable.GetText219();
+            resources.ApplyResources(this.mixSoundTrackMenuItem, StringTable.GetText219());
+            this.mixSoundTrackMenuItem.Click += new System.EventHandler(this.mixSoundTrackMenuItem_Click);
             // 
-            // arrangeMenuItem
+            // reverseMenuItem
             // 
-            this.arrangeMenuItem.Name = StringTable.GetText220();
-            resources.ApplyResources(this.arrangeMenuItem, StringTable.GetText220());
-            this.arrangeMenuItem.Click += new System.EventHandler(this.OnLockTracksToggled);
+            this.reverseMenuItem.Name = StringTable.GetText220();
+            resources.ApplyResources(this.reverseMenuItem, StringTable.GetText220());
+            this.reverseMenuItem.Click += new System.EventHandler(this.reverseMenuItem_Click);
             // 
-            // windowMenuItem
+            // rateMenuItem
             // 
-            this.windowMenuItem.Name = StringTable.GetText221();
-            resources.ApplyResources(this.windowMenuItem, StringTable.GetText221());
-            this.windowMenuItem.Click += new System.EventHandler(this.OnExitClicked);
+            this.rateMenuItem.Name = StringTable.GetText221();
+            resources.ApplyResources(this.rateMenuItem, StringTable.GetText221());
+            this.rateMenuItem.Click += new System.EventHandler(this.rateMenuItem_Click);
             // 
             // windowSeparator2
             // 
             this.windowSeparator2.Name = StringTable.GetText222();
             resources.ApplyResources(this.windowSeparator2, StringTable.GetText222());
             // 
-            // quitMenuItem
+            // invertMenuItem
             // 
-            this.quitMenuItem.Name = StringTable.GetText223();
-            resources.ApplyResources(this.quitMenuItem, StringTable.GetText223());
-            this.quitMenuItem.Click += new System.EventHandler(this.OnExportMarkersClicked);
+            this.invertMenuItem.Name = StringTable.GetText223();
+            resources.ApplyResources(this.invertMenuItem, StringTable.GetText223());
+            this.invertMenuItem.Click += new System.EventHandler(this.invertMenuItem_Click);
             // 
-            // cascadeMenuItem
+            // effectsMixerMenuItem
             // 
-            this.cascadeMenuItem.Name = StringTable.GetText224();
-            resources.ApplyResources(this.cascadeMenuItem, StringTable.GetText224());
-            this.cascadeMenuItem.Click += new System.EventHandler(this.OnImportMarkersClicked);
+            this.effectsMixerMenuItem.Name = StringTable.GetText224();
+            resources.ApplyResources(this.effectsMixerMenuItem, StringTable.GetText224());
+            this.effectsMixerMenuItem.Click += new System.EventHandler(this.effectsMixerMenuItem_Click);
             // 
-            // tileMenuItem
+            // effectsBuyMenuItem
             // 
-            this.tileMenuItem.Name = StringTable.GetText225();
-            resources.ApplyResources(this.tileMenuItem, StringTable.GetText225());
-            this.tileMenuItem.Click += new System.EventHandler(this.ClearSessionButton_Click);
+            this.effectsBuyMenuItem.Name = StringTable.GetText225();
+            resources.ApplyResources(this.effectsBuyMenuItem, StringTable.GetText225());
+            this.effectsBuyMenuItem.Click += new System.EventHandler(this.EffectsBuyMenuItem_Click);
             // 
             // fileInfoSeparator
             // 
             this.fileInfoSeparator.Name = StringTable.GetText226();
             resources.ApplyResources(this.fileInfoSeparator, StringTable.GetText226());
             // 
-            // fileInfoMenuItem
+            // effectsMixFileMenuItem
             // 
-            this.fileInfoMenuItem.Name = StringTable.GetText227();
-            resources.ApplyResources(this.fileInfoMenuItem, StringTable.GetText227());
-            this.fileInfoMenuItem.Click += new System.EventHandler(this.OnAutoSaveToggled);
+            this.effectsMixFileMenuItem.Name = StringTable.GetText227();
+            resources.ApplyResources(this.effectsMixFileMenuItem, StringTable.GetText227());
+            this.effectsMixFileMenuItem.Click += new System.EventHandler(this.effectsMixFileMenuItem_Click);
             // 
-            // openDataMenuItem
+            // effectsHighPassMenuItem
             // 
-            this.openDataMenuItem.Name = StringTable.GetText228();
-            resources.ApplyResources(this.openDataMenuItem, StringTable.GetText228());
-            this.openDataMenuItem.Click += new System.EventHandler(this.OnShowGridToggled);
+            this.effectsHighPassMenuItem.Name = StringTable.GetText228();
+            resources.ApplyResources(this.effectsHighPassMenuItem, StringTable.GetText228());
+            this.effectsHighPassMenuItem.Click += new System.EventHandler(this.effectsHighPassMenuItem_Click);
             // 
-            // saveDataMenuItem
+            // effectsLowPassMenuItem
             // 
-            this.saveDataMenuItem.Name = StringTable.GetText229();
-            resources.ApplyResources(this.saveDataMenuItem, StringTable.GetText229());
-            this.saveDataMenuItem.Click += new System.EventHandler(this.OnSnapToggled);
+            this.effectsLowPassMenuItem.Name = StringTable.GetText229();
+            resources.ApplyResources(this.effectsLowPassMenuItem, StringTable.GetText229());
+            this.effectsLowPassMenuItem.Click += new System.EventHandler(this.effectsLowPassMenuItem_Click);
             // 
-            // trimMenuItem
+            // processMenu
             // 
-            this.trimMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.normalizeMenuItem,
-            this.fadeMenuItem});
-            this.trimMenuItem.Name = StringTable.GetText230();
-            resources.ApplyResources(this.trimMenuItem, StringTable.GetText230());
+            this.processMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mixFileMenuItem,
+            this.mixerMenuItem});
+            this.processMenu.Name = StringTable.GetText230();
+            resources.ApplyResources(this.processMenu, StringTable.GetText230());
             // 
-            // normalizeMenuItem
+            // mixFileMenuItem
             // 
-            resources.ApplyResources(this.normalizeMenuItem, StringTable.GetText231());
-            this.normalizeMenuItem.Name = StringTable.GetText231();
-            this.normalizeMenuItem.Click += new System.EventHandler(this.normalizeMenuItem_Click);
+            resources.ApplyResources(this.mixFileMenuItem, StringTable.GetText231());
+            this.mixFileMenuItem.Name = StringTable.GetText231();
+            this.mixFileMenuItem.Click += new System.EventHandler(this.mixFileMenuItem_Click);
             // 
-            // fadeMenuItem
+            // mixerMenuItem
             // 
-            resources.ApplyResources(this.fadeMenuItem, StringTable.GetText232());
-            this.fadeMenuItem.Name = StringTable.GetText232();
-            this.fadeMenuItem.Click += new System.EventHandler(this.fadeMenuItem_Click);
+            resources.ApplyResources(this.mixerMenuItem, StringTable.GetText232());
+            this.mixerMenuItem.Name = StringTable.GetText232();
+            this.mixerMenuItem.Click += new System.EventHandler(this.mixerMenuItem_Click);
             // 
-            // reverseMenuItem
+            // filtersMenu
             // 
-            this.reverseMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.convertMenuItem,
-            this.resampleMenuItem,
-            this.changeVolumeMenuItem,
-            this.changePitchMenuItem,
-            this.mixMenuItem});
-            this.reverseMenuItem.Name = StringTable.GetText233();
-            resources.ApplyResources(this.reverseMenuItem, StringTable.GetText233());
+            this.filtersMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.lowPassMenuItem,
+            this.highPassMenuItem,
+            this.bandPassMenuItem,
+            this.bandRejectMenuItem,
+            this.equalizerMenuItem});
+            this.filtersMenu.Name = StringTable.GetText233();
+            resources.ApplyResources(this.filtersMenu, StringTable.GetText233());
             // 
-            // convertMenuItem
+            // lowPassMenuItem
             // 
-            resources.ApplyResources(this.convertMenuItem, StringTable.GetText234());
-            this.convertMenuItem.Name = StringTable.GetText234();
-            this.convertMenuItem.Click += new System.EventHandler(this.convertMenuItem_Click);
+            resources.ApplyResources(this.lowPassMenuItem, StringTable.GetText234());
+            this.lowPassMenuItem.Name = StringTable.GetText234();
+            this.lowPassMenuItem.Click += new System.EventHandler(this.lowPassMenuItem_Click);
             // 
-            // resampleMenuItem
+            // highPassMenuItem
             // 
-            resources.ApplyResources(this.resampleMenuItem, StringTable.GetText235());
-            this.resampleMenuItem.Name = StringTable.GetText235();
-            this.resampleMenuItem.Click += new System.EventHandler(this.resampleMenuItem_Click);
+            resources.ApplyResources(this.highPassMenuItem, StringTable.GetText235());
+            this.highPassMenuItem.Name = StringTable.GetText235();
+            this.highPassMenuItem.Click += new System.EventHandler(this.highPassMenuItem_Click);
             // 
-            // changeVolumeMenuItem
+            // bandPassMenuItem
             // 
-            resources.ApplyResources(this.changeVolumeMenuItem, StringTable.GetText236());
-            this.changeVolumeMenuItem.Name = StringTable.GetText236();
-            this.changeVolumeMenuItem.Click += new System.EventHandler(this.changeVolumeMenuItem_Click);
+            resources.ApplyResources(this.bandPassMenuItem, StringTable.GetText236());
+            this.bandPassMenuItem.Name = StringTable.GetText236();
+            this.bandPassMenuItem.Click += new System.EventHandler(this.bandPassMenuItem_Click);
             // 
-            // changePitchMenuItem
+            // bandRejectMenuItem
             // 
-            resources.ApplyResources(this.changePitchMenuItem, StringTable.GetText237());
-            this.changePitchMenuItem.Name = StringTable.GetText237();
-            this.changePitchMenuItem.Click += new System.EventHandler(this.changePitchMenuItem_Click);
+            resources.ApplyResources(this.bandRejectMenuItem, StringTable.GetText237());
+            this.bandRejectMenuItem.Name = StringTable.GetText237();
+            this.bandRejectMenuItem.Click += new System.EventHandler(this.bandRejectMenuItem_Click);
             // 
-            // mixMenuItem
+            // equalizerMenuItem
             // 
-            resources.ApplyResources(this.mixMenuItem, StringTable.GetText238());
-            this.mixMenuItem.Name = StringTable.GetText238();
-            this.mixMenuItem.Click += new System.EventHandler(this.mixMenuItem_Click);
+            resources.ApplyResources(this.equalizerMenuItem, StringTable.GetText238());
+            this.equalizerMenuItem.Name = StringTable.GetText238();
+            this.equalizerMenuItem.Click += new System.EventHandler(this.equalizerMenuItem_Click);
             // 
             // openFileDialog
             // 
@@ -744,19 +744,19 @@ namespace AudioEditor
             resources.ApplyResources(this.infoGroupBox, StringTable.GetText242());
             this.infoGroupBox.Controls.Add(this.positionLabel);
             this.infoGroupBox.Controls.Add(this.elapsedLabel);
-            this.infoGroupBox.Controls.Add(this.remainingLabel);
-            this.infoGroupBox.Controls.Add(this.effectCommand);
-            this.infoGroupBox.Controls.Add(this.exportCommand);
-            this.infoGroupBox.Controls.Add(this.volumeCommand);
-            this.infoGroupBox.Controls.Add(this.previewCommand);
+            this.infoGroupBox.Controls.Add(this.hintLabel);
+            this.infoGroupBox.Controls.Add(this.selectionLengthBox);
+            this.infoGroupBox.Controls.Add(this.selectionEndBox);
+            this.infoGroupBox.Controls.Add(this.lengthBox);
+            this.infoGroupBox.Controls.Add(this.selectionStartBox);
             this.infoGroupBox.Controls.Add(this.dataLabel);
             this.infoGroupBox.Controls.Add(this.statusDetailLabel);
             this.infoGroupBox.Controls.Add(this.channelsLabel);
             this.infoGroupBox.Controls.Add(this.bitsLabel);
-            this.infoGroupBox.Controls.Add(this.durationLabel);
-            this.infoGroupBox.Controls.Add(this.sampleRateLabel);
-            this.infoGroupBox.Controls.Add(this.nameLabel);
-            this.infoGroupBox.Controls.Add(this.sizeLabel);
+            this.infoGroupBox.Controls.Add(this.selectionLengthLabel);
+            this.infoGroupBox.Controls.Add(this.lengthLabel);
+            this.infoGroupBox.Controls.Add(this.selectionStartLabel);
+            this.infoGroupBox.Controls.Add(this.selectionEndLabel);
             this.infoGroupBox.Name = StringTable.GetText242();
             this.infoGroupBox.TabStop = false;
             // 
@@ -770,46 +770,46 @@ namespace AudioEditor
             resources.ApplyResources(this.elapsedLabel, StringTable.GetText244());
             this.elapsedLabel.Name = StringTable.GetText244();
             // 
-            // remainingLabel
+            // hintLabel
             // 
-            resources.ApplyResources(this.remainingLabel, StringTable.GetText245());
-            this.remainingLabel.Name = StringTable.GetText245();
+            resources.ApplyResources(this.hintLabel, StringTable.GetText245());
+            this.hintLabel.Name = StringTable.GetText245();
             // 
-            // effectCommand
+            // selectionLengthBox
             // 
-            this.effectCommand.IsFractional = false;
-            this.effectCommand.IsMinusVisible = 3;
-            this.effectCommand.TextColor = System.Drawing.Color.Black;
-            resources.ApplyResources(this.effectCommand, StringTable.GetText246());
-            this.effectCommand.Name = StringTable.GetText246();
-            this.effectCommand.TextChanged += new System.EventHandler(this.UpdateTotalText);
+            this.selectionLengthBox.IsFractional = false;
+            this.selectionLengthBox.IsMinusVisible = 3;
+            this.selectionLengthBox.TextColor = System.Drawing.Color.Black;
+            resources.ApplyResources(this.selectionLengthBox, StringTable.GetText246());
+            this.selectionLengthBox.Name = StringTable.GetText246();
+            this.selectionLengthBox.TextChanged += new System.EventHandler(this.selectionLengthBox_TextChanged);
             // 
-            // exportCommand
+            // selectionEndBox
             // 
-            this.exportCommand.IsFractional = false;
-            this.exportCommand.IsMinusVisible = 3;
-            this.exportCommand.TextColor = System.Drawing.Color.Black;
-            resources.ApplyResources(this.exportCommand, StringTable.GetText247());
-            this.exportCommand.Name = StringTable.GetText247();
-            this.exportCommand.TextChanged += new System.EventHandler(this.end_time_label_text_changed);
+            this.selectionEndBox.IsFractional = false;
+            this.selectionEndBox.IsMinusVisible = 3;
+            this.selectionEndBox.TextColor = System.Drawing.Color.Black;
+            resources.ApplyResources(this.selectionEndBox, StringTable.GetText247());
+            this.selectionEndBox.Name = StringTable.GetText247();
+            this.selectionEndBox.TextChanged += new System.EventHandler(this.selectionEndBox_TextChanged);
             // 
-            // volumeCommand
+            // lengthBox
             // 
-            this.volumeCommand.IsFractional = false;
-            this.volumeCommand.IsMinusVisible = 3;
-            this.volumeCommand.TextColor = System.Drawing.Color.Black;
-            resources.ApplyResources(this.volumeCommand, StringTable.GetText248());
-            this.volumeCommand.Name = StringTable.GetText248();
-            this.volumeCommand.TextChanged += new System.EventHandler(this.auto_save_begining_time_label_text_change);
-            this.volumeCommand.KeyUp += new System.Windows.Forms.KeyEventHandler(this.OnFormKeyDown);
+            this.lengthBox.IsFractional = false;
+            this.lengthBox.IsMinusVisible = 3;
+            this.lengthBox.TextColor = System.Drawing.Color.Black;
+            resources.ApplyResources(this.lengthBox, StringTable.GetText248());
+            this.lengthBox.Name = StringTable.GetText248();
+            this.lengthBox.TextChanged += new System.EventHandler(this.lengthBox_TextChanged);
+            this.lengthBox.KeyUp += new System.Windows.Forms.KeyEventHandler(this.lengthBox_KeyUp);
             // 
-            // previewCommand
+            // selectionStartBox
             // 
-            this.previewCommand.IsMinusVisible = 3;
-            this.previewCommand.TextColor = System.Drawing.Color.Black;
-            resources.ApplyResources(this.previewCommand, StringTable.GetText249());
-            this.previewCommand.Name = StringTable.GetText249();
-            this.previewCommand.TextChanged += new System.EventHandler(this.beginning_time_label_text_changed);
+            this.selectionStartBox.IsMinusVisible = 3;
+            this.selectionStartBox.TextColor = System.Drawing.Color.Black;
+            resources.ApplyResources(this.selectionStartBox, StringTable.GetText249());
+            this.selectionStartBox.Name = StringTable.GetText249();
+            this.selectionStartBox.TextChanged += new System.EventHandler(this.selectionStartBox_TextChanged);
             // 
             // dataLabel
             // 
@@ -831,81 +831,81 @@ namespace AudioEditor
             resources.ApplyResources(this.bitsLabel, StringTable.GetText61());
             this.bitsLabel.Name = StringTable.GetText61();
             // 
-            // durationLabel
+            // selectionLengthLabel
             // 
-            resources.ApplyResources(this.durationLabel, StringTable.GetText253());
-            this.durationLabel.Name = StringTable.GetText253();
+            resources.ApplyResources(this.selectionLengthLabel, StringTable.GetText253());
+            this.selectionLengthLabel.Name = StringTable.GetText253();
             // 
-            // sampleRateLabel
+            // lengthLabel
             // 
-            resources.ApplyResources(this.sampleRateLabel, StringTable.GetText254());
-            this.sampleRateLabel.Name = StringTable.GetText254();
+            resources.ApplyResources(this.lengthLabel, StringTable.GetText254());
+            this.lengthLabel.Name = StringTable.GetText254();
             // 
-            // nameLabel
+            // selectionStartLabel
             // 
-            resources.ApplyResources(this.nameLabel, StringTable.GetText255());
-            this.nameLabel.Name = StringTable.GetText255();
+            resources.ApplyResources(this.selectionStartLabel, StringTable.GetText255());
+            this.selectionStartLabel.Name = StringTable.GetText255();
             // 
-            // sizeLabel
+            // selectionEndLabel
             // 
-            resources.ApplyResources(this.sizeLabel, StringTable.GetText256());
-            this.sizeLabel.Name = StringTable.GetText256();
+            resources.ApplyResources(this.selectionEndLabel, StringTable.GetText256());
+            this.selectionEndLabel.Name = StringTable.GetText256();
             // 
             // contextMenu
             // 
             this.contextMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.contextRedoItem,
+            this.contextStopRecordingItem,
             this.contextUndoItem,
             this.contextDeleteItem,
-            this.contextCopyItem,
-            this.nextTrackMenuItem,
-            this.contextPasteItem,
-            this.playlistMenuItem});
+            this.contextFadeOutItem,
+            this.contextRateItem,
+            this.contextInsertSilenceItem,
+            this.contextBrowseSoundTracksItem});
             this.contextMenu.Name = StringTable.GetText257();
             resources.ApplyResources(this.contextMenu, StringTable.GetText258());
             this.contextMenu.Opened += new System.EventHandler(this.OnStateChanged);
             // 
-            // contextRedoItem
+            // contextStopRecordingItem
             // 
-            resources.ApplyResources(this.contextRedoItem, StringTable.GetText259());
-            this.contextRedoItem.Name = StringTable.GetText259();
-            this.contextRedoItem.Click += new System.EventHandler(this.contextRedoItem_Click);
+            resources.ApplyResources(this.contextStopRecordingItem, StringTable.GetText259());
+            this.contextStopRecordingItem.Name = StringTable.GetText259();
+            this.contextStopRecordingItem.Click += new System.EventHandler(this.contextStopRecordingItem_Click);
             // 
             // contextUndoItem
             // 
             resources.ApplyResources(this.contextUndoItem, StringTable.GetText260());
             this.contextUndoItem.Name = StringTable.GetText260();
-            this.contextUndoItem.Click += new System.EventHandler(this.RecoverMenuItem_Click);
+            this.contextUndoItem.Click += new System.EventHandler(this.ContextUndoItem_Click);
             // 
             // contextDeleteItem
             // 
             resources.ApplyResources(this.contextDeleteItem, StringTable.GetText261());
             this.contextDeleteItem.Name = StringTable.GetText261();
-            this.contextDeleteItem.Click += new System.EventHandler(this.DeleteButton_Click);
+            this.contextDeleteItem.Click += new System.EventHandler(this.ContextDeleteItem_Click);
             // 
-            // contextCopyItem
+            // contextFadeOutItem
             // 
-            this.contextCopyItem.Name = StringTable.GetText262();
-            resources.ApplyResources(this.contextCopyItem, StringTable.GetText262());
-            this.contextCopyItem.Click += new System.EventHandler(this.contextCopyItem_Click);
+            this.contextFadeOutItem.Name = StringTable.GetText262();
+            resources.ApplyResources(this.contextFadeOutItem, StringTable.GetText262());
+            this.contextFadeOutItem.Click += new System.EventHandler(this.contextFadeOutItem_Click);
             // 
-            // nextTrackMenuItem
+            // contextRateItem
             // 
-            this.nextTrackMenuItem.Name = StringTable.GetText263();
-            resources.ApplyResources(this.nextTrackMenuItem, StringTable.GetText263());
-            this.nextTrackMenuItem.Click += new System.EventHandler(this.nextTrackMenuItem_Click);
+            this.contextRateItem.Name = StringTable.GetText263();
+            resources.ApplyResources(this.contextRateItem, StringTable.GetText263());
+            this.contextRateItem.Click += new System.EventHandler(this.contextRateItem_Click);
             // 
-            // contextPasteItem
+            // contextInsertSilenceItem
             // 
-            resources.ApplyResources(this.contextPasteItem, StringTable.GetText264());
-            this.contextPasteItem.Name = StringTable.GetText264();
-            this.contextPasteItem.Click += new System.EventHandler(this.contextPasteItem_Click);
+            resources.ApplyResources(this.contextInsertSilenceItem, StringTable.GetText264());
+            this.contextInsertSilenceItem.Name = StringTable.GetText264();
+            this.contextInsertSilenceItem.Click += new System.EventHandler(this.contextInsertSilenceItem_Click);
             // 
-            // playlistMenuItem
+            // contextBrowseSoundTracksItem
             // 
-            this.playlistMenuItem.Name = StringTable.GetText265();
-            resources.ApplyResources(this.playlistMenuItem, StringTable.GetText265());
-            this.playlistMenuItem.Click += new System.EventHandler(this.playlistMenuItem_Click);
+            this.contextBrowseSoundTracksItem.Name = StringTable.GetText265();
+            resources.ApplyResources(this.contextBrowseSoundTracksItem, StringTable.GetText265());
+            this.contextBrowseSoundTracksItem.Click += new System.EventHandler(this.contextBrowseSoundTracksItem_Click);
             // 
             // statusStrip
             // 
@@ -935,27 +935,27 @@ namespace AudioEditor
             this.newButton,
             this.openButton,
             this.toolbarSeparator1,
-            this.saveButton,
             this.saveAsButton,
-            this.playButton,
+            this.openToolButton,
+            this.playSelectionButton,
             this.toolbarSeparator2,
             this.playToolButton,
-            this.pauseToolButton,
+            this.stopToolButton,
             this.transportSeparator,
-            this.nextButton,
-            this.previousButton,
+            this.nextFileButton,
+            this.previousFileButton,
             this.navigationSeparator,
-            this.skipBackButton,
-            this.skipForwardButton,
-            this.loopButton,
+            this.goToStartButton,
+            this.goToSelectionStartButton,
+            this.fadeOutButton,
             this.viewSeparator,
-            this.exportButton,
-            this.effectsButton,
-            this.importButton,
-            this.previewButton,
+            this.insertSilenceButton,
+            this.normalizeButton,
+            this.stopRecordingButton,
+            this.stopRecordingToolButton,
             this.toolbarSeparator3,
             this.undoButton,
-            this.redoButton});
+            this.recordButton});
             this.toolStrip.Name = StringTable.GetText269();
             // 
             // newButton
@@ -978,26 +978,26 @@ namespace AudioEditor
             this.toolbarSeparator1.Name = StringTable.GetText272();
             resources.ApplyResources(this.toolbarSeparator1, StringTable.GetText272());
             // 
-            // saveButton
-            // 
-            this.saveButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            resources.ApplyResources(this.saveButton, StringTable.GetText273());
-            this.saveButton.Name = StringTable.GetText273();
-            this.saveButton.Click += new System.EventHandler(this.saveButton_Click);
-            // 
             // saveAsButton
             // 
             this.saveAsButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            resources.ApplyResources(this.saveAsButton, StringTable.GetText274());
-            this.saveAsButton.Name = StringTable.GetText274();
-            this.saveAsButton.Click += new System.EventHandler(this.OnOpenToolClicked);
+            resources.ApplyResources(this.saveAsButton, StringTable.GetText273());
+            this.saveAsButton.Name = StringTable.GetText273();
+            this.saveAsButton.Click += new System.EventHandler(this.saveAsButton_Click);
             // 
-            // playButton
+            // openToolButton
             // 
-            this.playButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            resources.ApplyResources(this.playButton, StringTable.GetText275());
-            this.playButton.Name = StringTable.GetText275();
-            this.playButton.Click += new System.EventHandler(this.OnSaveToolClicked);
+            this.openToolButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            resources.ApplyResources(this.openToolButton, StringTable.GetText274());
+            this.openToolButton.Name = StringTable.GetText274();
+            this.openToolButton.Click += new System.EventHandler(this.openToolButton_Click);
+            // 
+            // playSelectionButton
+            // 
+            this.playSelectionButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            resources.ApplyResources(this.playSelectionButton, StringTable.GetText275());
+            this.playSelectionButton.Name = StringTable.GetText275();
+            this.playSelectionButton.Click += new System.EventHandler(this.playSelectionButton_Click);
             // 
             // toolbarSeparator2
             // 
@@ -1009,92 +1009,92 @@ namespace AudioEditor
             this.playToolButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
             resources.ApplyResources(this.playToolButton, StringTable.GetText277());
             this.playToolButton.Name = StringTable.GetText277();
-            this.playToolButton.Click += new System.EventHandler(this.OnExportToolClicked);
+            this.playToolButton.Click += new System.EventHandler(this.playToolButton_Click);
             // 
-            // pauseToolButton
+            // stopToolButton
             // 
-            this.pauseToolButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            resources.ApplyResources(this.pauseToolButton, StringTable.GetText278());
-            this.pauseToolButton.Name = StringTable.GetText278();
-            this.pauseToolButton.Click += new System.EventHandler(this.OnPlayToolClicked);
+            this.stopToolButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            resources.ApplyResources(this.stopToolButton, StringTable.GetText278());
+            this.stopToolButton.Name = StringTable.GetText278();
+            this.stopToolButton.Click += new System.EventHandler(this.stopToolButton_Click);
             // 
             // transportSeparator
             // 
             this.transportSeparator.Name = StringTable.GetText279();
             resources.ApplyResources(this.transportSeparator, StringTable.GetText279());
             // 
-            // nextButton
+            // nextFileButton
             // 
-            this.nextButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            resources.ApplyResources(this.nextButton, StringTable.GetText280());
-            this.nextButton.Name = StringTable.GetText280();
-            this.nextButton.Click += new System.EventHandler(this.OnStopToolClicked);
+            this.nextFileButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            resources.ApplyResources(this.nextFileButton, StringTable.GetText280());
+            this.nextFileButton.Name = StringTable.GetText280();
+            this.nextFileButton.Click += new System.EventHandler(this.nextFileButton_Click);
             // 
-            // previousButton
+            // previousFileButton
             // 
-            this.previousButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            resources.ApplyResources(this.previousButton, StringTable.GetText281());
-            this.previousButton.Name = StringTable.GetText281();
-            this.previousButton.Click += new System.EventHandler(this.OnRecordToolClicked);
+            this.previousFileButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            resources.ApplyResources(this.previousFileButton, StringTable.GetText281());
+            this.previousFileButton.Name = StringTable.GetText281();
+            this.previousFileButton.Click += new System.EventHandler(this.previousFileButton_Click);
             // 
             // navigationSeparator
             // 
             this.navigationSeparator.Name = StringTable.GetText282();
             resources.ApplyResources(this.navigationSeparator, StringTable.GetText282());
             // 
-            // skipBackButton
+            // goToStartButton
             // 
-            this.skipBackButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            resources.ApplyResources(this.skipBackButton, StringTable.GetText283());
-            this.skipBackButton.Name = StringTable.GetText283();
-            this.skipBackButton.Click += new System.EventHandler(this.ResetPositionMenuItem_Click);
+            this.goToStartButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            resources.ApplyResources(this.goToStartButton, StringTable.GetText283());
+            this.goToStartButton.Name = StringTable.GetText283();
+            this.goToStartButton.Click += new System.EventHandler(this.GoToStartButton_Click);
             // 
-            // skipForwardButton
+            // goToSelectionStartButton
             // 
-            this.skipForwardButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            resources.ApplyResources(this.skipForwardButton, StringTable.GetText284());
-            this.skipForwardButton.Name = StringTable.GetText284();
-            this.skipForwardButton.Click += new System.EventHandler(this.ResetDefaultMenuItem_Click);
+            this.goToSelectionStartButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            resources.ApplyResources(this.goToSelectionStartButton, StringTable.GetText284());
+            this.goToSelectionStartButton.Name = StringTable.GetText284();
+            this.goToSelectionStartButton.Click += new System.EventHandler(this.GoToSelectionStartButton_Click);
             // 
-            // loopButton
+            // fadeOutButton
             // 
-            this.loopButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            resources.ApplyResources(this.loopButton, StringTable.GetText285());
-            this.loopButton.Name = StringTable.GetText285();
-            this.loopButton.Click += new System.EventHandler(this.OnCopyToolClicked);
+            this.fadeOutButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            resources.ApplyResources(this.fadeOutButton, StringTable.GetText285());
+            this.fadeOutButton.Name = StringTable.GetText285();
+            this.fadeOutButton.Click += new System.EventHandler(this.fadeOutButton_Click);
             // 
             // viewSeparator
             // 
             this.viewSeparator.Name = StringTable.GetText286();
             resources.ApplyResources(this.viewSeparator, StringTable.GetText286());
             // 
-            // exportButton
+            // insertSilenceButton
             // 
-            this.exportButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            resources.ApplyResources(this.exportButton, StringTable.GetText287());
-            this.exportButton.Name = StringTable.GetText287();
-            this.exportButton.Click += new System.EventHandler(this.OnPasteToolClicked);
+            this.insertSilenceButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            resources.ApplyResources(this.insertSilenceButton, StringTable.GetText287());
+            this.insertSilenceButton.Name = StringTable.GetText287();
+            this.insertSilenceButton.Click += new System.EventHandler(this.insertSilenceButton_Click);
             // 
-            // effectsButton
+            // normalizeButton
             // 
-            this.effectsButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            resources.ApplyResources(this.effectsButton, StringTable.GetText288());
-            this.effectsButton.Name = StringTable.GetText288();
-            this.effectsButton.Click += new System.EventHandler(this.OnDeleteToolClicked);
+            this.normalizeButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            resources.ApplyResources(this.normalizeButton, StringTable.GetText288());
+            this.normalizeButton.Name = StringTable.GetText288();
+            this.normalizeButton.Click += new System.EventHandler(this.normalizeButton_Click);
             // 
-            // importButton
+            // stopRecordingButton
             // 
-            this.importButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            resources.ApplyResources(this.importButton, StringTable.GetText289());
-            this.importButton.Name = StringTable.GetText289();
-            this.importButton.Click += new System.EventHandler(this.OnSelectAllToolClicked);
+            this.stopRecordingButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            resources.ApplyResources(this.stopRecordingButton, StringTable.GetText289());
+            this.stopRecordingButton.Name = StringTable.GetText289();
+            this.stopRecordingButton.Click += new System.EventHandler(this.stopRecordingButton_Click);
             // 
-            // previewButton
+            // stopRecordingToolButton
             // 
-            this.previewButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            resources.ApplyResources(this.previewButton, StringTable.GetText290());
-            this.previewButton.Name = StringTable.GetText290();
-            this.previewButton.Click += new System.EventHandler(this.OnZoomInToolClicked);
+            this.stopRecordingToolButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            resources.ApplyResources(this.stopRecordingToolButton, StringTable.GetText290());
+            this.stopRecordingToolButton.Name = StringTable.GetText290();
+            this.stopRecordingToolButton.Click += new System.EventHandler(this.stopRecordingToolButton_Click);
             // 
             // toolbarSeparator3
             // 
@@ -1106,14 +1106,14 @@ namespace AudioEditor
             this.undoButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
             resources.ApplyResources(this.undoButton, StringTable.GetText292());
             this.undoButton.Name = StringTable.GetText292();
-            this.undoButton.Click += new System.EventHandler(this.RecoverButton_Click);
+            this.undoButton.Click += new System.EventHandler(this.UndoButton_Click);
             // 
-            // redoButton
+            // recordButton
             // 
-            this.redoButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            resources.ApplyResources(this.redoButton, StringTable.GetText293());
-            this.redoButton.Name = StringTable.GetText293();
-            this.redoButton.Click += new System.EventHandler(this.redoButton_Click);
+            this.recordButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            resources.ApplyResources(this.recordButton, StringTable.GetText293());
+            this.recordButton.Name = StringTable.GetText293();
+            this.recordButton.Click += new System.EventHandler(this.recordButton_Click);
             // 
             // secondaryToolStrip
             // 
@@ -1121,117 +1121,117 @@ namespace AudioEditor
             this.secondaryToolStrip.BackColor = System.Drawing.Color.Transparent;
             this.secondaryToolStrip.ImageScalingSize = new System.Drawing.Size(24, 24);
             this.secondaryToolStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.zoomInButton,
-            this.zoomOutButton,
-            this.zoomFitButton,
-            this.selectAllButton,
-            this.clearSelectionButton,
+            this.pitchButton,
             this.trimButton,
-            this.normalizeButton,
-            this.fadeButton,
-            this.editToolSeparator,
+            this.mixerButton,
+            this.mixFileButton,
             this.reverseButton,
-            this.convertButton,
-            this.resampleButton,
-            this.changeVolumeButton,
-            this.changePitchButton});
+            this.insertSilenceToolButton,
+            this.mixerToolButton,
+            this.fadeInButton,
+            this.editToolSeparator,
+            this.pitchToolButton,
+            this.tempoButton,
+            this.invertButton,
+            this.volumeButton,
+            this.settingsButton});
             this.secondaryToolStrip.Name = StringTable.GetText294();
             // 
-            // zoomInButton
+            // pitchButton
             // 
-            this.zoomInButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            resources.ApplyResources(this.zoomInButton, StringTable.GetText295());
-            this.zoomInButton.Name = StringTable.GetText295();
-            this.zoomInButton.Click += new System.EventHandler(this.OnZoomOutToolClicked);
-            // 
-            // zoomOutButton
-            // 
-            this.zoomOutButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            resources.ApplyResources(this.zoomOutButton, StringTable.GetText296());
-            this.zoomOutButton.Name = StringTable.GetText296();
-            this.zoomOutButton.Click += new System.EventHandler(this.OnTrimToolClicked);
-            // 
-            // zoomFitButton
-            // 
-            this.zoomFitButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            resources.ApplyResources(this.zoomFitButton, StringTable.GetText297());
-            this.zoomFitButton.Name = StringTable.GetText297();
-            this.zoomFitButton.Click += new System.EventHandler(this.OnFadeToolClicked);
-            // 
-            // selectAllButton
-            // 
-            this.selectAllButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            resources.ApplyResources(this.selectAllButton, StringTable.GetText298());
-            this.selectAllButton.Name = StringTable.GetText298();
-            this.selectAllButton.Click += new System.EventHandler(this.OnNormalizeToolClicked);
-            // 
-            // clearSelectionButton
-            // 
-            this.clearSelectionButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            resources.ApplyResources(this.clearSelectionButton, StringTable.GetText299());
-            this.clearSelectionButton.Name = StringTable.GetText299();
-            this.clearSelectionButton.Click += new System.EventHandler(this.OnReverseToolClicked);
+            this.pitchButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            resources.ApplyResources(this.pitchButton, StringTable.GetText295());
+            this.pitchButton.Name = StringTable.GetText295();
+            this.pitchButton.Click += new System.EventHandler(this.pitchButton_Click);
             // 
             // trimButton
             // 
             this.trimButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            resources.ApplyResources(this.trimButton, StringTable.GetText300());
-            this.trimButton.Name = StringTable.GetText300();
-            this.trimButton.Click += new System.EventHandler(this.OnSilenceToolClicked);
+            resources.ApplyResources(this.trimButton, StringTable.GetText296());
+            this.trimButton.Name = StringTable.GetText296();
+            this.trimButton.Click += new System.EventHandler(this.trimButton_Click);
             // 
-            // normalizeButton
+            // mixerButton
             // 
-            this.normalizeButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            resources.ApplyResources(this.normalizeButton, StringTable.GetText301());
-            this.normalizeButton.Name = StringTable.GetText301();
-            this.normalizeButton.Click += new System.EventHandler(this.OnMixToolClicked);
+            this.mixerButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            resources.ApplyResources(this.mixerButton, StringTable.GetText297());
+            this.mixerButton.Name = StringTable.GetText297();
+            this.mixerButton.Click += new System.EventHandler(this.mixerButton_Click);
             // 
-            // fadeButton
+            // mixFileButton
             // 
-            this.fadeButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            resources.ApplyResources(this.fadeButton, StringTable.GetText302());
-            this.fadeButton.Name = StringTable.GetText302();
-            this.fadeButton.Click += new System.EventHandler(this.OnLoopToolClicked);
+            this.mixFileButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            resources.ApplyResources(this.mixFileButton, StringTable.GetText298());
+            this.mixFileButton.Name = StringTable.GetText298();
+            this.mixFileButton.Click += new System.EventHandler(this.mixFileButton_Click);
+            // 
+            // reverseButton
+            // 
+            this.reverseButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            resources.ApplyResources(this.reverseButton, StringTable.GetText299());
+            this.reverseButton.Name = StringTable.GetText299();
+            this.reverseButton.Click += new System.EventHandler(this.reverseButton_Click);
+            // 
+            // insertSilenceToolButton
+            // 
+            this.insertSilenceToolButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            resources.ApplyResources(this.insertSilenceToolButton, StringTable.GetText300());
+            this.insertSilenceToolButton.Name = StringTable.GetText300();
+            this.insertSilenceToolButton.Click += new System.EventHandler(this.insertSilenceToolButton_Click);
+            // 
+            // mixerToolButton
+            // 
+            this.mixerToolButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            resources.ApplyResources(this.mixerToolButton, StringTable.GetText301());
+            this.mixerToolButton.Name = StringTable.GetText301();
+            this.mixerToolButton.Click += new System.EventHandler(this.mixerToolButton_Click);
+            // 
+            // fadeInButton
+            // 
+            this.fadeInButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            resources.ApplyResources(this.fadeInButton, StringTable.GetText302());
+            this.fadeInButton.Name = StringTable.GetText302();
+            this.fadeInButton.Click += new System.EventHandler(this.fadeInButton_Click);
             // 
             // editToolSeparator
             // 
             this.editToolSeparator.Name = StringTable.GetText303();
             resources.ApplyResources(this.editToolSeparator, StringTable.GetText303());
             // 
-            // reverseButton
+            // pitchToolButton
             // 
-            this.reverseButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            resources.ApplyResources(this.reverseButton, StringTable.GetText304());
-            this.reverseButton.Name = StringTable.GetText304();
-            this.reverseButton.Click += new System.EventHandler(this.OnPitchToolClicked);
+            this.pitchToolButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            resources.ApplyResources(this.pitchToolButton, StringTable.GetText304());
+            this.pitchToolButton.Name = StringTable.GetText304();
+            this.pitchToolButton.Click += new System.EventHandler(this.pitchToolButton_Click);
             // 
-            // convertButton
+            // tempoButton
             // 
-            this.convertButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            resources.ApplyResources(this.convertButton, StringTable.GetText305());
-            this.convertButton.Name = StringTable.GetText305();
-            this.convertButton.Click += new System.EventHandler(this.OnTempoToolClicked);
+            this.tempoButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            resources.ApplyResources(this.tempoButton, StringTable.GetText305());
+            this.tempoButton.Name = StringTable.GetText305();
+            this.tempoButton.Click += new System.EventHandler(this.tempoButton_Click);
             // 
-            // resampleButton
+            // invertButton
             // 
-            this.resampleButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            resources.ApplyResources(this.resampleButton, StringTable.GetText306());
-            this.resampleButton.Name = StringTable.GetText306();
-            this.resampleButton.Click += new System.EventHandler(this.OnEffectToolClicked);
+            this.invertButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            resources.ApplyResources(this.invertButton, StringTable.GetText306());
+            this.invertButton.Name = StringTable.GetText306();
+            this.invertButton.Click += new System.EventHandler(this.invertButton_Click);
             // 
-            // changeVolumeButton
+            // volumeButton
             // 
-            this.changeVolumeButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            resources.ApplyResources(this.changeVolumeButton, StringTable.GetText307());
-            this.changeVolumeButton.Name = StringTable.GetText307();
-            this.changeVolumeButton.Click += new System.EventHandler(this.OnPreviewToolClicked);
+            this.volumeButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            resources.ApplyResources(this.volumeButton, StringTable.GetText307());
+            this.volumeButton.Name = StringTable.GetText307();
+            this.volumeButton.Click += new System.EventHandler(this.volumeButton_Click);
             // 
-            // changePitchButton
+            // settingsButton
             // 
-            this.changePitchButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            resources.ApplyResources(this.changePitchButton, StringTable.GetText308());
-            this.changePitchButton.Name = StringTable.GetText308();
-            this.changePitchButton.Click += new System.EventHandler(this.OnSettingsToolClicked);
+            this.settingsButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            resources.ApplyResources(this.settingsButton, StringTable.GetText308());
+            this.settingsButton.Name = StringTable.GetText308();
+            this.settingsButton.Click += new System.EventHandler(this.settingsButton_Click);
             // 
             // refreshTimer
             // 
@@ -1259,347 +1259,347 @@ namespace AudioEditor
             this.audioEditor.eventScrollChanged += new GTAudioEditor2.UserControlGTAudioEditor.EventScrollChanged(this.OnScrollChanged);
             this.audioEditor.Load += new System.EventHandler(this.OnEditorLoad);
             // 
-            // smallIconsImages
+            // otherMenuImages16
             // 
-            this.smallIconsImages.ColorDepth = System.Windows.Forms.ColorDepth.Depth32Bit;
-            this.smallIconsImages.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject(StringTable.GetText310())));
-            this.smallIconsImages.TransparentColor = System.Drawing.Color.Transparent;
-            this.smallIconsImages.Images.SetKeyName(0, StringTable.GetText311());
-            this.smallIconsImages.Images.SetKeyName(1, StringTable.GetText312());
-            this.smallIconsImages.Images.SetKeyName(2, StringTable.GetText313());
-            this.smallIconsImages.Images.SetKeyName(3, StringTable.GetText313());
-            this.smallIconsImages.Images.SetKeyName(4, StringTable.GetText313());
-            this.smallIconsImages.Images.SetKeyName(5, StringTable.GetText314());
-            this.smallIconsImages.Images.SetKeyName(6, StringTable.GetText313());
-            this.smallIconsImages.Images.SetKeyName(7, StringTable.GetText313());
-            this.smallIconsImages.Images.SetKeyName(8, StringTable.GetText313());
-            this.smallIconsImages.Images.SetKeyName(9, StringTable.GetText313());
-            this.smallIconsImages.Images.SetKeyName(10, StringTable.GetText313());
-            this.smallIconsImages.Images.SetKeyName(11, StringTable.GetText313());
-            this.smallIconsImages.Images.SetKeyName(12, StringTable.GetText313());
+            this.otherMenuImages16.ColorDepth = System.Windows.Forms.ColorDepth.Depth32Bit;
+            this.otherMenuImages16.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject(StringTable.GetText310())));
+            this.otherMenuImages16.TransparentColor = System.Drawing.Color.Transparent;
+            this.otherMenuImages16.Images.SetKeyName(0, StringTable.GetText311());
+            this.otherMenuImages16.Images.SetKeyName(1, StringTable.GetText312());
+            this.otherMenuImages16.Images.SetKeyName(2, StringTable.GetText313());
+            this.otherMenuImages16.Images.SetKeyName(3, StringTable.GetText313());
+            this.otherMenuImages16.Images.SetKeyName(4, StringTable.GetText313());
+            this.otherMenuImages16.Images.SetKeyName(5, StringTable.GetText314());
+            this.otherMenuImages16.Images.SetKeyName(6, StringTable.GetText313());
+            this.otherMenuImages16.Images.SetKeyName(7, StringTable.GetText313());
+            this.otherMenuImages16.Images.SetKeyName(8, StringTable.GetText313());
+            this.otherMenuImages16.Images.SetKeyName(9, StringTable.GetText313());
+            this.otherMenuImages16.Images.SetKeyName(10, StringTable.GetText313());
+            this.otherMenuImages16.Images.SetKeyName(11, StringTable.GetText313());
+            this.otherMenuImages16.Images.SetKeyName(12, StringTable.GetText313());
             // 
-            // largeIconsImages
+            // otherMenuImages24
             // 
-            this.largeIconsImages.ColorDepth = System.Windows.Forms.ColorDepth.Depth32Bit;
-            this.largeIconsImages.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject(StringTable.GetText315())));
-            this.largeIconsImages.TransparentColor = System.Drawing.Color.Transparent;
-            this.largeIconsImages.Images.SetKeyName(0, StringTable.GetText316());
-            this.largeIconsImages.Images.SetKeyName(1, StringTable.GetText317());
-            this.largeIconsImages.Images.SetKeyName(2, StringTable.GetText318());
-            this.largeIconsImages.Images.SetKeyName(3, StringTable.GetText318());
-            this.largeIconsImages.Images.SetKeyName(4, StringTable.GetText318());
-            this.largeIconsImages.Images.SetKeyName(5, StringTable.GetText319());
-            this.largeIconsImages.Images.SetKeyName(6, StringTable.GetText320());
-            this.largeIconsImages.Images.SetKeyName(7, StringTable.GetText318());
-            this.largeIconsImages.Images.SetKeyName(8, StringTable.GetText318());
-            this.largeIconsImages.Images.SetKeyName(9, StringTable.GetText318());
-            this.largeIconsImages.Images.SetKeyName(10, StringTable.GetText318());
-            this.largeIconsImages.Images.SetKeyName(11, StringTable.GetText318());
-            this.largeIconsImages.Images.SetKeyName(12, StringTable.GetText318());
+            this.otherMenuImages24.ColorDepth = System.Windows.Forms.ColorDepth.Depth32Bit;
+            this.otherMenuImages24.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject(StringTable.GetText315())));
+            this.otherMenuImages24.TransparentColor = System.Drawing.Color.Transparent;
+            this.otherMenuImages24.Images.SetKeyName(0, StringTable.GetText316());
+            this.otherMenuImages24.Images.SetKeyName(1, StringTable.GetText317());
+            this.otherMenuImages24.Images.SetKeyName(2, StringTable.GetText318());
+            this.otherMenuImages24.Images.SetKeyName(3, StringTable.GetText318());
+            this.otherMenuImages24.Images.SetKeyName(4, StringTable.GetText318());
+            this.otherMenuImages24.Images.SetKeyName(5, StringTable.GetText319());
+            this.otherMenuImages24.Images.SetKeyName(6, StringTable.GetText320());
+            this.otherMenuImages24.Images.SetKeyName(7, StringTable.GetText318());
+            this.otherMenuImages24.Images.SetKeyName(8, StringTable.GetText318());
+            this.otherMenuImages24.Images.SetKeyName(9, StringTable.GetText318());
+            this.otherMenuImages24.Images.SetKeyName(10, StringTable.GetText318());
+            this.otherMenuImages24.Images.SetKeyName(11, StringTable.GetText318());
+            this.otherMenuImages24.Images.SetKeyName(12, StringTable.GetText318());
             // 
-            // menuIconsImages
+            // otherMenuImages32
             // 
-            this.menuIconsImages.ColorDepth = System.Windows.Forms.ColorDepth.Depth32Bit;
-            this.menuIconsImages.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject(StringTable.GetText321())));
-            this.menuIconsImages.TransparentColor = System.Drawing.Color.Transparent;
-            this.menuIconsImages.Images.SetKeyName(0, StringTable.GetText322());
-            this.menuIconsImages.Images.SetKeyName(1, StringTable.GetText323());
-            this.menuIconsImages.Images.SetKeyName(2, StringTable.GetText324());
-            this.menuIconsImages.Images.SetKeyName(3, StringTable.GetText324());
-            this.menuIconsImages.Images.SetKeyName(4, StringTable.GetText324());
-            this.menuIconsImages.Images.SetKeyName(5, StringTable.GetText325());
-            this.menuIconsImages.Images.SetKeyName(6, StringTable.GetText324());
-            this.menuIconsImages.Images.SetKeyName(7, StringTable.GetText324());
-            this.menuIconsImages.Images.SetKeyName(8, StringTable.GetText324());
-            this.menuIconsImages.Images.SetKeyName(9, StringTable.GetText324());
-            this.menuIconsImages.Images.SetKeyName(10, StringTable.GetText324());
-            this.menuIconsImages.Images.SetKeyName(11, StringTable.GetText324());
-            this.menuIconsImages.Images.SetKeyName(12, StringTable.GetText324());
+            this.otherMenuImages32.ColorDepth = System.Windows.Forms.ColorDepth.Depth32Bit;
+            this.otherMenuImages32.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject(StringTable.GetText321())));
+            this.otherMenuImages32.TransparentColor = System.Drawing.Color.Transparent;
+            this.otherMenuImages32.Images.SetKeyName(0, StringTable.GetText322());
+            this.otherMenuImages32.Images.SetKeyName(1, StringTable.GetText323());
+            this.otherMenuImages32.Images.SetKeyName(2, StringTable.GetText324());
+            this.otherMenuImages32.Images.SetKeyName(3, StringTable.GetText324());
+            this.otherMenuImages32.Images.SetKeyName(4, StringTable.GetText324());
+            this.otherMenuImages32.Images.SetKeyName(5, StringTable.GetText325());
+            this.otherMenuImages32.Images.SetKeyName(6, StringTable.GetText324());
+            this.otherMenuImages32.Images.SetKeyName(7, StringTable.GetText324());
+            this.otherMenuImages32.Images.SetKeyName(8, StringTable.GetText324());
+            this.otherMenuImages32.Images.SetKeyName(9, StringTable.GetText324());
+            this.otherMenuImages32.Images.SetKeyName(10, StringTable.GetText324());
+            this.otherMenuImages32.Images.SetKeyName(11, StringTable.GetText324());
+            this.otherMenuImages32.Images.SetKeyName(12, StringTable.GetText324());
             // 
-            // toolbarIconsImages
+            // mainMenuImages16
             // 
-            this.toolbarIconsImages.ColorDepth = System.Windows.Forms.ColorDepth.Depth32Bit;
-            this.toolbarIconsImages.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject(StringTable.GetText326())));
-            this.toolbarIconsImages.TransparentColor = System.Drawing.Color.Transparent;
-            this.toolbarIconsImages.Images.SetKeyName(0, StringTable.GetText327());
-            this.toolbarIconsImages.Images.SetKeyName(1, StringTable.GetText328());
-            this.toolbarIconsImages.Images.SetKeyName(2, StringTable.GetText329());
-            this.toolbarIconsImages.Images.SetKeyName(3, StringTable.GetText330());
-            this.toolbarIconsImages.Images.SetKeyName(4, StringTable.GetText331());
-            this.toolbarIconsImages.Images.SetKeyName(5, StringTable.GetText332());
-            this.toolbarIconsImages.Images.SetKeyName(6, StringTable.GetText333());
-            this.toolbarIconsImages.Images.SetKeyName(7, StringTable.GetText334());
-            this.toolbarIconsImages.Images.SetKeyName(8, StringTable.GetText335());
-            this.toolbarIconsImages.Images.SetKeyName(9, StringTable.GetText336());
-            this.toolbarIconsImages.Images.SetKeyName(10, StringTable.GetText337());
-            this.toolbarIconsImages.Images.SetKeyName(11, StringTable.GetText338());
-            this.toolbarIconsImages.Images.SetKeyName(12, StringTable.GetText339());
-            this.toolbarIconsImages.Images.SetKeyName(13, StringTable.GetText340());
-            this.toolbarIconsImages.Images.SetKeyName(14, StringTable.GetText341());
-            this.toolbarIconsImages.Images.SetKeyName(15, StringTable.GetText342());
-            this.toolbarIconsImages.Images.SetKeyName(16, StringTable.GetText343());
-            this.toolbarIconsImages.Images.SetKeyName(17, StringTable.GetText344());
-            this.toolbarIconsImages.Images.SetKeyName(18, StringTable.GetText345());
-            this.toolbarIconsImages.Images.SetKeyName(19, StringTable.GetText346());
-            this.toolbarIconsImages.Images.SetKeyName(20, StringTable.GetText347());
-            this.toolbarIconsImages.Images.SetKeyName(21, StringTable.GetText348());
-            this.toolbarIconsImages.Images.SetKeyName(22, StringTable.GetText349());
-            this.toolbarIconsImages.Images.SetKeyName(23, StringTable.GetText350());
-            this.toolbarIconsImages.Images.SetKeyName(24, StringTable.GetText351());
-            this.toolbarIconsImages.Images.SetKeyName(25, StringTable.GetText352());
-            this.toolbarIconsImages.Images.SetKeyName(26, StringTable.GetText353());
-            this.toolbarIconsImages.Images.SetKeyName(27, StringTable.GetText354());
-            this.toolbarIconsImages.Images.SetKeyName(28, StringTable.GetText355());
-            this.toolbarIconsImages.Images.SetKeyName(29, StringTable.GetText356());
-            this.toolbarIconsImages.Images.SetKeyName(30, StringTable.GetText357());
-            this.toolbarIconsImages.Images.SetKeyName(31, StringTable.GetText358());
-            this.toolbarIconsImages.Images.SetKeyName(32, StringTable.GetText359());
+            this.mainMenuImages16.ColorDepth = System.Windows.Forms.ColorDepth.Depth32Bit;
+            this.mainMenuImages16.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject(StringTable.GetText326())));
+            this.mainMenuImages16.TransparentColor = System.Drawing.Color.Transparent;
+            this.mainMenuImages16.Images.SetKeyName(0, StringTable.GetText327());
+            this.mainMenuImages16.Images.SetKeyName(1, StringTable.GetText328());
+            this.mainMenuImages16.Images.SetKeyName(2, StringTable.GetText329());
+            this.mainMenuImages16.Images.SetKeyName(3, StringTable.GetText330());
+            this.mainMenuImages16.Images.SetKeyName(4, StringTable.GetText331());
+            this.mainMenuImages16.Images.SetKeyName(5, StringTable.GetText332());
+            this.mainMenuImages16.Images.SetKeyName(6, StringTable.GetText333());
+            this.mainMenuImages16.Images.SetKeyName(7, StringTable.GetText334());
+            this.mainMenuImages16.Images.SetKeyName(8, StringTable.GetText335());
+            this.mainMenuImages16.Images.SetKeyName(9, StringTable.GetText336());
+            this.mainMenuImages16.Images.SetKeyName(10, StringTable.GetText337());
+            this.mainMenuImages16.Images.SetKeyName(11, StringTable.GetText338());
+            this.mainMenuImages16.Images.SetKeyName(12, StringTable.GetText339());
+            this.mainMenuImages16.Images.SetKeyName(13, StringTable.GetText340());
+            this.mainMenuImages16.Images.SetKeyName(14, StringTable.GetText341());
+            this.mainMenuImages16.Images.SetKeyName(15, StringTable.GetText342());
+            this.mainMenuImages16.Images.SetKeyName(16, StringTable.GetText343());
+            this.mainMenuImages16.Images.SetKeyName(17, StringTable.GetText344());
+            this.mainMenuImages16.Images.SetKeyName(18, StringTable.GetText345());
+            this.mainMenuImages16.Images.SetKeyName(19, StringTable.GetText346());
+            this.mainMenuImages16.Images.SetKeyName(20, StringTable.GetText347());
+            this.mainMenuImages16.Images.SetKeyName(21, StringTable.GetText348());
+            this.mainMenuImages16.Images.SetKeyName(22, StringTable.GetText349());
+            this.mainMenuImages16.Images.SetKeyName(23, StringTable.GetText350());
+            this.mainMenuImages16.Images.SetKeyName(24, StringTable.GetText351());
+            this.mainMenuImages16.Images.SetKeyName(25, StringTable.GetText352());
+            this.mainMenuImages16.Images.SetKeyName(26, StringTable.GetText353());
+            this.mainMenuImages16.Images.SetKeyName(27, StringTable.GetText354());
+            this.mainMenuImages16.Images.SetKeyName(28, StringTable.GetText355());
+            this.mainMenuImages16.Images.SetKeyName(29, StringTable.GetText356());
+            this.mainMenuImages16.Images.SetKeyName(30, StringTable.GetText357());
+            this.mainMenuImages16.Images.SetKeyName(31, StringTable.GetText358());
+            this.mainMenuImages16.Images.SetKeyName(32, StringTable.GetText359());
             // 
-            // disabledIconsImages
+            // mainMenuImages24
             // 
-            this.disabledIconsImages.ColorDepth = System.Windows.Forms.ColorDepth.Depth32Bit;
-            this.disabledIconsImages.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject(StringTable.GetText360())));
-            this.disabledIconsImages.TransparentColor = System.Drawing.Color.Transparent;
-            this.disabledIconsImages.Images.SetKeyName(0, StringTable.GetText361());
-            this.disabledIconsImages.Images.SetKeyName(1, StringTable.GetText362());
-            this.disabledIconsImages.Images.SetKeyName(2, StringTable.GetText363());
-            this.disabledIconsImages.Images.SetKeyName(3, StringTable.GetText364());
-            this.disabledIconsImages.Images.SetKeyName(4, StringTable.GetText365());
-            this.disabledIconsImages.Images.SetKeyName(5, StringTable.GetText366());
-            this.disabledIconsImages.Images.SetKeyName(6, StringTable.GetText367());
-            this.disabledIconsImages.Images.SetKeyName(7, StringTable.GetText368());
-            this.disabledIconsImages.Images.SetKeyName(8, StringTable.GetText369());
-            this.disabledIconsImages.Images.SetKeyName(9, StringTable.GetText370());
-            this.disabledIconsImages.Images.SetKeyName(10, StringTable.GetText371());
-            this.disabledIconsImages.Images.SetKeyName(11, StringTable.GetText372());
-            this.disabledIconsImages.Images.SetKeyName(12, StringTable.GetText373());
-            this.disabledIconsImages.Images.SetKeyName(13, StringTable.GetText374());
-            this.disabledIconsImages.Images.SetKeyName(14, StringTable.GetText375());
-            this.disabledIconsImages.Images.SetKeyName(15, StringTable.GetText376());
-            this.disabledIconsImages.Images.SetKeyName(16, StringTable.GetText377());
-            this.disabledIconsImages.Images.SetKeyName(17, StringTable.GetText378());
-            this.disabledIconsImages.Images.SetKeyName(18, StringTable.GetText379());
-            this.disabledIconsImages.Images.SetKeyName(19, StringTable.GetText380());
-            this.disabledIconsImages.Images.SetKeyName(20, StringTable.GetText381());
-            this.disabledIconsImages.Images.SetKeyName(21, StringTable.GetText382());
-            this.disabledIconsImages.Images.SetKeyName(22, StringTable.GetText383());
-            this.disabledIconsImages.Images.SetKeyName(23, StringTable.GetText384());
-            this.disabledIconsImages.Images.SetKeyName(24, StringTable.GetText385());
-            this.disabledIconsImages.Images.SetKeyName(25, StringTable.GetText386());
-            this.disabledIconsImages.Images.SetKeyName(26, StringTable.GetText387());
-            this.disabledIconsImages.Images.SetKeyName(27, StringTable.GetText388());
-            this.disabledIconsImages.Images.SetKeyName(28, StringTable.GetText389());
-            this.disabledIconsImages.Images.SetKeyName(29, StringTable.GetText390());
-            this.disabledIconsImages.Images.SetKeyName(30, StringTable.GetText391());
-            this.disabledIconsImages.Images.SetKeyName(31, StringTable.GetText392());
-            this.disabledIconsImages.Images.SetKeyName(32, StringTable.GetText393());
+            this.mainMenuImages24.ColorDepth = System.Windows.Forms.ColorDepth.Depth32Bit;
+            this.mainMenuImages24.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject(StringTable.GetText360())));
+            this.mainMenuImages24.TransparentColor = System.Drawing.Color.Transparent;
+            this.mainMenuImages24.Images.SetKeyName(0, StringTable.GetText361());
+            this.mainMenuImages24.Images.SetKeyName(1, StringTable.GetText362());
+            this.mainMenuImages24.Images.SetKeyName(2, StringTable.GetText363());
+            this.mainMenuImages24.Images.SetKeyName(3, StringTable.GetText364());
+            this.mainMenuImages24.Images.SetKeyName(4, StringTable.GetText365());
+            this.mainMenuImages24.Images.SetKeyName(5, StringTable.GetText366());
+            this.mainMenuImages24.Images.SetKeyName(6, StringTable.GetText367());
+            this.mainMenuImages24.Images.SetKeyName(7, StringTable.GetText368());
+            this.mainMenuImages24.Images.SetKeyName(8, StringTable.GetText369());
+            this.mainMenuImages24.Images.SetKeyName(9, StringTable.GetText370());
+            this.mainMenuImages24.Images.SetKeyName(10, StringTable.GetText371());
+            this.mainMenuImages24.Images.SetKeyName(11, StringTable.GetText372());
+            this.mainMenuImages24.Images.SetKeyName(12, StringTable.GetText373());
+            this.mainMenuImages24.Images.SetKeyName(13, StringTable.GetText374());
+            this.mainMenuImages24.Images.SetKeyName(14, StringTable.GetText375());
+            this.mainMenuImages24.Images.SetKeyName(15, StringTable.GetText376());
+            this.mainMenuImages24.Images.SetKeyName(16, StringTable.GetText377());
+            this.mainMenuImages24.Images.SetKeyName(17, StringTable.GetText378());
+            this.mainMenuImages24.Images.SetKeyName(18, StringTable.GetText379());
+            this.mainMenuImages24.Images.SetKeyName(19, StringTable.GetText380());
+            this.mainMenuImages24.Images.SetKeyName(20, StringTable.GetText381());
+            this.mainMenuImages24.Images.SetKeyName(21, StringTable.GetText382());
+            this.mainMenuImages24.Images.SetKeyName(22, StringTable.GetText383());
+            this.mainMenuImages24.Images.SetKeyName(23, StringTable.GetText384());
+            this.mainMenuImages24.Images.SetKeyName(24, StringTable.GetText385());
+            this.mainMenuImages24.Images.SetKeyName(25, StringTable.GetText386());
+            this.mainMenuImages24.Images.SetKeyName(26, StringTable.GetText387());
+            this.mainMenuImages24.Images.SetKeyName(27, StringTable.GetText388());
+            this.mainMenuImages24.Images.SetKeyName(28, StringTable.GetText389());
+            this.mainMenuImages24.Images.SetKeyName(29, StringTable.GetText390());
+            this.mainMenuImages24.Images.SetKeyName(30, StringTable.GetText391());
+            this.mainMenuImages24.Images.SetKeyName(31, StringTable.GetText392());
+            this.mainMenuImages24.Images.SetKeyName(32, StringTable.GetText393());
             // 
-            // hotIconsImages
+            // mainMenuImages32
             // 
-            this.hotIconsImages.ColorDepth = System.Windows.Forms.ColorDepth.Depth32Bit;
-            this.hotIconsImages.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject(StringTable.GetText394())));
-            this.hotIconsImages.TransparentColor = System.Drawing.Color.Transparent;
-            this.hotIconsImages.Images.SetKeyName(0, StringTable.GetText395());
-            this.hotIconsImages.Images.SetKeyName(1, StringTable.GetText396());
-            this.hotIconsImages.Images.SetKeyName(2, StringTable.GetText397());
-            this.hotIconsImages.Images.SetKeyName(3, StringTable.GetText398());
-            this.hotIconsImages.Images.SetKeyName(4, StringTable.GetText399());
-            this.hotIconsImages.Images.SetKeyName(5, StringTable.GetText400());
-            this.hotIconsImages.Images.SetKeyName(6, StringTable.GetText401());
-            this.hotIconsImages.Images.SetKeyName(7, StringTable.GetText402());
-            this.hotIconsImages.Images.SetKeyName(8, StringTable.GetText403());
-            this.hotIconsImages.Images.SetKeyName(9, StringTable.GetText404());
-            this.hotIconsImages.Images.SetKeyName(10, StringTable.GetText405());
-            this.hotIconsImages.Images.SetKeyName(11, StringTable.GetText406());
-            this.hotIconsImages.Images.SetKeyName(12, StringTable.GetText407());
-            this.hotIconsImages.Images.SetKeyName(13, StringTable.GetText408());
-            this.hotIconsImages.Images.SetKeyName(14, StringTable.GetText409());
-            this.hotIconsImages.Images.SetKeyName(15, StringTable.GetText410());
-            this.hotIconsImages.Images.SetKeyName(16, StringTable.GetText411());
-            this.hotIconsImages.Images.SetKeyName(17, StringTable.GetText412());
-            this.hotIconsImages.Images.SetKeyName(18, StringTable.GetText413());
-            this.hotIconsImages.Images.SetKeyName(19, StringTable.GetText414());
-            this.hotIconsImages.Images.SetKeyName(20, StringTable.GetText415());
-            this.hotIconsImages.Images.SetKeyName(21, StringTable.GetText416());
-            this.hotIconsImages.Images.SetKeyName(22, StringTable.GetText417());
-            this.hotIconsImages.Images.SetKeyName(23, StringTable.GetText418());
-            this.hotIconsImages.Images.SetKeyName(24, StringTable.GetText419());
-            this.hotIconsImages.Images.SetKeyName(25, StringTable.GetText420());
-            this.hotIconsImages.Images.SetKeyName(26, StringTable.GetText421());
-            this.hotIconsImages.Images.SetKeyName(27, StringTable.GetText422());
-            this.hotIconsImages.Images.SetKeyName(28, StringTable.GetText423());
-            this.hotIconsImages.Images.SetKeyName(29, StringTable.GetText424());
-            this.hotIconsImages.Images.SetKeyName(30, StringTable.GetText425());
-            this.hotIconsImages.Images.SetKeyName(31, StringTable.GetText426());
-            this.hotIconsImages.Images.SetKeyName(32, StringTable.GetText427());
+            this.mainMenuImages32.ColorDepth = System.Windows.Forms.ColorDepth.Depth32Bit;
+            this.mainMenuImages32.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject(StringTable.GetText394())));
+            this.mainMenuImages32.TransparentColor = System.Drawing.Color.Transparent;
+            this.mainMenuImages32.Images.SetKeyName(0, StringTable.GetText395());
+            this.mainMenuImages32.Images.SetKeyName(1, StringTable.GetText396());
+            this.mainMenuImages32.Images.SetKeyName(2, StringTable.GetText397());
+            this.mainMenuImages32.Images.SetKeyName(3, StringTable.GetText398());
+            this.mainMenuImages32.Images.SetKeyName(4, StringTable.GetText399());
+            this.mainMenuImages32.Images.SetKeyName(5, StringTable.GetText400());
+            this.mainMenuImages32.Images.SetKeyName(6, StringTable.GetText401());
+            this.mainMenuImages32.Images.SetKeyName(7, StringTable.GetText402());
+            this.mainMenuImages32.Images.SetKeyName(8, StringTable.GetText403());
+            this.mainMenuImages32.Images.SetKeyName(9, StringTable.GetText404());
+            this.mainMenuImages32.Images.SetKeyName(10, StringTable.GetText405());
+            this.mainMenuImages32.Images.SetKeyName(11, StringTable.GetText406());
+            this.mainMenuImages32.Images.SetKeyName(12, StringTable.GetText407());
+            this.mainMenuImages32.Images.SetKeyName(13, StringTable.GetText408());
+            this.mainMenuImages32.Images.SetKeyName(14, StringTable.GetText409());
+            this.mainMenuImages32.Images.SetKeyName(15, StringTable.GetText410());
+            this.mainMenuImages32.Images.SetKeyName(16, StringTable.GetText411());
+            this.mainMenuImages32.Images.SetKeyName(17, StringTable.GetText412());
+            this.mainMenuImages32.Images.SetKeyName(18, StringTable.GetText413());
+            this.mainMenuImages32.Images.SetKeyName(19, StringTable.GetText414());
+            this.mainMenuImages32.Images.SetKeyName(20, StringTable.GetText415());
+            this.mainMenuImages32.Images.SetKeyName(21, StringTable.GetText416());
+            this.mainMenuImages32.Images.SetKeyName(22, StringTable.GetText417());
+            this.mainMenuImages32.Images.SetKeyName(23, StringTable.GetText418());
+            this.mainMenuImages32.Images.SetKeyName(24, StringTable.GetText419());
+            this.mainMenuImages32.Images.SetKeyName(25, StringTable.GetText420());
+            this.mainMenuImages32.Images.SetKeyName(26, StringTable.GetText421());
+            this.mainMenuImages32.Images.SetKeyName(27, StringTable.GetText422());
+            this.mainMenuImages32.Images.SetKeyName(28, StringTable.GetText423());
+            this.mainMenuImages32.Images.SetKeyName(29, StringTable.GetText424());
+            this.mainMenuImages32.Images.SetKeyName(30, StringTable.GetText425());
+            this.mainMenuImages32.Images.SetKeyName(31, StringTable.GetText426());
+            this.mainMenuImages32.Images.SetKeyName(32, StringTable.GetText427());
             // 
-            // playIconsImages
+            // processMenuImages32
             // 
-            this.playIconsImages.ColorDepth = System.Windows.Forms.ColorDepth.Depth32Bit;
-            this.playIconsImages.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject(StringTable.GetText428())));
-            this.playIconsImages.TransparentColor = System.Drawing.Color.Transparent;
-            this.playIconsImages.Images.SetKeyName(0, StringTable.GetText429());
-            this.playIconsImages.Images.SetKeyName(1, StringTable.GetText430());
-            this.playIconsImages.Images.SetKeyName(2, StringTable.GetText431());
-            this.playIconsImages.Images.SetKeyName(3, StringTable.GetText432());
-            this.playIconsImages.Images.SetKeyName(4, StringTable.GetText433());
-            this.playIconsImages.Images.SetKeyName(5, StringTable.GetText434());
-            this.playIconsImages.Images.SetKeyName(6, StringTable.GetText435());
+            this.processMenuImages32.ColorDepth = System.Windows.Forms.ColorDepth.Depth32Bit;
+            this.processMenuImages32.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject(StringTable.GetText428())));
+            this.processMenuImages32.TransparentColor = System.Drawing.Color.Transparent;
+            this.processMenuImages32.Images.SetKeyName(0, StringTable.GetText429());
+            this.processMenuImages32.Images.SetKeyName(1, StringTable.GetText430());
+            this.processMenuImages32.Images.SetKeyName(2, StringTable.GetText431());
+            this.processMenuImages32.Images.SetKeyName(3, StringTable.GetText432());
+            this.processMenuImages32.Images.SetKeyName(4, StringTable.GetText433());
+            this.processMenuImages32.Images.SetKeyName(5, StringTable.GetText434());
+            this.processMenuImages32.Images.SetKeyName(6, StringTable.GetText435());
             // 
-            // editIconsImages
+            // processMenuImages24
             // 
-            this.editIconsImages.ColorDepth = System.Windows.Forms.ColorDepth.Depth32Bit;
-            this.editIconsImages.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject(StringTable.GetText436())));
-            this.editIconsImages.TransparentColor = System.Drawing.Color.Transparent;
-            this.editIconsImages.Images.SetKeyName(0, StringTable.GetText437());
-            this.editIconsImages.Images.SetKeyName(1, StringTable.GetText438());
-            this.editIconsImages.Images.SetKeyName(2, StringTable.GetText439());
-            this.editIconsImages.Images.SetKeyName(3, StringTable.GetText440());
-            this.editIconsImages.Images.SetKeyName(4, StringTable.GetText441());
-            this.editIconsImages.Images.SetKeyName(5, StringTable.GetText442());
-            this.editIconsImages.Images.SetKeyName(6, StringTable.GetText443());
+            this.processMenuImages24.ColorDepth = System.Windows.Forms.ColorDepth.Depth32Bit;
+            this.processMenuImages24.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject(StringTable.GetText436())));
+            this.processMenuImages24.TransparentColor = System.Drawing.Color.Transparent;
+            this.processMenuImages24.Images.SetKeyName(0, StringTable.GetText437());
+            this.processMenuImages24.Images.SetKeyName(1, StringTable.GetText438());
+            this.processMenuImages24.Images.SetKeyName(2, StringTable.GetText439());
+            this.processMenuImages24.Images.SetKeyName(3, StringTable.GetText440());
+            this.processMenuImages24.Images.SetKeyName(4, StringTable.GetText441());
+            this.processMenuImages24.Images.SetKeyName(5, StringTable.GetText442());
+            this.processMenuImages24.Images.SetKeyName(6, StringTable.GetText443());
             // 
-            // effectIconsImages
+            // processMenuImages16
             // 
-            this.effectIconsImages.ColorDepth = System.Windows.Forms.ColorDepth.Depth32Bit;
-            this.effectIconsImages.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject(StringTable.GetText444())));
-            this.effectIconsImages.TransparentColor = System.Drawing.Color.Transparent;
-            this.effectIconsImages.Images.SetKeyName(0, StringTable.GetText445());
-            this.effectIconsImages.Images.SetKeyName(1, StringTable.GetText446());
-            this.effectIconsImages.Images.SetKeyName(2, StringTable.GetText447());
-            this.effectIconsImages.Images.SetKeyName(3, StringTable.GetText448());
-            this.effectIconsImages.Images.SetKeyName(4, StringTable.GetText449());
-            this.effectIconsImages.Images.SetKeyName(5, StringTable.GetText450());
-            this.effectIconsImages.Images.SetKeyName(6, StringTable.GetText451());
+            this.processMenuImages16.ColorDepth = System.Windows.Forms.ColorDepth.Depth32Bit;
+            this.processMenuImages16.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject(StringTable.GetText444())));
+            this.processMenuImages16.TransparentColor = System.Drawing.Color.Transparent;
+            this.processMenuImages16.Images.SetKeyName(0, StringTable.GetText445());
+            this.processMenuImages16.Images.SetKeyName(1, StringTable.GetText446());
+            this.processMenuImages16.Images.SetKeyName(2, StringTable.GetText447());
+            this.processMenuImages16.Images.SetKeyName(3, StringTable.GetText448());
+            this.processMenuImages16.Images.SetKeyName(4, StringTable.GetText449());
+            this.processMenuImages16.Images.SetKeyName(5, StringTable.GetText450());
+            this.processMenuImages16.Images.SetKeyName(6, StringTable.GetText451());
             // 
-            // viewIconsImages
+            // toolbarImages24
             // 
-            this.viewIconsImages.ColorDepth = System.Windows.Forms.ColorDepth.Depth32Bit;
-            this.viewIconsImages.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject(StringTable.GetText452())));
-            this.viewIconsImages.TransparentColor = System.Drawing.Color.Transparent;
-            this.viewIconsImages.Images.SetKeyName(0, StringTable.GetText361());
-            this.viewIconsImages.Images.SetKeyName(1, StringTable.GetText362());
-            this.viewIconsImages.Images.SetKeyName(2, StringTable.GetText365());
-            this.viewIconsImages.Images.SetKeyName(3, StringTable.GetText366());
-            this.viewIconsImages.Images.SetKeyName(4, StringTable.GetText367());
-            this.viewIconsImages.Images.SetKeyName(5, StringTable.GetText368());
-            this.viewIconsImages.Images.SetKeyName(6, StringTable.GetText369());
-            this.viewIconsImages.Images.SetKeyName(7, StringTable.GetText377());
-            this.viewIconsImages.Images.SetKeyName(8, StringTable.GetText378());
-            this.viewIconsImages.Images.SetKeyName(9, StringTable.GetText370());
-            this.viewIconsImages.Images.SetKeyName(10, StringTable.GetText371());
-            this.viewIconsImages.Images.SetKeyName(11, StringTable.GetText372());
-            this.viewIconsImages.Images.SetKeyName(12, StringTable.GetText373());
-            this.viewIconsImages.Images.SetKeyName(13, StringTable.GetText374());
-            this.viewIconsImages.Images.SetKeyName(14, StringTable.GetText375());
-            this.viewIconsImages.Images.SetKeyName(15, StringTable.GetText376());
-            this.viewIconsImages.Images.SetKeyName(16, StringTable.GetText438());
-            this.viewIconsImages.Images.SetKeyName(17, StringTable.GetText443());
+            this.toolbarImages24.ColorDepth = System.Windows.Forms.ColorDepth.Depth32Bit;
+            this.toolbarImages24.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject(StringTable.GetText452())));
+            this.toolbarImages24.TransparentColor = System.Drawing.Color.Transparent;
+            this.toolbarImages24.Images.SetKeyName(0, StringTable.GetText361());
+            this.toolbarImages24.Images.SetKeyName(1, StringTable.GetText362());
+            this.toolbarImages24.Images.SetKeyName(2, StringTable.GetText365());
+            this.toolbarImages24.Images.SetKeyName(3, StringTable.GetText366());
+            this.toolbarImages24.Images.SetKeyName(4, StringTable.GetText367());
+            this.toolbarImages24.Images.SetKeyName(5, StringTable.GetText368());
+            this.toolbarImages24.Images.SetKeyName(6, StringTable.GetText369());
+            this.toolbarImages24.Images.SetKeyName(7, StringTable.GetText377());
+            this.toolbarImages24.Images.SetKeyName(8, StringTable.GetText378());
+            this.toolbarImages24.Images.SetKeyName(9, StringTable.GetText370());
+            this.toolbarImages24.Images.SetKeyName(10, StringTable.GetText371());
+            this.toolbarImages24.Images.SetKeyName(11, StringTable.GetText372());
+            this.toolbarImages24.Images.SetKeyName(12, StringTable.GetText373());
+            this.toolbarImages24.Images.SetKeyName(13, StringTable.GetText374());
+            this.toolbarImages24.Images.SetKeyName(14, StringTable.GetText375());
+            this.toolbarImages24.Images.SetKeyName(15, StringTable.GetText376());
+            this.toolbarImages24.Images.SetKeyName(16, StringTable.GetText438());
+            this.toolbarImages24.Images.SetKeyName(17, StringTable.GetText443());
             // 
-            // extraIconsImages
+            // toolbarImages36
             // 
-            this.extraIconsImages.ColorDepth = System.Windows.Forms.ColorDepth.Depth32Bit;
-            this.extraIconsImages.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject(StringTable.GetText453())));
-            this.extraIconsImages.TransparentColor = System.Drawing.Color.Transparent;
-            this.extraIconsImages.Images.SetKeyName(0, StringTable.GetText454());
-            this.extraIconsImages.Images.SetKeyName(1, StringTable.GetText455());
-            this.extraIconsImages.Images.SetKeyName(2, StringTable.GetText456());
-            this.extraIconsImages.Images.SetKeyName(3, StringTable.GetText457());
-            this.extraIconsImages.Images.SetKeyName(4, StringTable.GetText458());
-            this.extraIconsImages.Images.SetKeyName(5, StringTable.GetText459());
-            this.extraIconsImages.Images.SetKeyName(6, StringTable.GetText460());
-            this.extraIconsImages.Images.SetKeyName(7, StringTable.GetText461());
-            this.extraIconsImages.Images.SetKeyName(8, StringTable.GetText462());
-            this.extraIconsImages.Images.SetKeyName(9, StringTable.GetText463());
-            this.extraIconsImages.Images.SetKeyName(10, StringTable.GetText464());
-            this.extraIconsImages.Images.SetKeyName(11, StringTable.GetText465());
-            this.extraIconsImages.Images.SetKeyName(12, StringTable.GetText466());
-            this.extraIconsImages.Images.SetKeyName(13, StringTable.GetText467());
-            this.extraIconsImages.Images.SetKeyName(14, StringTable.GetText468());
-            this.extraIconsImages.Images.SetKeyName(15, StringTable.GetText469());
-            this.extraIconsImages.Images.SetKeyName(16, StringTable.GetText470());
-            this.extraIconsImages.Images.SetKeyName(17, StringTable.GetText471());
+            this.toolbarImages36.ColorDepth = System.Windows.Forms.ColorDepth.Depth32Bit;
+            this.toolbarImages36.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject(StringTable.GetText453())));
+            this.toolbarImages36.TransparentColor = System.Drawing.Color.Transparent;
+            this.toolbarImages36.Images.SetKeyName(0, StringTable.GetText454());
+            this.toolbarImages36.Images.SetKeyName(1, StringTable.GetText455());
+            this.toolbarImages36.Images.SetKeyName(2, StringTable.GetText456());
+            this.toolbarImages36.Images.SetKeyName(3, StringTable.GetText457());
+            this.toolbarImages36.Images.SetKeyName(4, StringTable.GetText458());
+            this.toolbarImages36.Images.SetKeyName(5, StringTable.GetText459());
+            this.toolbarImages36.Images.SetKeyName(6, StringTable.GetText460());
+            this.toolbarImages36.Images.SetKeyName(7, StringTable.GetText461());
+            this.toolbarImages36.Images.SetKeyName(8, StringTable.GetText462());
+            this.toolbarImages36.Images.SetKeyName(9, StringTable.GetText463());
+            this.toolbarImages36.Images.SetKeyName(10, StringTable.GetText464());
+            this.toolbarImages36.Images.SetKeyName(11, StringTable.GetText465());
+            this.toolbarImages36.Images.SetKeyName(12, StringTable.GetText466());
+            this.toolbarImages36.Images.SetKeyName(13, StringTable.GetText467());
+            this.toolbarImages36.Images.SetKeyName(14, StringTable.GetText468());
+            this.toolbarImages36.Images.SetKeyName(15, StringTable.GetText469());
+            this.toolbarImages36.Images.SetKeyName(16, StringTable.GetText470());
+            this.toolbarImages36.Images.SetKeyName(17, StringTable.GetText471());
             // 
-            // helpIconsImages
+            // toolbarImages48
             // 
-            this.helpIconsImages.ColorDepth = System.Windows.Forms.ColorDepth.Depth32Bit;
-            this.helpIconsImages.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject(StringTable.GetText472())));
-            this.helpIconsImages.TransparentColor = System.Drawing.Color.Transparent;
-            this.helpIconsImages.Images.SetKeyName(0, StringTable.GetText473());
-            this.helpIconsImages.Images.SetKeyName(1, StringTable.GetText474());
-            this.helpIconsImages.Images.SetKeyName(2, StringTable.GetText475());
-            this.helpIconsImages.Images.SetKeyName(3, StringTable.GetText476());
-            this.helpIconsImages.Images.SetKeyName(4, StringTable.GetText477());
-            this.helpIconsImages.Images.SetKeyName(5, StringTable.GetText478());
-            this.helpIconsImages.Images.SetKeyName(6, StringTable.GetText479());
-            this.helpIconsImages.Images.SetKeyName(7, StringTable.GetText480());
-            this.helpIconsImages.Images.SetKeyName(8, StringTable.GetText481());
-            this.helpIconsImages.Images.SetKeyName(9, StringTable.GetText482());
-            this.helpIconsImages.Images.SetKeyName(10, StringTable.GetText483());
-            this.helpIconsImages.Images.SetKeyName(11, StringTable.GetText484());
-            this.helpIconsImages.Images.SetKeyName(12, StringTable.GetText485());
-            this.helpIconsImages.Images.SetKeyName(13, StringTable.GetText486());
-            this.helpIconsImages.Images.SetKeyName(14, StringTable.GetText487());
-            this.helpIconsImages.Images.SetKeyName(15, StringTable.GetText488());
-            this.helpIconsImages.Images.SetKeyName(16, StringTable.GetText489());
-            this.helpIconsImages.Images.SetKeyName(17, StringTable.GetText490());
+            this.toolbarImages48.ColorDepth = System.Windows.Forms.ColorDepth.Depth32Bit;
+            this.toolbarImages48.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject(StringTable.GetText472())));
+            this.toolbarImages48.TransparentColor = System.Drawing.Color.Transparent;
+            this.toolbarImages48.Images.SetKeyName(0, StringTable.GetText473());
+            this.toolbarImages48.Images.SetKeyName(1, StringTable.GetText474());
+            this.toolbarImages48.Images.SetKeyName(2, StringTable.GetText475());
+            this.toolbarImages48.Images.SetKeyName(3, StringTable.GetText476());
+            this.toolbarImages48.Images.SetKeyName(4, StringTable.GetText477());
+            this.toolbarImages48.Images.SetKeyName(5, StringTable.GetText478());
+            this.toolbarImages48.Images.SetKeyName(6, StringTable.GetText479());
+            this.toolbarImages48.Images.SetKeyName(7, StringTable.GetText480());
+            this.toolbarImages48.Images.SetKeyName(8, StringTable.GetText481());
+            this.toolbarImages48.Images.SetKeyName(9, StringTable.GetText482());
+            this.toolbarImages48.Images.SetKeyName(10, StringTable.GetText483());
+            this.toolbarImages48.Images.SetKeyName(11, StringTable.GetText484());
+            this.toolbarImages48.Images.SetKeyName(12, StringTable.GetText485());
+            this.toolbarImages48.Images.SetKeyName(13, StringTable.GetText486());
+            this.toolbarImages48.Images.SetKeyName(14, StringTable.GetText487());
+            this.toolbarImages48.Images.SetKeyName(15, StringTable.GetText488());
+            this.toolbarImages48.Images.SetKeyName(16, StringTable.GetText489());
+            this.toolbarImages48.Images.SetKeyName(17, StringTable.GetText490());
             // 
-            // statusIconsImages
+            // effectsToolbarImages24
             // 
-            this.statusIconsImages.ColorDepth = System.Windows.Forms.ColorDepth.Depth32Bit;
-            this.statusIconsImages.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject(StringTable.GetText491())));
-            this.statusIconsImages.TransparentColor = System.Drawing.Color.Transparent;
-            this.statusIconsImages.Images.SetKeyName(0, StringTable.GetText379());
-            this.statusIconsImages.Images.SetKeyName(1, StringTable.GetText380());
-            this.statusIconsImages.Images.SetKeyName(2, StringTable.GetText381());
-            this.statusIconsImages.Images.SetKeyName(3, StringTable.GetText382());
-            this.statusIconsImages.Images.SetKeyName(4, StringTable.GetText383());
-            this.statusIconsImages.Images.SetKeyName(5, StringTable.GetText384());
-            this.statusIconsImages.Images.SetKeyName(6, StringTable.GetText385());
-            this.statusIconsImages.Images.SetKeyName(7, StringTable.GetText386());
-            this.statusIconsImages.Images.SetKeyName(8, StringTable.GetText387());
-            this.statusIconsImages.Images.SetKeyName(9, StringTable.GetText388());
-            this.statusIconsImages.Images.SetKeyName(10, StringTable.GetText389());
-            this.statusIconsImages.Images.SetKeyName(11, StringTable.GetText390());
-            this.statusIconsImages.Images.SetKeyName(12, StringTable.GetText391());
+            this.effectsToolbarImages24.ColorDepth = System.Windows.Forms.ColorDepth.Depth32Bit;
+            this.effectsToolbarImages24.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject(StringTable.GetText491())));
+            this.effectsToolbarImages24.TransparentColor = System.Drawing.Color.Transparent;
+            this.effectsToolbarImages24.Images.SetKeyName(0, StringTable.GetText379());
+            this.effectsToolbarImages24.Images.SetKeyName(1, StringTable.GetText380());
+            this.effectsToolbarImages24.Images.SetKeyName(2, StringTable.GetText381());
+            this.effectsToolbarImages24.Images.SetKeyName(3, StringTable.GetText382());
+            this.effectsToolbarImages24.Images.SetKeyName(4, StringTable.GetText383());
+            this.effectsToolbarImages24.Images.SetKeyName(5, StringTable.GetText384());
+            this.effectsToolbarImages24.Images.SetKeyName(6, StringTable.GetText385());
+            this.effectsToolbarImages24.Images.SetKeyName(7, StringTable.GetText386());
+            this.effectsToolbarImages24.Images.SetKeyName(8, StringTable.GetText387());
+            this.effectsToolbarImages24.Images.SetKeyName(9, StringTable.GetText388());
+            this.effectsToolbarImages24.Images.SetKeyName(10, StringTable.GetText389());
+            this.effectsToolbarImages24.Images.SetKeyName(11, StringTable.GetText390());
+            this.effectsToolbarImages24.Images.SetKeyName(12, StringTable.GetText391());
             // 
-            // trackIconsImages
+            // effectsToolbarImages36
             // 
-            this.trackIconsImages.ColorDepth = System.Windows.Forms.ColorDepth.Depth32Bit;
-            this.trackIconsImages.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject(StringTable.GetText492())));
-            this.trackIconsImages.TransparentColor = System.Drawing.Color.Transparent;
-            this.trackIconsImages.Images.SetKeyName(0, StringTable.GetText493());
-            this.trackIconsImages.Images.SetKeyName(1, StringTable.GetText494());
-            this.trackIconsImages.Images.SetKeyName(2, StringTable.GetText495());
-            this.trackIconsImages.Images.SetKeyName(3, StringTable.GetText496());
-            this.trackIconsImages.Images.SetKeyName(4, StringTable.GetText497());
-            this.trackIconsImages.Images.SetKeyName(5, StringTable.GetText498());
-            this.trackIconsImages.Images.SetKeyName(6, StringTable.GetText499());
-            this.trackIconsImages.Images.SetKeyName(7, StringTable.GetText500());
-            this.trackIconsImages.Images.SetKeyName(8, StringTable.GetText501());
-            this.trackIconsImages.Images.SetKeyName(9, StringTable.GetText502());
-            this.trackIconsImages.Images.SetKeyName(10, StringTable.GetText503());
-            this.trackIconsImages.Images.SetKeyName(11, StringTable.GetText504());
-            this.trackIconsImages.Images.SetKeyName(12, StringTable.GetText505());
+            this.effectsToolbarImages36.ColorDepth = System.Windows.Forms.ColorDepth.Depth32Bit;
+            this.effectsToolbarImages36.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject(StringTable.GetText492())));
+            this.effectsToolbarImages36.TransparentColor = System.Drawing.Color.Transparent;
+            this.effectsToolbarImages36.Images.SetKeyName(0, StringTable.GetText493());
+            this.effectsToolbarImages36.Images.SetKeyName(1, StringTable.GetText494());
+            this.effectsToolbarImages36.Images.SetKeyName(2, StringTable.GetText495());
+            this.effectsToolbarImages36.Images.SetKeyName(3, StringTable.GetText496());
+            this.effectsToolbarImages36.Images.SetKeyName(4, StringTable.GetText497());
+            this.effectsToolbarImages36.Images.SetKeyName(5, StringTable.GetText498());
+            this.effectsToolbarImages36.Images.SetKeyName(6, StringTable.GetText499());
+            this.effectsToolbarImages36.Images.SetKeyName(7, StringTable.GetText500());
+            this.effectsToolbarImages36.Images.SetKeyName(8, StringTable.GetText501());
+            this.effectsToolbarImages36.Images.SetKeyName(9, StringTable.GetText502());
+            this.effectsToolbarImages36.Images.SetKeyName(10, StringTable.GetText503());
+            this.effectsToolbarImages36.Images.SetKeyName(11, StringTable.GetText504());
+            this.effectsToolbarImages36.Images.SetKeyName(12, StringTable.GetText505());
             // 
-            // libraryIconsImages
+            // effectsToolbarImages48
             // 
-            this.libraryIconsImages.ColorDepth = System.Windows.Forms.ColorDepth.Depth32Bit;
-            this.libraryIconsImages.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject(StringTable.GetText506())));
-            this.libraryIconsImages.TransparentColor = System.Drawing.Color.Transparent;
-            this.libraryIconsImages.Images.SetKeyName(0, StringTable.GetText507());
-            this.libraryIconsImages.Images.SetKeyName(1, StringTable.GetText508());
-            this.libraryIconsImages.Images.SetKeyName(2, StringTable.GetText509());
-            this.libraryIconsImages.Images.SetKeyName(3, StringTable.GetText510());
-            this.libraryIconsImages.Images.SetKeyName(4, StringTable.GetText511());
-            this.libraryIconsImages.Images.SetKeyName(5, StringTable.GetText512());
-            this.libraryIconsImages.Images.SetKeyName(6, StringTable.GetText513());
-            this.libraryIconsImages.Images.SetKeyName(7, StringTable.GetText514());
-            this.libraryIconsImages.Images.SetKeyName(8, StringTable.GetText515());
-            this.libraryIconsImages.Images.SetKeyName(9, StringTable.GetText516());
-            this.libraryIconsImages.Images.SetKeyName(10, StringTable.GetText517());
-            this.libraryIconsImages.Images.SetKeyName(11, StringTable.GetText518());
-            this.libraryIconsImages.Images.SetKeyName(12, StringTable.GetText519());
+            this.effectsToolbarImages48.ColorDepth = System.Windows.Forms.ColorDepth.Depth32Bit;
+            this.effectsToolbarImages48.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject(StringTable.GetText506())));
+            this.effectsToolbarImages48.TransparentColor = System.Drawing.Color.Transparent;
+            this.effectsToolbarImages48.Images.SetKeyName(0, StringTable.GetText507());
+            this.effectsToolbarImages48.Images.SetKeyName(1, StringTable.GetText508());
+            this.effectsToolbarImages48.Images.SetKeyName(2, StringTable.GetText509());
+            this.effectsToolbarImages48.Images.SetKeyName(3, StringTable.GetText510());
+            this.effectsToolbarImages48.Images.SetKeyName(4, StringTable.GetText511());
+            this.effectsToolbarImages48.Images.SetKeyName(5, StringTable.GetText512());
+            this.effectsToolbarImages48.Images.SetKeyName(6, StringTable.GetText513());
+            this.effectsToolbarImages48.Images.SetKeyName(7, StringTable.GetText514());
+            this.effectsToolbarImages48.Images.SetKeyName(8, StringTable.GetText515());
+            this.effectsToolbarImages48.Images.SetKeyName(9, StringTable.GetText516());
+            this.effectsToolbarImages48.Images.SetKeyName(10, StringTable.GetText517());
+            this.effectsToolbarImages48.Images.SetKeyName(11, StringTable.GetText518());
+            this.effectsToolbarImages48.Images.SetKeyName(12, StringTable.GetText519());
             // 
             // FormMain
             // 

@@ -23,169 +23,169 @@ namespace AudioEditor
         private System.ComponentModel.IContainer components;
         private MenuStrip mainMenu;
         private ToolStripMenuItem fileMenu;
-        private ToolStripMenuItem editMenu;
-        private ToolStripMenuItem viewMenu;
+        private ToolStripMenuItem newMenuItem;
+        private ToolStripMenuItem openMenuItem;
         private ToolStripSeparator fileMenuSeparator;
-        private ToolStripMenuItem toolsMenu;
+        private ToolStripMenuItem exitMenuItem;
         private OpenFileDialog openFileDialog;
         private GTAudioEditor2.UserControlGTAudioEditor audioEditor;
         private SaveFileDialog saveFileDialog;
         private GroupBox infoGroupBox;
-        private Label nameLabel;
-        private Label sizeLabel;
-        private Label durationLabel;
-        private Label sampleRateLabel;
+        private Label selectionStartLabel;
+        private Label selectionEndLabel;
+        private Label selectionLengthLabel;
+        private Label lengthLabel;
         private Label channelsLabel;
         private Label bitsLabel;
         private ContextMenuStrip contextMenu;
         private ToolStripMenuItem contextUndoItem;
-        private ToolStripMenuItem contextRedoItem;
+        private ToolStripMenuItem contextStopRecordingItem;
         private ToolStripMenuItem contextDeleteItem;
-        private ToolStripMenuItem contextCopyItem;
-        private ToolStripMenuItem contextPasteItem;
+        private ToolStripMenuItem contextFadeOutItem;
+        private ToolStripMenuItem contextInsertSilenceItem;
         private Label dataLabel;
         private Label statusDetailLabel;
-        private ToolStripMenuItem zoomMenuItem;
-        private ToolStripMenuItem selectAllMenuItem;
-        private ToolStripMenuItem clearSelectionMenuItem;
-        private ToolStripMenuItem trimMenuItem;
+        private ToolStripMenuItem saveAsMenuItem;
+        private ToolStripMenuItem editMenu;
+        private ToolStripMenuItem optionsMenu;
+        private ToolStripMenuItem processMenu;
+        private ToolStripMenuItem mixFileMenuItem;
+        private ToolStripMenuItem mixerMenuItem;
+        private ToolStripMenuItem filtersMenu;
+        private ToolStripMenuItem lowPassMenuItem;
+        private ToolStripMenuItem highPassMenuItem;
+        private ToolStripMenuItem bandPassMenuItem;
+        private ToolStripMenuItem bandRejectMenuItem;
+        private ToolStripMenuItem equalizerMenuItem;
         private ToolStripMenuItem normalizeMenuItem;
-        private ToolStripMenuItem fadeMenuItem;
-        private ToolStripMenuItem reverseMenuItem;
-        private ToolStripMenuItem convertMenuItem;
-        private ToolStripMenuItem resampleMenuItem;
-        private ToolStripMenuItem changeVolumeMenuItem;
-        private ToolStripMenuItem changePitchMenuItem;
-        private ToolStripMenuItem mixMenuItem;
-        private ToolStripMenuItem applyEffectMenuItem;
-        private ToolStripMenuItem loopMenuItem;
+        private ToolStripMenuItem nextFileInFolderMenuItem;
         private ToolStripMenuItem deleteMenuItem;
-        private ToolStripMenuItem cutMenuItem;
+        private ToolStripMenuItem playFromPositionMenuItem;
         private ToolStripSeparator editSeparator;
-        private ToolStripMenuItem copyMenuItem;
-        private ToolStripMenuItem pasteMenuItem;
-        private ToolStripMenuItem exportMenuItem;
-        private ToolStripMenuItem importMenuItem;
+        private ToolStripMenuItem fadeOutMenuItem;
+        private ToolStripMenuItem toolsMenu;
+        private ToolStripMenuItem fadeInMenuItem;
+        private ToolStripMenuItem stopRecordingMenuItem;
         private StatusStrip statusStrip;
         private ToolStripStatusLabel statusLabel;
         private ToolStripStatusLabel progressLabel;
-        private ToolStripMenuItem helpMenuItem;
+        private ToolStripMenuItem openFileMenuItem;
         private ToolStrip toolStrip;
         private ToolStripButton newButton;
         private ToolStripButton openButton;
         private ToolStrip secondaryToolStrip;
         private ToolStripSeparator toolbarSeparator1;
-        private ToolStripButton saveButton;
         private ToolStripButton saveAsButton;
-        private ToolStripButton playButton;
+        private ToolStripButton openToolButton;
+        private ToolStripButton playSelectionButton;
         private ToolStripSeparator toolbarSeparator2;
-        private ToolStripButton exportButton;
-        private ToolStripButton importButton;
-        private ToolStripButton previewButton;
+        private ToolStripButton insertSilenceButton;
+        private ToolStripButton stopRecordingButton;
+        private ToolStripButton stopRecordingToolButton;
         private ToolStripSeparator toolbarSeparator3;
         private ToolStripButton undoButton;
-        private ToolStripButton redoButton;
-        private ToolStripMenuItem settingsMenuItem;
-        private ToolStripMenuItem languageMenuItem;
-        private ToolStripMenuItem optionsMenuItem;
+        private ToolStripButton recordButton;
+        private ToolStripMenuItem libraryFoldersMenuItem;
+        private ToolStripMenuItem startRecordingMenuItem;
+        private ToolStripMenuItem trimMenuItem;
         private ToolStripSeparator languageSeparator;
         private ToolStripMenuItem englishMenuItem;
         private ToolStripMenuItem frenchMenuItem;
         private ToolStripMenuItem germanMenuItem;
         private ToolStripMenuItem spanishMenuItem;
         private ToolStripMenuItem italianMenuItem;
-        private ToolStripMenuItem japaneseMenuItem;
+        private ToolStripMenuItem speedMenu;
         private ToolStripMenuItem chineseMenuItem;
         private ToolStripSeparator helpSeparator;
         private ToolStripMenuItem aboutMenuItem;
-        private ToolStripMenuItem checkUpdatesMenuItem;
-        private ToolStripMenuItem licenseMenuItem;
-        private ToolStripMenuItem documentationMenuItem;
-        private ToolStripMenuItem supportMenuItem;
+        private ToolStripMenuItem buyMenuItem;
+        private ToolStripMenuItem registerMenuItem;
+        private ToolStripMenuItem browseSoundEffectsMenuItem;
+        private ToolStripMenuItem browseSoundTracksMenuItem;
         private ToolStripSeparator playbackSeparator;
         private ToolStripMenuItem playMenuItem;
-        private ToolStripMenuItem pauseMenuItem;
+        private ToolStripMenuItem stopMenuItem;
         private ToolStripButton playToolButton;
-        private ToolStripButton pauseToolButton;
+        private ToolStripButton stopToolButton;
         private ToolStripSeparator transportSeparator;
-        private ToolStripButton skipBackButton;
-        private ToolStripButton skipForwardButton;
-        private ToolStripButton loopButton;
+        private ToolStripButton goToStartButton;
+        private ToolStripButton goToSelectionStartButton;
+        private ToolStripButton fadeOutButton;
         private ToolStripSeparator viewSeparator;
-        private ToolStripMenuItem viewLogMenuItem;
-        private ToolStripMenuItem clearLogMenuItem;
-        private DurationNumericBox previewCommand;
-        private DurationNumericBox volumeCommand;
-        private DurationNumericBox effectCommand;
-        private DurationNumericBox exportCommand;
-        private ToolStripButton zoomInButton;
-        private ToolStripButton zoomOutButton;
-        private ToolStripButton zoomFitButton;
-        private ToolStripButton selectAllButton;
-        private ToolStripButton clearSelectionButton;
+        private ToolStripMenuItem saveSelectionMenuItem;
+        private ToolStripMenuItem insertSoundEffectMenuItem;
+        private DurationNumericBox selectionStartBox;
+        private DurationNumericBox lengthBox;
+        private DurationNumericBox selectionLengthBox;
+        private DurationNumericBox selectionEndBox;
+        private ToolStripButton pitchButton;
         private ToolStripButton trimButton;
-        private ToolStripButton normalizeButton;
-        private ToolStripButton fadeButton;
-        private ToolStripSeparator editToolSeparator;
+        private ToolStripButton mixerButton;
+        private ToolStripButton mixFileButton;
         private ToolStripButton reverseButton;
-        private ToolStripButton convertButton;
-        private ToolStripButton resampleButton;
-        private ToolStripButton changeVolumeButton;
-        private ToolStripButton changePitchButton;
-        private ToolStripMenuItem zoomInMenuItem;
-        private ToolStripMenuItem zoomOutMenuItem;
-        private ToolStripMenuItem zoomFitMenuItem;
-        private ToolStripMenuItem trackMenuItem;
-        private ToolStripMenuItem previousTrackMenuItem;
-        private ToolStripMenuItem nextTrackMenuItem;
-        private ToolStripMenuItem playlistMenuItem;
+        private ToolStripButton insertSilenceToolButton;
+        private ToolStripButton mixerToolButton;
+        private ToolStripButton fadeInButton;
+        private ToolStripSeparator editToolSeparator;
+        private ToolStripButton pitchToolButton;
+        private ToolStripButton tempoButton;
+        private ToolStripButton invertButton;
+        private ToolStripButton volumeButton;
+        private ToolStripButton settingsButton;
+        private ToolStripMenuItem tempoMenuItem;
+        private ToolStripMenuItem pitchMenuItem;
+        private ToolStripMenuItem volumeMenuItem;
+        private ToolStripMenuItem editStopRecordingMenuItem;
+        private ToolStripMenuItem embellishMenuItem;
+        private ToolStripMenuItem contextRateItem;
+        private ToolStripMenuItem contextBrowseSoundTracksItem;
         private ToolStripSeparator playlistSeparator;
         private Timer refreshTimer;
         private Label positionLabel;
         private Label elapsedLabel;
-        private Label remainingLabel;
-        private ToolStripButton nextButton;
-        private ToolStripButton previousButton;
+        private Label hintLabel;
+        private ToolStripButton nextFileButton;
+        private ToolStripButton previousFileButton;
         private ToolStripSeparator navigationSeparator;
-        private ToolStripButton effectsButton;
+        private ToolStripButton normalizeButton;
         private ToolStripMenuItem openLibraryMenuItem;
-        private ToolStripMenuItem soundEffectsMenuItem;
-        private ToolStripMenuItem nextItemMenuItem;
-        private ToolStripMenuItem previousItemMenuItem;
+        private ToolStripMenuItem navigateMenu;
+        private ToolStripMenuItem nextFileMenuItem;
+        private ToolStripMenuItem previousFileMenuItem;
         private ToolStripMenuItem recordMenuItem;
-        private ToolStripMenuItem recentMenuItem;
-        private ToolStripMenuItem languageSubMenuItem;
-        private ToolStripMenuItem loopSettingMenuItem;
-        private ToolStripMenuItem repeatMenuItem;
+        private ToolStripMenuItem effectsMenu;
+        private ToolStripMenuItem effectsAndMixingMenuItem;
+        private ToolStripMenuItem mixSoundTrackMenuItem;
+        private ToolStripMenuItem effectsBandPassMenuItem;
         private ToolStripSeparator fileInfoSeparator;
-        private ToolStripMenuItem fileInfoMenuItem;
-        private ToolStripMenuItem openDataMenuItem;
-        private ToolStripMenuItem saveDataMenuItem;
+        private ToolStripMenuItem effectsMixFileMenuItem;
+        private ToolStripMenuItem effectsHighPassMenuItem;
+        private ToolStripMenuItem effectsLowPassMenuItem;
         private ToolStripSeparator exitSeparator;
-        private ToolStripMenuItem closeMenuItem;
-        private ToolStripMenuItem quitMenuItem;
-        private ImageList smallIconsImages;
-        private ImageList largeIconsImages;
-        private ImageList menuIconsImages;
-        private ImageList toolbarIconsImages;
-        private ImageList disabledIconsImages;
-        private ImageList hotIconsImages;
-        private ImageList playIconsImages;
-        private ImageList editIconsImages;
-        private ImageList effectIconsImages;
-        private ImageList viewIconsImages;
-        private ImageList extraIconsImages;
-        private ImageList helpIconsImages;
-        private ToolStripMenuItem toolTipMenuItem;
-        private ImageList statusIconsImages;
-        private ImageList trackIconsImages;
-        private ImageList libraryIconsImages;
-        private ToolStripMenuItem windowMenuItem;
+        private ToolStripMenuItem settingsMenuItem;
+        private ToolStripMenuItem invertMenuItem;
+        private ImageList otherMenuImages16;
+        private ImageList otherMenuImages24;
+        private ImageList otherMenuImages32;
+        private ImageList mainMenuImages16;
+        private ImageList mainMenuImages24;
+        private ImageList mainMenuImages32;
+        private ImageList processMenuImages32;
+        private ImageList processMenuImages24;
+        private ImageList processMenuImages16;
+        private ImageList toolbarImages24;
+        private ImageList toolbarImages36;
+        private ImageList toolbarImages48;
+        private ToolStripMenuItem insertSoundFileMenuItem;
+        private ImageList effectsToolbarImages24;
+        private ImageList effectsToolbarImages36;
+        private ImageList effectsToolbarImages48;
+        private ToolStripMenuItem rateMenuItem;
         private ToolStripSeparator windowSeparator;
         private ToolStripSeparator windowSeparator2;
-        private ToolStripMenuItem cascadeMenuItem;
-        private ToolStripMenuItem tileMenuItem;
-        private ToolStripMenuItem arrangeMenuItem;
+        private ToolStripMenuItem effectsMixerMenuItem;
+        private ToolStripMenuItem effectsBuyMenuItem;
+        private ToolStripMenuItem reverseMenuItem;
 
         /// <summary>
         /// This is an async void event handler. Windows Forms regains control at the first await
@@ -219,18 +219,18 @@ namespace AudioEditor
             // Each text is looked up in StringTable and passed through the license manager's
             // GetResourceString before display. Only these twelve items are set here,
             // and this method must run again for them to show another language.
-            quitMenuItem.Text = Licensing.LicenseManager.GetInstance().GetResourceString(StringTable.GetText139());
-            toolTipMenuItem.Text = Licensing.LicenseManager.GetInstance().GetResourceString(StringTable.GetText140());
-            fileInfoMenuItem.Text = Licensing.LicenseManager.GetInstance().GetResourceString(StringTable.GetText141());
-            openDataMenuItem.Text = Licensing.LicenseManager.GetInstance().GetResourceString(StringTable.GetText142());
-            saveDataMenuItem.Text = Licensing.LicenseManager.GetInstance().GetResourceString(StringTable.GetText143());
-            loopSettingMenuItem.Text = Licensing.LicenseManager.GetInstance().GetResourceString(StringTable.GetText144());
-            repeatMenuItem.Text = Licensing.LicenseManager.GetInstance().GetResourceString(StringTable.GetText145());
-            tileMenuItem.Text = Licensing.LicenseManager.GetInstance().GetResourceString(StringTable.GetText146());
-            cascadeMenuItem.Text = Licensing.LicenseManager.GetInstance().GetResourceString(StringTable.GetText147());
-            arrangeMenuItem.Text = Licensing.LicenseManager.GetInstance().GetResourceString(StringTable.GetText148());
-            windowMenuItem.Text = Licensing.LicenseManager.GetInstance().GetResourceString(StringTable.GetText149());
-            languageSubMenuItem.Text = Licensing.LicenseManager.GetInstance().GetResourceString(StringTable.GetText150());
+            invertMenuItem.Text = Licensing.LicenseManager.GetInstance().GetResourceString(StringTable.GetText139());
+            insertSoundFileMenuItem.Text = Licensing.LicenseManager.GetInstance().GetResourceString(StringTable.GetText140());
+            effectsMixFileMenuItem.Text = Licensing.LicenseManager.GetInstance().GetResourceString(StringTable.GetText141());
+            effectsHighPassMenuItem.Text = Licensing.LicenseManager.GetInstance().GetResourceString(StringTable.GetText142());
+            effectsLowPassMenuItem.Text = Licensing.LicenseManager.GetInstance().GetResourceString(StringTable.GetText143());
+            mixSoundTrackMenuItem.Text = Licensing.LicenseManager.GetInstance().GetResourceString(StringTable.GetText144());
+            effectsBandPassMenuItem.Text = Licensing.LicenseManager.GetInstance().GetResourceString(StringTable.GetText145());
+            effectsBuyMenuItem.Text = Licensing.LicenseManager.GetInstance().GetResourceString(StringTable.GetText146());
+            effectsMixerMenuItem.Text = Licensing.LicenseManager.GetInstance().GetResourceString(StringTable.GetText147());
+            reverseMenuItem.Text = Licensing.LicenseManager.GetInstance().GetResourceString(StringTable.GetText148());
+            rateMenuItem.Text = Licensing.LicenseManager.GetInstance().GetResourceString(StringTable.GetText149());
+            effectsAndMixingMenuItem.Text = Licensing.LicenseManager.GetInstance().GetResourceString(StringTable.GetText150());
         }
 
         public void UpdateMenuStates()
@@ -244,52 +244,52 @@ namespace AudioEditor
             bool isRecording = audioEditor.IsRecording();
             playMenuItem.Enabled = canPlay;
             playToolButton.Enabled = canPlay;
-            pauseMenuItem.Enabled = canPause;
-            pauseToolButton.Enabled = canPause;
+            stopMenuItem.Enabled = canPause;
+            stopToolButton.Enabled = canPause;
             deleteMenuItem.Enabled = hasSelection;
             contextDeleteItem.Enabled = hasSelection;
-            // playButton follows hasSelection, while playMenuItem and playToolButton follow
+            // playSelectionButton follows hasSelection, while playMenuItem and playToolButton follow
             // canPlay. The two can differ at the same moment.
-            playButton.Enabled = hasSelection;
+            playSelectionButton.Enabled = hasSelection;
             // These three are turned off while the editor reports busy. They come back on only
             // when this method runs again.
-            viewMenu.Enabled = !isBusy;
+            openMenuItem.Enabled = !isBusy;
             openButton.Enabled = !isBusy;
-            zoomMenuItem.Enabled = !isBusy;
+            saveAsMenuItem.Enabled = !isBusy;
             // Library, effects and export commands are turned off while recording is in progress.
             openLibraryMenuItem.Enabled = !isRecording;
-            effectsButton.Enabled = !isRecording;
-            exportMenuItem.Enabled = !isRecording;
-            exportButton.Enabled = !isRecording;
+            normalizeButton.Enabled = !isRecording;
+            fadeInMenuItem.Enabled = !isRecording;
+            insertSilenceButton.Enabled = !isRecording;
             // These four are on only while recording and off at all other times. This is the
             // opposite of the group just above.
             recordMenuItem.Enabled = isRecording;
-            importButton.Enabled = isRecording;
-            importMenuItem.Enabled = isRecording;
-            previewButton.Enabled = isRecording;
+            stopRecordingButton.Enabled = isRecording;
+            stopRecordingMenuItem.Enabled = isRecording;
+            stopRecordingToolButton.Enabled = isRecording;
             // Next is turned off only at the exact last index, folderFileCount - 1. For example,
             // with 5 items, index 4 disables it and indexes 0 to 3 enable it.
             if (folderFileIndex == folderFileCount - 1)
             {
-                nextButton.Enabled = false;
-                nextItemMenuItem.Enabled = false;
+                nextFileButton.Enabled = false;
+                nextFileMenuItem.Enabled = false;
             }
             else
             {
-                nextButton.Enabled = true;
-                nextItemMenuItem.Enabled = true;
+                nextFileButton.Enabled = true;
+                nextFileMenuItem.Enabled = true;
             }
             // Previous is turned off only at index 0. With a single item, index 0 is both first
             // and last, so both directions are off.
             if (folderFileIndex == 0)
             {
-                previousButton.Enabled = false;
-                previousItemMenuItem.Enabled = false;
+                previousFileButton.Enabled = false;
+                previousFileMenuItem.Enabled = false;
             }
             else
             {
-                previousButton.Enabled = true;
-                previousItemMenuItem.Enabled = true;
+                previousFileButton.Enabled = true;
+                previousFileMenuItem.Enabled = true;
             }
         }
 

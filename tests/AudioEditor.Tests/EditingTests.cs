@@ -36,8 +36,8 @@ namespace AudioEditor.Tests
 
         private static void Select(FormMain form, string start, string end)
         {
-            Ui.Get<DurationNumericBox>(form, "previewCommand").Text = start;
-            Ui.Get<DurationNumericBox>(form, "exportCommand").Text = end;
+            Ui.Get<DurationNumericBox>(form, "selectionStartBox").Text = start;
+            Ui.Get<DurationNumericBox>(form, "selectionEndBox").Text = end;
             Ui.Tick(form);
         }
 
@@ -49,8 +49,8 @@ namespace AudioEditor.Tests
                 Ui.Open(form, ToneFile);
                 Assert.Equal(16000ul, Ui.Editor(form).GetLength());
                 AssertClose(Tone440, Ui.Samples(form), 0.0001);
-                Assert.Equal(2.0.ToString("0.000"), Ui.Get<DurationNumericBox>(form, "volumeCommand").Text);
-                Assert.Equal(0.0.ToString("0.000"), Ui.Get<DurationNumericBox>(form, "previewCommand").Text);
+                Assert.Equal(2.0.ToString("0.000"), Ui.Get<DurationNumericBox>(form, "lengthBox").Text);
+                Assert.Equal(0.0.ToString("0.000"), Ui.Get<DurationNumericBox>(form, "selectionStartBox").Text);
                 Assert.Equal(0.0.ToString("0.000"), Ui.Get<Label>(form, "elapsedLabel").Text);
             });
         }
@@ -62,12 +62,12 @@ namespace AudioEditor.Tests
             Ui.WithMainForm(form =>
             {
                 Ui.Open(form, ToneFile);
-                Ui.Click(form, "applyEffectMenuItem");
+                Ui.Click(form, "normalizeMenuItem");
                 Select(form, 0.5.ToString(), 1.0.ToString());
                 Ui.AnswerFile(whole);
-                Ui.Click(form, "zoomMenuItem");
+                Ui.Click(form, "saveAsMenuItem");
                 Ui.AnswerFile(part);
-                Ui.Click(form, "viewLogMenuItem");
+                Ui.Click(form, "saveSelectionMenuItem");
                 Assert.False(form.HasChanges());
             });
             float[] normalized = Tone440.Select(x => x / Tone440.Max(Math.Abs)).ToArray();
@@ -82,7 +82,7 @@ namespace AudioEditor.Tests
             Ui.WithMainForm(form =>
             {
                 Ui.Open(form, ToneFile);
-                Ui.Click(form, "editMenu");
+                Ui.Click(form, "newMenuItem");
                 Assert.Equal(0ul, Ui.Editor(form).GetLength());
                 Assert.Null(Ui.Editor(form).FileName);
             });
@@ -96,23 +96,23 @@ namespace AudioEditor.Tests
                 Ui.Open(form, ToneFile);
                 Ui.Click(form, "playMenuItem");
                 form.UpdateMenuStates();
-                Assert.True(Ui.Get<ToolStripMenuItem>(form, "pauseMenuItem").Enabled);
+                Assert.True(Ui.Get<ToolStripMenuItem>(form, "stopMenuItem").Enabled);
                 Assert.False(Ui.Get<ToolStripMenuItem>(form, "playMenuItem").Enabled);
                 Ui.Wait(300);
-                Ui.Click(form, "pauseMenuItem");
+                Ui.Click(form, "stopMenuItem");
                 form.UpdateMenuStates();
                 Assert.InRange(Ui.Editor(form).GetPlayPosition(), 1600ul, 16000ul);
                 Assert.True(Ui.Get<ToolStripMenuItem>(form, "playMenuItem").Enabled);
 
                 Select(form, 1.0.ToString(), 1.5.ToString());
-                Ui.Click(form, "playButton");
+                Ui.Click(form, "playSelectionButton");
                 Assert.InRange(Ui.Editor(form).GetPlayPosition(), 8000ul, 12000ul);
-                Ui.Click(form, "pauseToolButton");
+                Ui.Click(form, "stopToolButton");
 
-                Ui.Click(form, "languageMenuItem");
+                Ui.Click(form, "startRecordingMenuItem");
                 form.UpdateMenuStates();
                 Assert.True(Ui.Get<ToolStripMenuItem>(form, "recordMenuItem").Enabled);
-                Assert.False(Ui.Get<ToolStripMenuItem>(form, "exportMenuItem").Enabled);
+                Assert.False(Ui.Get<ToolStripMenuItem>(form, "fadeInMenuItem").Enabled);
                 Ui.Wait(300);
                 Ui.Click(form, "recordMenuItem");
                 form.UpdateMenuStates();
@@ -138,8 +138,8 @@ namespace AudioEditor.Tests
             {
                 Ui.Open(form, ToneFile);
                 var editor = Ui.Editor(form);
-                DurationNumericBox start = Ui.Get<DurationNumericBox>(form, "previewCommand"), end = Ui.Get<DurationNumericBox>(form, "exportCommand"),
-                    length = Ui.Get<DurationNumericBox>(form, "effectCommand");
+                DurationNumericBox start = Ui.Get<DurationNumericBox>(form, "selectionStartBox"), end = Ui.Get<DurationNumericBox>(form, "selectionEndBox"),
+                    length = Ui.Get<DurationNumericBox>(form, "selectionLengthBox");
                 int x(double seconds) => (int)(seconds * editor.Width / 2);
                 Ui.Raise(editor, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, x(1.0), 10, 0));
                 Ui.Raise(editor, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, x(1.5), 10, 0));
@@ -155,7 +155,7 @@ namespace AudioEditor.Tests
                 Type(end, 1.75);
                 Assert.Equal((4000ul, 14000ul), (editor.GetSelectionStart(), editor.GetSelectionEnd()));
 
-                var position = Ui.Get<DurationNumericBox>(form, "volumeCommand");
+                var position = Ui.Get<DurationNumericBox>(form, "lengthBox");
                 Type(position, 1.5);
                 Ui.Raise(position, "OnKeyUp", new KeyEventArgs(Keys.Enter));
                 Assert.Equal(12000ul, editor.GetPlayPosition());
@@ -189,28 +189,28 @@ namespace AudioEditor.Tests
         /// </summary>
         private static readonly (string control, string audio, string[] answers, string file, Func<float[], float[], bool> done)[] Effects =
         {
-            ("changeVolumeMenuItem", ToneFile, new[] { "440", "200", "B" }, null, (b, a) => Rms(a) > 0.5 * Rms(b)),
-            ("changeVolumeMenuItem", MixFile, new[] { "200", "100", "W" }, null, (b, a) => Math.Abs(Amplitude(a, 200, 44100) - 0.2) < 0.01 && Amplitude(a, 5000, 44100) < 0.01),
-            ("changePitchMenuItem", ToneFile, new[] { "440", "200", "B" }, null, (b, a) => Rms(a) < 0.2 * Rms(b)),
-            ("changePitchMenuItem", MixFile, new[] { "200", "100", "W" }, null, (b, a) => Amplitude(a, 200, 44100) < 0.01 && Math.Abs(Amplitude(a, 5000, 44100) - 0.2) < 0.01),
-            ("mixMenuItem", ToneFile, new[] { "440", "6", "M", "0" }, null, (b, a) => Rms(a) > 1.5 * Rms(b)),
-            ("resampleMenuItem", ToneFile, new[] { "3000" }, null, (b, a) => Rms(a) < 0.2 * Rms(b)),
-            ("convertMenuItem", HighToneFile, new[] { "800" }, null, (b, a) => Rms(a) < 0.2 * Rms(b)),
-            ("zoomOutMenuItem", ToneFile, new[] { "12" }, null, (b, a) => a.Length == b.Length && Math.Abs(Amplitude(a, 880, 8000) - 0.5) < 0.05),
-            ("nextTrackMenuItem", ToneFile, new[] { "2" }, null, (b, a) => a.Length == b.Length / 2),
-            ("zoomInMenuItem", ToneFile, new[] { "2" }, null, (b, a) => a.Length == b.Length / 2 && Rms(a.Skip(a.Length - 400).ToArray()) > 0.25),
-            ("arrangeMenuItem", ToneFile, null, null, (b, a) => a.SequenceEqual(Enumerable.Reverse(b))),
-            ("previousTrackMenuItem", ToneFile, new[] { "0.5" }, null, (b, a) => a.Take(2000).SequenceEqual(b.Take(2000)) && Math.Abs(a[2500] - b[2500] - b[500] / 2) < 1e-4),
-            ("zoomFitMenuItem", ToneFile, new[] { "50" }, null, (b, a) => a.Zip(b, (x, y) => Math.Abs(x - y / 2)).Max() < 1e-6),
-            ("applyEffectMenuItem", ToneFile, null, null, (b, a) => Math.Abs(a.Max(Math.Abs) - 1) < 1e-6),
-            ("quitMenuItem", ToneFile, null, null, (b, a) => a.SequenceEqual(b.Select(x => -x))),
-            ("exportMenuItem", ToneFile, null, null, (b, a) => a[0] == 0 && Math.Abs(a[b.Length / 2 + 1] - b[b.Length / 2 + 1] / 2) < 0.001),
-            ("copyMenuItem", ToneFile, null, null, (b, a) => a[b.Length - 1] == 0 && Math.Abs(a[b.Length / 2 + 1] - b[b.Length / 2 + 1] / 2) < 0.001),
-            ("fadeMenuItem", ToneFile, new[] { ShortFile, "100", "0", "0" }, null, (b, a) => a.Length == b.Length && Math.Abs(a[100] - b[100] - Ui.ReadWav(ShortFile)[100]) < 0.001),
-            ("normalizeMenuItem", ToneFile, null, ShortFile, (b, a) => a.Length == b.Length && !a.SequenceEqual(b)),
-            ("contextPasteItem", ToneFile, new[] { "0.5" }, null, (b, a) => a.Length == b.Length + 4000 && a.Take(4000).All(x => x == 0)),
-            ("contextPasteItem", null, new[] { "0.5" }, null, (b, a) => a.Length == 22050 && a.All(x => x == 0)),
-            ("toolTipMenuItem", ToneFile, null, ShortFile, (b, a) => a.Length == b.Length + 4000 && a.Skip(4000).Take(100).SequenceEqual(b.Take(100))),
+            ("bandPassMenuItem", ToneFile, new[] { "440", "200", "B" }, null, (b, a) => Rms(a) > 0.5 * Rms(b)),
+            ("bandPassMenuItem", MixFile, new[] { "200", "100", "W" }, null, (b, a) => Math.Abs(Amplitude(a, 200, 44100) - 0.2) < 0.01 && Amplitude(a, 5000, 44100) < 0.01),
+            ("bandRejectMenuItem", ToneFile, new[] { "440", "200", "B" }, null, (b, a) => Rms(a) < 0.2 * Rms(b)),
+            ("bandRejectMenuItem", MixFile, new[] { "200", "100", "W" }, null, (b, a) => Amplitude(a, 200, 44100) < 0.01 && Math.Abs(Amplitude(a, 5000, 44100) - 0.2) < 0.01),
+            ("equalizerMenuItem", ToneFile, new[] { "440", "6", "M", "0" }, null, (b, a) => Rms(a) > 1.5 * Rms(b)),
+            ("highPassMenuItem", ToneFile, new[] { "3000" }, null, (b, a) => Rms(a) < 0.2 * Rms(b)),
+            ("lowPassMenuItem", HighToneFile, new[] { "800" }, null, (b, a) => Rms(a) < 0.2 * Rms(b)),
+            ("pitchMenuItem", ToneFile, new[] { "12" }, null, (b, a) => a.Length == b.Length && Math.Abs(Amplitude(a, 880, 8000) - 0.5) < 0.05),
+            ("contextRateItem", ToneFile, new[] { "2" }, null, (b, a) => a.Length == b.Length / 2),
+            ("tempoMenuItem", ToneFile, new[] { "2" }, null, (b, a) => a.Length == b.Length / 2 && Rms(a.Skip(a.Length - 400).ToArray()) > 0.25),
+            ("reverseMenuItem", ToneFile, null, null, (b, a) => a.SequenceEqual(Enumerable.Reverse(b))),
+            ("embellishMenuItem", ToneFile, new[] { "0.5" }, null, (b, a) => a.Take(2000).SequenceEqual(b.Take(2000)) && Math.Abs(a[2500] - b[2500] - b[500] / 2) < 1e-4),
+            ("volumeMenuItem", ToneFile, new[] { "50" }, null, (b, a) => a.Zip(b, (x, y) => Math.Abs(x - y / 2)).Max() < 1e-6),
+            ("normalizeMenuItem", ToneFile, null, null, (b, a) => Math.Abs(a.Max(Math.Abs) - 1) < 1e-6),
+            ("invertMenuItem", ToneFile, null, null, (b, a) => a.SequenceEqual(b.Select(x => -x))),
+            ("fadeInMenuItem", ToneFile, null, null, (b, a) => a[0] == 0 && Math.Abs(a[b.Length / 2 + 1] - b[b.Length / 2 + 1] / 2) < 0.001),
+            ("fadeOutMenuItem", ToneFile, null, null, (b, a) => a[b.Length - 1] == 0 && Math.Abs(a[b.Length / 2 + 1] - b[b.Length / 2 + 1] / 2) < 0.001),
+            ("mixerMenuItem", ToneFile, new[] { ShortFile, "100", "0", "0" }, null, (b, a) => a.Length == b.Length && Math.Abs(a[100] - b[100] - Ui.ReadWav(ShortFile)[100]) < 0.001),
+            ("mixFileMenuItem", ToneFile, null, ShortFile, (b, a) => a.Length == b.Length && !a.SequenceEqual(b)),
+            ("contextInsertSilenceItem", ToneFile, new[] { "0.5" }, null, (b, a) => a.Length == b.Length + 4000 && a.Take(4000).All(x => x == 0)),
+            ("contextInsertSilenceItem", null, new[] { "0.5" }, null, (b, a) => a.Length == 22050 && a.All(x => x == 0)),
+            ("insertSoundFileMenuItem", ToneFile, null, ShortFile, (b, a) => a.Length == b.Length + 4000 && a.Skip(4000).Take(100).SequenceEqual(b.Take(100))),
         };
 
         [Fact]
@@ -222,7 +222,7 @@ namespace AudioEditor.Tests
                 {
                     if (effect.audio == null)
                     {
-                        Ui.Click(form, "editMenu");
+                        Ui.Click(form, "newMenuItem");
                     }
                     else
                     {
@@ -251,7 +251,7 @@ namespace AudioEditor.Tests
             {
                 Ui.Open(form, ToneFile);
                 Select(form, 0.25.ToString(), 0.75.ToString());
-                Ui.Click(form, "optionsMenuItem");
+                Ui.Click(form, "trimMenuItem");
                 AssertClose(Tone440.Skip(2000).Take(4000).ToArray(), Ui.Samples(form), 0.0001);
             });
         }
@@ -268,17 +268,17 @@ namespace AudioEditor.Tests
             {
                 Ui.Open(form, Path.Combine(folder, "b.wav"));
                 Ui.Tick(form);
-                Assert.True(Ui.Get<ToolStripButton>(form, "nextButton").Enabled);
-                Assert.True(Ui.Get<ToolStripButton>(form, "previousButton").Enabled);
-                Ui.Click(form, "nextButton");
+                Assert.True(Ui.Get<ToolStripButton>(form, "nextFileButton").Enabled);
+                Assert.True(Ui.Get<ToolStripButton>(form, "previousFileButton").Enabled);
+                Ui.Click(form, "nextFileButton");
                 Ui.Tick(form);
                 Assert.Equal(Path.Combine(folder, "c.wav"), Ui.Editor(form).FileName);
-                Assert.False(Ui.Get<ToolStripButton>(form, "nextButton").Enabled);
-                Ui.Click(form, "previousItemMenuItem");
-                Ui.Click(form, "previousItemMenuItem");
+                Assert.False(Ui.Get<ToolStripButton>(form, "nextFileButton").Enabled);
+                Ui.Click(form, "previousFileMenuItem");
+                Ui.Click(form, "previousFileMenuItem");
                 Ui.Tick(form);
                 Assert.Equal(Path.Combine(folder, "a.wav"), Ui.Editor(form).FileName);
-                Assert.False(Ui.Get<ToolStripMenuItem>(form, "previousItemMenuItem").Enabled);
+                Assert.False(Ui.Get<ToolStripMenuItem>(form, "previousFileMenuItem").Enabled);
             });
         }
 
@@ -288,7 +288,7 @@ namespace AudioEditor.Tests
             Ui.WithMainForm(form =>
             {
                 Ui.Open(form, ToneFile);
-                Ui.Click(form, "quitMenuItem");
+                Ui.Click(form, "invertMenuItem");
                 string asked = null;
                 Ui.AnswerMessage("Cancel", text => asked = text);
                 form.Close();
@@ -309,12 +309,12 @@ namespace AudioEditor.Tests
             {
                 string notice = null;
                 Ui.AnswerMessage("OK", text => notice = text);
-                Ui.Click(form, "applyEffectMenuItem");
+                Ui.Click(form, "normalizeMenuItem");
                 Assert.Equal("Open or record audio first.", notice);
 
                 Ui.Open(form, ToneFile);
                 Ui.AnswerValues();
-                Ui.Click(form, "convertMenuItem");
+                Ui.Click(form, "lowPassMenuItem");
                 bool keptOpen = false;
                 Ui.Answer<FormValueDialog>(dialog =>
                 {
@@ -326,17 +326,17 @@ namespace AudioEditor.Tests
                     keptOpen = !closing && dialog.ActiveControl == box;
                     dialog.CancelButton.PerformClick();
                 });
-                Ui.Click(form, "convertMenuItem");
+                Ui.Click(form, "lowPassMenuItem");
                 Assert.True(keptOpen);
                 Ui.AnswerValues("0");
-                Ui.Click(form, "contextPasteItem");
+                Ui.Click(form, "contextInsertSilenceItem");
                 AssertClose(Tone440, Ui.Samples(form), 0.0001);
                 Assert.False(form.HasChanges());
 
-                Ui.Click(form, "languageMenuItem");
+                Ui.Click(form, "startRecordingMenuItem");
                 Ui.Tick(form);
                 int forms = Application.OpenForms.Count;
-                Ui.Click(form, "quitMenuItem");
+                Ui.Click(form, "invertMenuItem");
                 Assert.Equal(forms, Application.OpenForms.Count);
                 Ui.Click(form, "recordMenuItem");
                 AssertClose(Tone440, Ui.Samples(form).Take(16000).ToArray(), 0.0001);

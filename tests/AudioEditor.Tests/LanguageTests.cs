@@ -24,8 +24,8 @@ namespace AudioEditor.Tests
                 foreach (var language in expected)
                 {
                     Ui.Click(form, language.item);
-                    Assert.Equal(language.invert, Ui.Get<ToolStripMenuItem>(form, "quitMenuItem").Text);
-                    Assert.Equal(language.effects, Ui.Get<ToolStripMenuItem>(form, "languageSubMenuItem").Text);
+                    Assert.Equal(language.invert, Ui.Get<ToolStripMenuItem>(form, "invertMenuItem").Text);
+                    Assert.Equal(language.effects, Ui.Get<ToolStripMenuItem>(form, "effectsAndMixingMenuItem").Text);
                 }
             });
         }
@@ -44,11 +44,11 @@ namespace AudioEditor.Tests
                         raise(form, new DpiChangedEventArgs(96, level.dpi, form.Bounds));
                     }
                     Assert.Equal(new Size(level.menu, level.menu), Ui.Get<MenuStrip>(form, "mainMenu").ImageScalingSize);
-                    Assert.Equal(new Size(level.menu, level.menu), Ui.Get<ToolStripMenuItem>(form, "editMenu").Image.Size);
-                    Assert.Equal(new Size(level.menu, level.menu), Ui.Get<ToolStripMenuItem>(form, "mixMenuItem").Image.Size);
+                    Assert.Equal(new Size(level.menu, level.menu), Ui.Get<ToolStripMenuItem>(form, "newMenuItem").Image.Size);
+                    Assert.Equal(new Size(level.menu, level.menu), Ui.Get<ToolStripMenuItem>(form, "equalizerMenuItem").Image.Size);
                     Assert.Equal(new Size(level.tool, level.tool), Ui.Get<ToolStrip>(form, "toolStrip").ImageScalingSize);
-                    Assert.Equal(new Size(level.tool, level.tool), Ui.Get<ToolStripButton>(form, "redoButton").Image.Size);
-                    Assert.Equal(new Size(level.tool, level.tool), Ui.Get<ToolStripButton>(form, "changePitchButton").Image.Size);
+                    Assert.Equal(new Size(level.tool, level.tool), Ui.Get<ToolStripButton>(form, "recordButton").Image.Size);
+                    Assert.Equal(new Size(level.tool, level.tool), Ui.Get<ToolStripButton>(form, "settingsButton").Image.Size);
                 }
             });
         }

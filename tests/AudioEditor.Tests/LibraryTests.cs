@@ -72,7 +72,7 @@ namespace AudioEditor.Tests
             string folder = MakeLibrary("http://127.0.0.1:1/snare.wav");
             Ui.WithMainForm(form =>
             {
-                foreach (string menuItem in new[] { "documentationMenuItem", "supportMenuItem" })
+                foreach (string menuItem in new[] { "browseSoundEffectsMenuItem", "browseSoundTracksMenuItem" })
                 {
                     string[] shown = null, updated = null;
                     Ui.Answer<Form>(library =>
@@ -105,7 +105,7 @@ namespace AudioEditor.Tests
                     SelectItem(library, "kick");
                     Ui.Get<Button>(library, "buttonOK").PerformClick();
                 });
-                Ui.Click(form, "clearLogMenuItem");
+                Ui.Click(form, "insertSoundEffectMenuItem");
                 Assert.Equal(Sound.Length + tone.Length, Ui.Samples(form).Length);
                 Assert.Equal(Sound[100], Ui.Samples(form)[100], 3);
 
@@ -116,7 +116,7 @@ namespace AudioEditor.Tests
                     SelectItem(library, "kick");
                     Ui.Raise(List(library), "OnDoubleClick", EventArgs.Empty);
                 });
-                Ui.Click(form, "loopSettingMenuItem");
+                Ui.Click(form, "mixSoundTrackMenuItem");
                 Assert.Equal(tone.Length, Ui.Samples(form).Length);
                 Assert.NotEqual(tone[100], Ui.Samples(form)[100]);
             });
@@ -135,7 +135,7 @@ namespace AudioEditor.Tests
                     Ui.Get<Button>(library, "buttonOK").PerformClick();
                     Assert.Null(((FormSoundEffectsLibrary)library).SelectedSoundPath);
                 });
-                Ui.Click(form, "clearLogMenuItem");
+                Ui.Click(form, "insertSoundEffectMenuItem");
                 Assert.Equal(0ul, Ui.Editor(form).GetLength());
             });
         }
@@ -200,12 +200,12 @@ namespace AudioEditor.Tests
             Ui.WithMainForm(form =>
             {
                 Ui.AnswerValues(effects, tracks);
-                Ui.Click(form, "closeMenuItem");
+                Ui.Click(form, "settingsMenuItem");
                 string[] roots = new string[2];
                 Ui.Answer<FormSoundEffectsLibrary>(library => { roots[0] = (string)Ui.Get<TreeView>(library, "treeViewSoundDirectory").Nodes[0].Tag; library.Close(); });
-                Ui.Click(form, "documentationMenuItem");
+                Ui.Click(form, "browseSoundEffectsMenuItem");
                 Ui.Answer<FormSoundTracksLibrary>(library => { roots[1] = (string)Ui.Get<TreeView>(library, "treeViewSoundDirectory").Nodes[0].Tag; library.Close(); });
-                Ui.Click(form, "supportMenuItem");
+                Ui.Click(form, "browseSoundTracksMenuItem");
                 Assert.Equal(new[] { effects, tracks }, roots);
             });
         }

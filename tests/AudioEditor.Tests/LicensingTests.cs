@@ -54,7 +54,7 @@ namespace AudioEditor.Tests
                     Ui.Get<Button>(register, "SettingButton").PerformClick();
                     register.Close();
                 });
-                Ui.Click(form, "licenseMenuItem");
+                Ui.Click(form, "registerMenuItem");
                 Assert.True(shown);
                 Assert.All(errors, text => Assert.Equal("The e-mail or the licence key is not valid.", text));
                 Assert.Equal(string.Empty, Manager.GetUserKey());
@@ -69,7 +69,7 @@ namespace AudioEditor.Tests
             {
                 string said = null;
                 Ui.AnswerMessage("OK", text => said = text);
-                Ui.Click(form, "checkUpdatesMenuItem");
+                Ui.Click(form, "buyMenuItem");
                 Ui.Wait(200);
                 Assert.Equal(Properties.Settings.Default.PurchasePageAddress, said);
             });
@@ -102,7 +102,7 @@ namespace AudioEditor.Tests
                 string prompt = null;
                 Ui.Answer<FormSoundTracksLibrary>(library => { opened++; library.Close(); });
                 Ui.AnswerMessage("No", text => prompt = text);
-                Ui.Click(form, "supportMenuItem");
+                Ui.Click(form, "browseSoundTracksMenuItem");
                 Ui.Wait(200);
                 Assert.Equal(1, opened);
                 Assert.StartsWith("The trial period is over.", prompt);
@@ -122,7 +122,7 @@ namespace AudioEditor.Tests
                 Ui.Open(form, Ui.WriteWav(Path.Combine(folder, "tone.wav"), 8000, tone));
                 string prompt = null;
                 Ui.AnswerMessage("No", text => prompt = text);
-                Ui.Click(form, "convertMenuItem");
+                Ui.Click(form, "lowPassMenuItem");
                 Assert.Equal(Manager.GetResourceString("Text43"), prompt);
                 Assert.False(form.HasChanges());
             });

@@ -22,8 +22,8 @@ namespace AudioEditor.Tests
                 Assert.True(Ui.Get<ToolStrip>(form, "toolStrip").Visible);
                 Assert.True(Ui.Get<ToolStrip>(form, "secondaryToolStrip").Visible);
                 Assert.True(Ui.Editor(form).Visible);
-                Assert.Equal("Selection start:", Ui.Get<Label>(form, "nameLabel").Text);
-                Assert.True(Ui.Get<Licensing.DurationNumericBox>(form, "previewCommand").Visible);
+                Assert.Equal("Selection start:", Ui.Get<Label>(form, "selectionStartLabel").Text);
+                Assert.True(Ui.Get<Licensing.DurationNumericBox>(form, "selectionStartBox").Visible);
             });
         }
     }

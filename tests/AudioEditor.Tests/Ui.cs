@@ -92,7 +92,7 @@ namespace AudioEditor.Tests
         public static void Open(FormMain form, string path)
         {
             AnswerFile(path);
-            Click(form, "viewMenu");
+            Click(form, "openMenuItem");
         }
 
         /// <summary>Answers the next file dialog with the path, or with Cancel when it is null.</summary>
