@@ -1,10 +1,7 @@
-// BEGIN FILE cs/Dev/Work/BrariTec/NativeProgramsC_2022/AudioEditor/Service1.cs
 using System;
 using System.Windows.Forms;
 
-
 namespace AudioEditor;
-
 
 public partial class FormMain : Form
 {
@@ -45,19 +42,13 @@ public partial class FormMain : Form
             MessageBoxButtons.OK, MessageBoxIcon.Warning);
     }
 
-
-
-
-    public void ShowError(int i)
+    public void ShowError(int code)
     {
         var title = Licensing.LicenseManager.GetInstance().GetCaption();
-        // i fills the {0} slot of the localized format string.
-        MessageBox.Show(String.Format(Licensing.LicenseManager.GetInstance().GetResourceString(Localization.StringTable.GetText158()), i), title,
+        // code fills the {0} slot of the localized format string.
+        MessageBox.Show(String.Format(Licensing.LicenseManager.GetInstance().GetResourceString(Localization.StringTable.GetText158()), code), title,
             MessageBoxButtons.OK, MessageBoxIcon.Error);
     }
-
-
-
 
     void lengthBox_TextChanged(object sender, EventArgs e)
     {
@@ -419,4 +410,3 @@ public partial class FormMain : Form
         RunAsyncLoad(true);
     }
 }
-// END FILE
