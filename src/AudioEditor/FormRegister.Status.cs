@@ -9,8 +9,8 @@ public partial class FormRegister
 	/// <summary>Sets each status lamp beside its label, as high as the label.</summary>
 	private void AdjustLayout()
 	{
-		Label[] labels = { textBoxA, textBoxB, textBoxC, textBoxD };
-		StatusIndicator[] lamps = { TextBoxE, TextBoxF, TextBoxG, TextBoxH };
+		Label[] labels = { labelLicensed, labelFullAccess, labelTrialRunning, labelTrialOver };
+		StatusIndicator[] lamps = { lampLicensed, lampFullAccess, lampTrialRunning, lampTrialOver };
 		for (int i = 0; i < lamps.Length; i++)
 		{
 			lamps[i].SetBounds(labels[i].Left - labels[i].Height - 4, labels[i].Top, labels[i].Height, labels[i].Height);
@@ -22,9 +22,9 @@ public partial class FormRegister
 	{
 		LicenseManager manager = LicenseManager.GetInstance();
 		bool trialOver = manager.IsTrialExpired();
-		TextBoxE.Value = manager.HasValidLicense() ? 1 : 0;
-		TextBoxF.Value = manager.HasFullAccess() ? 1 : 0;
-		TextBoxG.Value = trialOver ? 0 : 1;
-		TextBoxH.Value = trialOver ? 1 : 0;
+		lampLicensed.Value = manager.HasValidLicense() ? 1 : 0;
+		lampFullAccess.Value = manager.HasFullAccess() ? 1 : 0;
+		lampTrialRunning.Value = trialOver ? 0 : 1;
+		lampTrialOver.Value = trialOver ? 1 : 0;
 	}
 }

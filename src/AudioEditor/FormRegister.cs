@@ -98,14 +98,14 @@ public partial class FormRegister : Form
 		// is disabled.
 		if (LicenseManager.GetInstance().HasValidLicense())
 		{
-			textBoxA.Visible = false;
-			textBoxB.Visible = false;
-			textBoxC.Visible = false;
-			textBoxD.Visible = false;
-			TextBoxE.Visible = false;
-			TextBoxF.Visible = false;
-			TextBoxG.Visible = false;
-			TextBoxH.Visible = false;
+			labelLicensed.Visible = false;
+			labelFullAccess.Visible = false;
+			labelTrialRunning.Visible = false;
+			labelTrialOver.Visible = false;
+			lampLicensed.Visible = false;
+			lampFullAccess.Visible = false;
+			lampTrialRunning.Visible = false;
+			lampTrialOver.Visible = false;
 			resultLabel.Visible = true;
 			string text = LicenseManager.GetInstance().GetUserEmail();
 			string text2 = LicenseManager.GetInstance().GetUserKey();
@@ -122,14 +122,14 @@ public partial class FormRegister : Form
 		else
 		{
 			resultLabel.Visible = false;
-			textBoxA.Visible = true;
-			textBoxB.Visible = true;
-			textBoxC.Visible = true;
-			textBoxD.Visible = true;
-			TextBoxE.Visible = true;
-			TextBoxF.Visible = true;
-			TextBoxG.Visible = true;
-			TextBoxH.Visible = true;
+			labelLicensed.Visible = true;
+			labelFullAccess.Visible = true;
+			labelTrialRunning.Visible = true;
+			labelTrialOver.Visible = true;
+			lampLicensed.Visible = true;
+			lampFullAccess.Visible = true;
+			lampTrialRunning.Visible = true;
+			lampTrialOver.Visible = true;
 			eMail.Text = StringTable.GetText7();
 			password.Text = StringTable.GetText7();
 			eMail.Enabled = true;
@@ -141,11 +141,11 @@ public partial class FormRegister : Form
 			LoginButton.Enabled = true;
 			// The one-second status refresh is started only from this branch; the registered
 			// branch leaves the timer as it is.
-			WebSiteTimer.Enabled = true;
+			statusTimer.Enabled = true;
 		}
 	}
 
-	private void WebSiteTimer_Tick(object sender, EventArgs e)
+	private void statusTimer_Tick(object sender, EventArgs e)
 	{
 		RefreshStatus();
 	}
@@ -156,7 +156,7 @@ public partial class FormRegister : Form
 		AdjustLayout();
 	}
 
-	private void label1_Click(object sender, EventArgs e)
+	private void resultLabel_Click(object sender, EventArgs e)
 	{
 	}
 }

@@ -161,7 +161,6 @@ namespace AudioEditor
 		{
 		}
 
-		#region Windows Form Designer generated code
 		/// <summary>
 		/// Clean up any resources being used.
 		/// </summary>
@@ -194,27 +193,23 @@ namespace AudioEditor
             // 
             // labelMessage
             // 
-            global::System.Windows.Forms.Control labelMessage_LocalizedControl = (global::System.Windows.Forms.Control)(labelMessage);
-            resources.ApplyResources(labelMessage_LocalizedControl, "labelMessage", ((global::System.Globalization.CultureInfo)(null)));
+            resources.ApplyResources(this.labelMessage, "labelMessage");
             this.labelMessage.Name = "labelMessage";
             // 
             // progressBarDownload
             // 
-            global::System.Windows.Forms.Control progressBarDownload_LocalizedControl = (global::System.Windows.Forms.Control)(progressBarDownload);
-            resources.ApplyResources(progressBarDownload_LocalizedControl, "progressBarDownload", ((global::System.Globalization.CultureInfo)(null)));
+            resources.ApplyResources(this.progressBarDownload, "progressBarDownload");
             this.progressBarDownload.Name = "progressBarDownload";
             // 
             // labelStatus
             // 
-            global::System.Windows.Forms.Control labelStatus_LocalizedControl = (global::System.Windows.Forms.Control)(labelStatus);
-            resources.ApplyResources(labelStatus_LocalizedControl, "labelStatus", ((global::System.Globalization.CultureInfo)(null)));
+            resources.ApplyResources(this.labelStatus, "labelStatus");
             this.labelStatus.Name = "labelStatus";
             // 
             // buttonCancelDownload
             // 
             this.buttonCancelDownload.DialogResult = global::System.Windows.Forms.DialogResult.Cancel;
-            global::System.Windows.Forms.Control buttonCancelDownload_LocalizedControl = (global::System.Windows.Forms.Control)(buttonCancelDownload);
-            resources.ApplyResources(buttonCancelDownload_LocalizedControl, "buttonCancelDownload", ((global::System.Globalization.CultureInfo)(null)));
+            resources.ApplyResources(this.buttonCancelDownload, "buttonCancelDownload");
             this.buttonCancelDownload.Name = "buttonCancelDownload";
             this.buttonCancelDownload.UseVisualStyleBackColor = true;
             this.buttonCancelDownload.Click += new global::System.EventHandler(this.buttonCancelDownload_Click);
@@ -222,16 +217,14 @@ namespace AudioEditor
             // buttonCloseDialog
             // 
             this.buttonCloseDialog.DialogResult = global::System.Windows.Forms.DialogResult.OK;
-            global::System.Windows.Forms.Control buttonCloseDialog_LocalizedControl = (global::System.Windows.Forms.Control)(buttonCloseDialog);
-            resources.ApplyResources(buttonCloseDialog_LocalizedControl, "buttonCloseDialog", ((global::System.Globalization.CultureInfo)(null)));
+            resources.ApplyResources(this.buttonCloseDialog, "buttonCloseDialog");
             this.buttonCloseDialog.Name = "buttonCloseDialog";
             this.buttonCloseDialog.UseVisualStyleBackColor = true;
             this.buttonCloseDialog.Click += new global::System.EventHandler(this.buttonCloseDialog_Click);
             // 
             // FormSoundDownloadDialog
             // 
-            global::System.Windows.Forms.Control this_LocalizedControl = (global::System.Windows.Forms.Control)(this);
-            resources.ApplyResources(this_LocalizedControl, "$this", ((global::System.Globalization.CultureInfo)(null)));
+            resources.ApplyResources(this, "$this");
             this.AcceptButton = this.buttonCloseDialog;
             this.AutoScaleMode = global::System.Windows.Forms.AutoScaleMode.Font;
             this.CancelButton = this.buttonCancelDownload;
@@ -249,7 +242,6 @@ namespace AudioEditor
             this.ResumeLayout(false);
             this.PerformLayout();
         }
-		#endregion
 		#endregion
 		
 

@@ -68,7 +68,7 @@ namespace AudioEditor
 			SelectSoundEffectTrackByUser();
 		}
 
-		private void contextMenuStripSystemSettings_Opening(object sender, CancelEventArgs e)
+		private void contextMenuStripSoundTracks_Opening(object sender, CancelEventArgs e)
 		{
 			toolStripMenuItemOpenSoundTrack.Enabled = SelectedItem?.DownloadUrl != null;
 			toolStripMenuItemSelectSoundTrack.Enabled = IsAccepted && SelectedItem != null && SelectedItem.DownloadUrl == null;

@@ -27,7 +27,7 @@ namespace AudioEditor
 		private System.Windows.Forms.ListView listViewSoundTracks;
 		private System.Windows.Forms.ColumnHeader columnHeaderSoundTrackName;
 		private System.Windows.Forms.ColumnHeader columnHeaderSoundTrackSize;
-		private System.Windows.Forms.ContextMenuStrip contextMenuStripSystemSettings;
+		private System.Windows.Forms.ContextMenuStrip contextMenuStripSoundTracks;
 		private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemOpenSoundTrack;
 		private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemSelectSoundTrack;
 		private System.Windows.Forms.ImageList imageListSoundTracks;
@@ -158,13 +158,13 @@ namespace AudioEditor
 			this.listViewSoundTracks = new System.Windows.Forms.ListView();
 			this.columnHeaderSoundTrackName = new System.Windows.Forms.ColumnHeader();
 			this.columnHeaderSoundTrackSize = new System.Windows.Forms.ColumnHeader();
-			this.contextMenuStripSystemSettings = new System.Windows.Forms.ContextMenuStrip(this.components);
+			this.contextMenuStripSoundTracks = new System.Windows.Forms.ContextMenuStrip(this.components);
 			this.toolStripMenuItemOpenSoundTrack = new System.Windows.Forms.ToolStripMenuItem();
 			this.toolStripMenuItemSelectSoundTrack = new System.Windows.Forms.ToolStripMenuItem();
 			this.toolStripMenuItemBrowseFolder = new System.Windows.Forms.ToolStripMenuItem();
 			this.imageListSoundTracks = new System.Windows.Forms.ImageList(this.components);
 			this.folderBrowserDialogSound = new System.Windows.Forms.FolderBrowserDialog();
-			this.contextMenuStripSystemSettings.SuspendLayout();
+			this.contextMenuStripSoundTracks.SuspendLayout();
 			this.SuspendLayout();
 			// 
 			// buttonCancel
@@ -207,7 +207,7 @@ namespace AudioEditor
 			this.listViewSoundTracks.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
 			this.columnHeaderSoundTrackName,
 			this.columnHeaderSoundTrackSize});
-			this.listViewSoundTracks.ContextMenuStrip = this.contextMenuStripSystemSettings;
+			this.listViewSoundTracks.ContextMenuStrip = this.contextMenuStripSoundTracks;
 			this.listViewSoundTracks.FullRowSelect = true;
 			this.listViewSoundTracks.GridLines = true;
 			resources.ApplyResources(this.listViewSoundTracks, StringTable.GetText589());
@@ -225,16 +225,16 @@ namespace AudioEditor
 			// 
 			resources.ApplyResources(this.columnHeaderSoundTrackSize, StringTable.GetText591());
 			// 
-			// contextMenuStripSystemSettings
+			// contextMenuStripSoundTracks
 			// 
-			this.contextMenuStripSystemSettings.ImageScalingSize = new System.Drawing.Size(32, 32);
-			this.contextMenuStripSystemSettings.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+			this.contextMenuStripSoundTracks.ImageScalingSize = new System.Drawing.Size(32, 32);
+			this.contextMenuStripSoundTracks.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
 			this.toolStripMenuItemOpenSoundTrack,
 			this.toolStripMenuItemSelectSoundTrack,
 			this.toolStripMenuItemBrowseFolder});
-			this.contextMenuStripSystemSettings.Name = StringTable.GetText257();
-			resources.ApplyResources(this.contextMenuStripSystemSettings, StringTable.GetText257());
-			this.contextMenuStripSystemSettings.Opening += new System.ComponentModel.CancelEventHandler(this.contextMenuStripSystemSettings_Opening);
+			this.contextMenuStripSoundTracks.Name = StringTable.GetText257();
+			resources.ApplyResources(this.contextMenuStripSoundTracks, StringTable.GetText257());
+			this.contextMenuStripSoundTracks.Opening += new System.ComponentModel.CancelEventHandler(this.contextMenuStripSoundTracks_Opening);
 			// 
 			// toolStripMenuItemOpenSoundTrack
 			// 
@@ -280,7 +280,7 @@ namespace AudioEditor
 			this.Name = StringTable.GetText598();
 			this.Load += new System.EventHandler(this.FormSoundEffectsLibrary_Load);
 			this.DpiChanged += new System.Windows.Forms.DpiChangedEventHandler(this.FormSoundEffectsLibrary_DpiChanged);
-			this.contextMenuStripSystemSettings.ResumeLayout(false);
+			this.contextMenuStripSoundTracks.ResumeLayout(false);
 			this.ResumeLayout(false);
 			this.PerformLayout();
 		}

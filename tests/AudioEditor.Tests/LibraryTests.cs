@@ -153,7 +153,7 @@ namespace AudioEditor.Tests
                 {
                     ShowFolder(library, folder);
                     SelectItem(library, "snare");
-                    Ui.Get<ContextMenuStrip>(library, "contextMenuStripSystemSettings").Items[0].PerformClick();
+                    Ui.Get<ContextMenuStrip>(library, "contextMenuStripSoundTracks").Items[0].PerformClick();
                     after = List(library).Items.Cast<ListViewItem>().Select(i => i.Text + ":" + i.ImageIndex).ToArray();
                     library.Close();
                 });
@@ -182,7 +182,7 @@ namespace AudioEditor.Tests
                             && Ui.Get<Label>(download, "labelStatus").Text.Contains("404") && !File.Exists(Path.Combine(folder, "snare.wav"));
                         Ui.Get<Button>(download, "buttonCloseDialog").PerformClick();
                     });
-                    Ui.Get<ContextMenuStrip>(library, "contextMenuStripSystemSettings").Items[0].PerformClick();
+                    Ui.Get<ContextMenuStrip>(library, "contextMenuStripSoundTracks").Items[0].PerformClick();
                     Assert.Equal(1, List(library).Items.Cast<ListViewItem>().Single(i => i.Text == "snare").ImageIndex);
                     library.Close();
                 });

@@ -41,11 +41,11 @@ namespace AudioEditor.Tests
                 Ui.Answer<FormRegister>(register =>
                 {
                     shown = true;
-                    Assert.True(Ui.Get<Label>(register, "textBoxA").Visible);
+                    Assert.True(Ui.Get<Label>(register, "labelLicensed").Visible);
                     Assert.False(Ui.Get<Label>(register, "resultLabel").Visible);
                     Assert.Equal("Buy a licence...", Ui.Get<Button>(register, "LoginButton").Text);
-                    Assert.False(Ui.Get<StatusIndicator>(register, "TextBoxE").IsLit);
-                    Assert.True(Ui.Get<StatusIndicator>(register, "TextBoxG").IsLit);
+                    Assert.False(Ui.Get<StatusIndicator>(register, "lampLicensed").IsLit);
+                    Assert.True(Ui.Get<StatusIndicator>(register, "lampTrialRunning").IsLit);
                     Ui.AnswerMessage("OK", text => errors[0] = text);
                     Ui.Get<Button>(register, "SettingButton").PerformClick();
                     Ui.Get<TextBox>(register, "eMail").Text = "user@example.com";
