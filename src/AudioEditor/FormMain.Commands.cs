@@ -229,7 +229,7 @@ namespace AudioEditor
         private void previousFileMenuItem_Click(object sender, EventArgs e) => PreviousFileAsync();
         private void startRecordingMenuItem_Click(object sender, EventArgs e) => RecordAsync();
         private void trimMenuItem_Click(object sender, EventArgs e) => TrimToSelectionAsync();
-        private void insertSoundEffectMenuItem_Click(object sender, EventArgs e) => ImportSoundEffectAsync();
+        private void insertSoundEffectMenuItem_Click(object sender, EventArgs e) => InsertSoundEffectAsync();
         private void saveSelectionMenuItem_Click(object sender, EventArgs e) => SaveSelectionAsync();
         private void englishMenuItem_Click(object sender, EventArgs e) => SetLanguage("en");
         private void frenchMenuItem_Click(object sender, EventArgs e) => SetLanguage("fr");
@@ -240,7 +240,7 @@ namespace AudioEditor
         private void pitchMenuItem_Click(object sender, EventArgs e) => AdjustPitchAsync();
         private void insertSoundFileMenuItem_Click(object sender, EventArgs e) => InsertSoundFileAsync();
         private void effectsBandPassMenuItem_Click(object sender, EventArgs e) => ApplyBandPassAsync();
-        private void mixSoundTrackMenuItem_Click(object sender, EventArgs e) => ImportSoundTrackAsync();
+        private void mixSoundTrackMenuItem_Click(object sender, EventArgs e) => MixSoundTrackAsync();
         private void reverseMenuItem_Click(object sender, EventArgs e) => ApplyReverseAsync();
         private void rateMenuItem_Click(object sender, EventArgs e) => AdjustRateAsync();
         private void invertMenuItem_Click(object sender, EventArgs e) => InvertAsync();

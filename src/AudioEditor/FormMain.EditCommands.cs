@@ -197,7 +197,7 @@ namespace AudioEditor
             return 0;
         }
 
-        private async Task<int> ImportSoundEffectAsync()
+        private async Task<int> InsertSoundEffectAsync()
         {
             if (IsBusy())
             {
@@ -271,7 +271,7 @@ namespace AudioEditor
             return 0;
         }
 
-        private async Task<int> ImportSoundTrackAsync()
+        private async Task<int> MixSoundTrackAsync()
         {
             if (IsBusy())
             {

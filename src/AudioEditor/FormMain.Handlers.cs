@@ -119,25 +119,25 @@ public partial class FormMain : Form
         audioEditor.SetPosition(pos);
     }
 
-    void ApplyMenuImages(int n)
+    void ApplyMenuImages(int level)
     {
         // Levels 1, 2 and 3 map to 16, 24 and 32 pixel menu images. Any other value uses the level
         // 3 set.
-        if (n == 1)
+        if (level == 1)
         {
             this.mainMenu.ImageScalingSize = new System.Drawing.Size(16, 16);
             SetMainMenuImages(this.mainMenuImages16);
             SetOtherMenuImages(this.otherMenuImages16);
             SetProcessMenuImages(this.processMenuImages16);
         }
-        else if (n == 2)
+        else if (level == 2)
         {
             this.mainMenu.ImageScalingSize = new System.Drawing.Size(24, 24);
             SetMainMenuImages(this.mainMenuImages24);
             SetOtherMenuImages(this.otherMenuImages24);
             SetProcessMenuImages(this.processMenuImages24);
         }
-        else if (n == 3)
+        else if (level == 3)
         {
             this.mainMenu.ImageScalingSize = new System.Drawing.Size(32, 32);
             SetMainMenuImages(this.mainMenuImages32);
@@ -203,27 +203,27 @@ public partial class FormMain : Form
         this.equalizerMenuItem.Image= il.Images[6];
     }
 
-    void ApplyToolbarImages(int n)
+    void ApplyToolbarImages(int level)
     {
         ImageList il = null;
         ImageList il2 = null;
         // Levels 1, 2 and 3 map to 24, 36 and 48 pixel toolbar images, and any other value uses
         // the level 3 lists. Both strips always get the same size.
-        if (n == 1)
+        if (level == 1)
         {
             this.toolStrip.ImageScalingSize = new System.Drawing.Size(24, 24);
             this.secondaryToolStrip.ImageScalingSize = new System.Drawing.Size(24, 24);
             il = this.toolbarImages24;
             il2 = this.effectsToolbarImages24;
         }
-        else if (n == 2)
+        else if (level == 2)
         {
             this.toolStrip.ImageScalingSize = new System.Drawing.Size(36, 36);
             this.secondaryToolStrip.ImageScalingSize = new System.Drawing.Size(36, 36);
             il = this.toolbarImages36;
             il2 = this.effectsToolbarImages36;
         }
-        else if (n == 3)
+        else if (level == 3)
         {
             this.toolStrip.ImageScalingSize = new System.Drawing.Size(48, 48);
             this.secondaryToolStrip.ImageScalingSize = new System.Drawing.Size(48, 48);

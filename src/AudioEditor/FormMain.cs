@@ -238,14 +238,14 @@ namespace AudioEditor
             // All five editor flags are read once before any control is touched. Every menu item
             // and button in this pass then sees the same state.
             bool canPlay = audioEditor.CanPlay();
-            bool canPause = audioEditor.IsPlaying();
+            bool canStop = audioEditor.IsPlaying();
             bool hasSelection = audioEditor.HasSelection();
             bool isBusy = audioEditor.IsBusy();
             bool isRecording = audioEditor.IsRecording();
             playMenuItem.Enabled = canPlay;
             playToolButton.Enabled = canPlay;
-            stopMenuItem.Enabled = canPause;
-            stopToolButton.Enabled = canPause;
+            stopMenuItem.Enabled = canStop;
+            stopToolButton.Enabled = canStop;
             deleteMenuItem.Enabled = hasSelection;
             contextDeleteItem.Enabled = hasSelection;
             // playSelectionButton follows hasSelection, while playMenuItem and playToolButton follow
